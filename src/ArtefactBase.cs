@@ -1,0 +1,7 @@
+/// <summary>
+/// Базовый класс для артефактов
+/// </summary>
+public class ArtefactBase : ItemData
+{
+
+}
