@@ -1,5 +1,4 @@
 using System;
-using ItemData;
 using UnityEngine;
 
 /// <summary>

@@ -22,7 +22,7 @@ public class ATP : ConstructorPoints
         TaskChoise = true;
         XRay = 0;
         curGexPoint = Gexa.GexLib[270];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         // The marker is placed by a scene search on the cell's name, so a GameObject with exactly
         // that name must exist or Find returns null.

@@ -17,7 +17,7 @@ public class AbandonedMachinery : ConstructorPoints
         exchange = false;
         XRay = 0;
         curGexPoint = Gexa.GexLib[127];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         // The marker is placed by a scene lookup on the name of cell 127, which must exist.
         PointUnits.transform.position = GameObject.Find(curGexPoint.NameGex).transform.position;

@@ -22,7 +22,7 @@ public class AcidAnomaly : ConstructorPoints
         TaskChoise = false;
         XRay = 3;
         curGexPoint = Gexa.GexLib[28];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         // The marker sits on cell 28 at the position it has now.
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;

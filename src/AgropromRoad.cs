@@ -19,7 +19,7 @@ public class AgropromRoad : ConstructorPoints
         exchange = false;
         XRay = 0;
         curGexPoint = Gexa.GexLib[301];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = GameObject.Find(curGexPoint.NameGex).transform.position;
         Teleport = "Agroprom";

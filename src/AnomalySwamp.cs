@@ -17,7 +17,7 @@ public class AnomalySwamp : ConstructorPoints
         exchange = false;
         XRay = 3;
         curGexPoint = Gexa.GexLib[79];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         // Cell 79 needs a matching named object in the scene.
         PointUnits.transform.position = GameObject.Find(curGexPoint.NameGex).transform.position;

@@ -20,7 +20,7 @@ public class ArmBase : ConstructorPoints
         TaskChoise = true;
         XRay = 0;
         curGexPoint = Gexa.GexLib[36];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         // The scene must contain an object named after cell 36.
         PointUnits.transform.position = GameObject.Find(curGexPoint.NameGex).transform.position;

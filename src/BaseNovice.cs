@@ -21,7 +21,7 @@ public class BaseNovice : ConstructorPoints
         TaskChoise = true;
         XRay = 0;
         curGexPoint = Gexa.GexLib[81];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         // The scene must contain an object named after cell 81.
         PointUnits.transform.position = GameObject.Find(curGexPoint.NameGex).transform.position;

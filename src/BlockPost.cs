@@ -18,7 +18,7 @@ public class BlockPost : ConstructorPoints
         XRay = 0;
         // Cell 32 is also DumpRoad's TeleportGex, so arriving from Kordon lands on this location.
         curGexPoint = Gexa.GexLib[32];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = GameObject.Find(curGexPoint.NameGex).transform.position;
         Teleport = "Kordon";

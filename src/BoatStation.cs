@@ -23,7 +23,7 @@ public class BoatStation : ConstructorPoints
         TaskChoise = false;
         XRay = 0;
         curGexPoint = Gexa.GexLib[485];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         // The marker copies the cell's position once, at construction time.
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;

@@ -48,7 +48,7 @@ public class Bonus : MonoBehaviour {
                     // throws.
                     if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < 2100)
                     {
-                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Toz34Shotgun();
+                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new TOZ34();
                     }
                     // These assignments overwrite backpack slots 1 to 4 with no check of what was
                     // there, so earlier items in those slots are lost. This method never writes
@@ -65,7 +65,7 @@ public class Bonus : MonoBehaviour {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < 2100)
                     {
-                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Mp135Shotgun();
+                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new MP135();
                     }
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new BandageItem();
@@ -110,11 +110,11 @@ public class Bonus : MonoBehaviour {
                     // exactly one artefact, Range(0, 0) returns 0. If the list is empty there is
                     // no valid index.
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
-                    // The Ak74Rifle limit here is 2500, not 2100 as in the lower skills. A weapon
+                    // The AK74 limit here is 2500, not 2100 as in the lower skills. A weapon
                     // costing 2100 to 2499 is still replaced at this level.
                     if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < 2500)
                     {
-                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Ak74Rifle();
+                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new AK74();
                     }
                     // The detector has no cost check. Whatever detector the character had is
                     // always replaced.
@@ -142,10 +142,10 @@ public class Bonus : MonoBehaviour {
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     // The limit jumps to 15000 at this level, so most weapons below that price are
-                    // replaced by the An94AssaultRifle.
+                    // replaced by the AN94.
                     if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < 15000)
                     {
-                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new An94AssaultRifle();
+                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new AN94();
                     }
                     // The detector is replaced unconditionally, while the weapon is replaced only
                     // below the limit.
@@ -209,9 +209,9 @@ public class Bonus : MonoBehaviour {
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
-                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new Toz34Shotgun().CostSubject)
+                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new TOZ34().CostSubject)
                     {
-                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Toz34Shotgun();
+                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new TOZ34();
                     }
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new BandageItem();
@@ -241,9 +241,9 @@ public class Bonus : MonoBehaviour {
                 if (Data.CharacterD[CharacterMotion._curCharacter].Skill == 3)
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
-                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new Mp5Submachinegun().CostSubject)
+                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new MP5().CostSubject)
                     {
-                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Mp5Submachinegun();
+                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new MP5();
                     }
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new FirstAidKitItem();
@@ -275,11 +275,11 @@ public class Bonus : MonoBehaviour {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
                     // The suit is replaced unconditionally, while the weapon below is replaced
-                    // only if it is cheaper than an Ak74Rifle.
+                    // only if it is cheaper than an AK74.
                     Data.CharacterD[CharacterMotion._curCharacter].SuitChar = new BanditVeteranSuit();
-                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new Ak74Rifle().CostSubject)
+                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new AK74().CostSubject)
                     {
-                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Ak74Rifle();
+                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new AK74();
                     }
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new BandageItem();
@@ -319,7 +319,7 @@ public class Bonus : MonoBehaviour {
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
-                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new Ak74Rifle().CostSubject)
+                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new AK74().CostSubject)
                     {
                         // In the scene named Kordon the rifle is never given, even when the
                         // current weapon is cheaper. Cash, Bonus and the backpack items are still
@@ -327,7 +327,7 @@ public class Bonus : MonoBehaviour {
                         // outside that scene.
                         if (SceneManager.GetActiveScene().name != "Kordon") //Забавно выглядит при запуске
                         {
-                            Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Ak74Rifle();
+                            Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new AK74();
                         }
                     }
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new BandageItem();
@@ -362,13 +362,13 @@ public class Bonus : MonoBehaviour {
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
-                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new An94AssaultRifle().CostSubject)
+                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new AN94().CostSubject)
                     {
                         // This uses the same Kordon exclusion. The price bar here is the
-                        // An94AssaultRifle's price.
+                        // AN94's price.
                         if (SceneManager.GetActiveScene().name != "Kordon") //Забавно выглядит при запуске
                         {
-                            Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new An94AssaultRifle();
+                            Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new AN94();
                         }
                     }
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new BandageItem();
@@ -418,9 +418,9 @@ public class Bonus : MonoBehaviour {
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
-                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new AksyRifle().CostSubject)
+                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new AKSy().CostSubject)
                     {
-                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new AksyRifle();
+                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new AKSy();
                     }
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new BandageItem();
@@ -430,9 +430,9 @@ public class Bonus : MonoBehaviour {
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
-                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new Ak74Rifle().CostSubject)
+                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new AK74().CostSubject)
                     {
-                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Ak74Rifle();
+                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new AK74();
                     }
                     // The artefact takes slot 1, so the medicine shifts to slots 2 to 4. The
                     // artefact index follows the same exclusive-max rule as the other Random.Range
@@ -441,9 +441,9 @@ public class Bonus : MonoBehaviour {
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[4] = new FirstAidKitItem();
-                    // Vog25GrenadeLauncher is placed in a backpack slot, not in WeaponChar.
+                    // VOG25 is placed in a backpack slot, not in WeaponChar.
                     // CharBackpack must therefore have at least 6 entries.
-                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[5] = new Vog25GrenadeLauncher();
+                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[5] = new VOG25();
                 }
                 if (Data.CharacterD[CharacterMotion._curCharacter].Skill == 6)
                 {
@@ -465,9 +465,9 @@ public class Bonus : MonoBehaviour {
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
-                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new An94AssaultRifle().CostSubject)
+                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new AN94().CostSubject)
                     {
-                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new An94AssaultRifle();
+                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new AN94();
                     }
                     Data.CharacterD[CharacterMotion._curCharacter].DetectorChar = new MedvedDetector();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
@@ -546,7 +546,7 @@ public class Bonus : MonoBehaviour {
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
-                    Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new AksyRifle();
+                    Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new AKSy();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new FirstAidKitItem();
@@ -555,7 +555,7 @@ public class Bonus : MonoBehaviour {
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
-                    Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Ak74Rifle();
+                    Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new AK74();
                     // The artefact takes slot 1, so medicine fills slots 2 to 4 and the sausage
                     // goes to slot 5.
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
@@ -614,13 +614,13 @@ public class Bonus : MonoBehaviour {
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
-                    Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Mp5Submachinegun();
+                    Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new MP5();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new FirstAidKitItem();
                     // The grenade launcher goes to slot 5, and slot 4 is left unwritten in this
                     // block.
-                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[5] = new Vog25GrenadeLauncher();
+                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[5] = new VOG25();
                 }
                 if (Data.CharacterD[CharacterMotion._curCharacter].Skill == 3)
                 {
@@ -713,7 +713,7 @@ public class Bonus : MonoBehaviour {
                     // the suit without any check.
                     if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < 1450)
                     {
-                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Mp135Shotgun();
+                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new MP135();
                     }
                     Data.CharacterD[CharacterMotion._curCharacter].SuitChar = new ChN1Vest();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
@@ -725,10 +725,10 @@ public class Bonus : MonoBehaviour {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
                     // A weapon costing 2000 or more is kept. For example, 1999 is replaced by the
-                    // Mp5Submachinegun, and 2000 is not.
+                    // MP5, and 2000 is not.
                     if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < 2000)
                     {
-                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Mp5Submachinegun();
+                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new MP5();
                     }
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new BandageItem();
@@ -744,17 +744,17 @@ public class Bonus : MonoBehaviour {
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[4] = new FirstAidKitItem();
-                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[5] = new Vog25GrenadeLauncher();
+                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[5] = new VOG25();
                 }
                 if (Data.CharacterD[CharacterMotion._curCharacter].Skill == 5)
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
-                    // The same 2500 limit and Ak74Rifle are used here as at the class 1 skill 5
+                    // The same 2500 limit and AK74 are used here as at the class 1 skill 5
                     // level.
                     if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < 2500)
                     {
-                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Ak74Rifle();
+                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new AK74();
                     }
                     Data.CharacterD[CharacterMotion._curCharacter].DetectorChar = new MedvedDetector();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
@@ -800,7 +800,7 @@ public class Bonus : MonoBehaviour {
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
-                    Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Mp5Submachinegun();
+                    Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new MP5();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new FirstAidKitItem();
@@ -810,14 +810,14 @@ public class Bonus : MonoBehaviour {
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
-                    Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Ak74Rifle();
+                    Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new AK74();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new FirstAidKitItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[4] = new SausageItem();
                     // Slot 5 gets the grenade launcher and slot 4 the sausage. This block writes
                     // five slots, more than any other block in this class.
-                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[5] = new Vog25GrenadeLauncher();
+                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[5] = new VOG25();
                 }
                 if (Data.CharacterD[CharacterMotion._curCharacter].Skill == 3)
                 {
@@ -1045,7 +1045,7 @@ public class Bonus : MonoBehaviour {
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
                     // The suit and weapon are both replaced at the lowest level of this class.
                     Data.CharacterD[CharacterMotion._curCharacter].SuitChar = new EcologSuit();
-                    Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Mp135Shotgun();
+                    Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new MP135();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new FirstAidKitItem();
@@ -1055,7 +1055,7 @@ public class Bonus : MonoBehaviour {
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
-                    Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Mp5Submachinegun();
+                    Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new MP5();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new FirstAidKitItem();
@@ -1075,7 +1075,7 @@ public class Bonus : MonoBehaviour {
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
-                    Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Ak74Rifle();
+                    Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new AK74();
                     Data.CharacterD[CharacterMotion._curCharacter].DetectorChar = new MedvedDetector();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new BandageItem();
@@ -1096,7 +1096,7 @@ public class Bonus : MonoBehaviour {
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
                     // The suit and weapon are replaced together, both without price checks.
                     Data.CharacterD[CharacterMotion._curCharacter].SuitChar = new EcologGreenSuit();
-                    Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new An94AssaultRifle();
+                    Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new AN94();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new FirstAidKitItem();
@@ -1142,11 +1142,11 @@ public class Bonus : MonoBehaviour {
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
-                    // The weapon is replaced only when it is cheaper than a new Toz34Shotgun, so
+                    // The weapon is replaced only when it is cheaper than a new TOZ34, so
                     // the same shotgun or a dearer weapon is kept.
-                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new Toz34Shotgun().CostSubject)
+                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new TOZ34().CostSubject)
                     {
-                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Toz34Shotgun();
+                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new TOZ34();
                     }
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new BandageItem();
@@ -1172,9 +1172,9 @@ public class Bonus : MonoBehaviour {
                 if (Data.CharacterD[CharacterMotion._curCharacter].Skill == 3)
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
-                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new Mp5Submachinegun().CostSubject)
+                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new MP5().CostSubject)
                     {
-                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Mp5Submachinegun();
+                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new MP5();
                     }
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new FirstAidKitItem();
@@ -1205,11 +1205,11 @@ public class Bonus : MonoBehaviour {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
                     // The suit is replaced unconditionally, and the weapon only if it is cheaper
-                    // than an Ak74Rifle.
+                    // than an AK74.
                     Data.CharacterD[CharacterMotion._curCharacter].SuitChar = new BanditVeteranSuit();
-                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new Ak74Rifle().CostSubject)
+                    if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < new AK74().CostSubject)
                     {
-                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new Ak74Rifle();
+                        Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new AK74();
                     }
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new BandageItem();

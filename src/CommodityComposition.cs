@@ -20,7 +20,7 @@ public class CommodityComposition : ConstructorPoints
         TaskChoise = false;
         XRay = 0;
         curGexPoint = Gexa.GexLib[612];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;
         // Teleport names the target region, and TeleportName is the text appended after a verb,

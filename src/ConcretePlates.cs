@@ -20,7 +20,7 @@ public class ConcretePlates : ConstructorPoints
         TaskChoise = true;
         XRay = 0;
         curGexPoint = Gexa.GexLib[194];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         // Cell 194 must have a matching named object in the scene.
         PointUnits.transform.position = GameObject.Find(curGexPoint.NameGex).transform.position;

@@ -100,7 +100,7 @@ public class ContragentInstanse : MonoBehaviour {
         // ContragentPanel must hang under NewEquipmentPanel, so that destroying NewEquipmentPanel
         // on exit removes both.
         NMP.transform.SetParent(GameObject.Find("NewEquipmentPanel").transform); //NewEquipmentPanel
-        SubjectAct.RefreshContragentView();
+        SubjectAct.ContrUpdate();
     }
     /// <summary>
     /// Инициализация для панели ТорговцаОружием
@@ -136,7 +136,7 @@ public class ContragentInstanse : MonoBehaviour {
             Cup.transform.SetParent(obj.transform.parent);
         }
         // Refreshes after the extra slots exist, so they get filled too.
-        SubjectAct.RefreshContragentView();
+        SubjectAct.ContrUpdate();
     }
 
     /// <summary>
@@ -162,7 +162,7 @@ public class ContragentInstanse : MonoBehaviour {
         if (Data.Points[Inventory._CurrentPoint[0]].pointTypes == ConstructorPoints.PointTypes.Anomaly)
              IFLCA.transform.GetChild(1).GetComponent<Text>().text = "Аномалия";
         else IFLCA.transform.GetChild(1).GetComponent<Text>().text = "Тайник";
-        SubjectAct.RefreshContragentView();
+        SubjectAct.ContrUpdate();
     }
 
     /// <summary>

@@ -161,7 +161,7 @@ public class CoroutinsAll : MonoBehaviour
                 // Проверка на смерть
                 HandleDeath();
                 // Обновление после гибели бота
-                if (!Data.CharacterD[Inventory._currentCharacterNumber].ControlGamer && !Data.CharacterD[Inventory._currentCharacterNumber].Life) InventoryRefresher.Refresh();
+                if (!Data.CharacterD[Inventory._currentCharacterNumber].ControlGamer && !Data.CharacterD[Inventory._currentCharacterNumber].Life) InventoryRefresher.PrepareLootFromEquipment();
 
                 // This is an unscaled pause, so the shot line and the red hex stay visible for
                 // 0.16 seconds at any game speed.
@@ -171,9 +171,9 @@ public class CoroutinsAll : MonoBehaviour
                 EnemyTargeting._Fire.GetComponent<LineRenderer>().SetPosition(0, CharacterMotion._CameraCM.transform.position);
                 EnemyTargeting._Fire.GetComponent<LineRenderer>().SetPosition(1, CharacterMotion._CameraCM.transform.position);
 
-                // Info panels, living counts and task triggers are refreshed after the hit,
-                // because a death or zombification may have changed them.
-                Inventory.RefreshCharacterInfo();
+                // The death check, living counts and task triggers run after the hit, because a
+                // death or zombification may have changed them.
+                Inventory.CheckCharacterDeaths();
                 Inventory.CountLivingCharactersByType();
                 Methods.ProcessTaskTriggers();
                 // The bot keeps acting while it has action points left; otherwise the turn passes.
@@ -266,7 +266,7 @@ public class CoroutinsAll : MonoBehaviour
                 // Проверка на смерть
                 HandleDeath();
                 // Обновление после гибели бота
-                if (!Data.CharacterD[Inventory._currentCharacterNumber].ControlGamer && !Data.CharacterD[Inventory._currentCharacterNumber].Life) InventoryRefresher.Refresh();
+                if (!Data.CharacterD[Inventory._currentCharacterNumber].ControlGamer && !Data.CharacterD[Inventory._currentCharacterNumber].Life) InventoryRefresher.PrepareLootFromEquipment();
 
                 yield return new WaitForSeconds(0.16f);
 
@@ -274,7 +274,7 @@ public class CoroutinsAll : MonoBehaviour
                 EnemyTargeting._Fire.GetComponent<LineRenderer>().SetPosition(0, CharacterMotion._CameraCM.transform.position);
                 EnemyTargeting._Fire.GetComponent<LineRenderer>().SetPosition(1, CharacterMotion._CameraCM.transform.position);
 
-                Inventory.RefreshCharacterInfo();
+                Inventory.CheckCharacterDeaths();
                 Inventory.CountLivingCharactersByType();
                 Methods.ProcessTaskTriggers();
                 // Same continuation rule as above: the bot acts again while points remain,

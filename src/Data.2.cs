@@ -13,8 +13,8 @@ public partial class Data : MonoBehaviour
     public static ConstructorTasks _tasks = new ConstructorTasks();
 
     /// <summary>
-    /// Any name other than the literal "NewGame" is passed on as a save name to load; inventory is
-    /// reset and refreshed after either path so it reflects the new state.
+    /// Any name other than the literal "NewGame" is passed on as a save name to load; after either
+    /// path the characters' items and then the points' caches are rebuilt as their item classes.
     /// </summary>
     public static void StartGame(string _save_name)
     {
@@ -27,7 +27,7 @@ public partial class Data : MonoBehaviour
             SaveLoad.LoadGame(_save_name);
         }
 
-        InventoryRefresher.Reset();
-        InventoryRefresher.Refresh();
+        InventoryRefresher.RefreshCharacters();
+        InventoryRefresher.RefreshCaches();
     }
 }

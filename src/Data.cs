@@ -99,7 +99,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[1, 0] = new MercenarySuit();
             dealer.Product[1, 1] = new LeatherJacket();
             dealer.Product[1, 2] = new EcologSuit();
-            dealer.Product[1, 3] = new Toz34Shotgun();
+            dealer.Product[1, 3] = new TOZ34();
             dealer.Product[1, 4] = new Obres();
             dealer.Product[1, 5] = new OtklikDetector();
             dealer.Product[1, 6] = new FirstAidKitItem();
@@ -123,7 +123,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[2, 0] = new ArmySuit();
             dealer.Product[2, 1] = new ArmorSuitOne();
             dealer.Product[2, 2] = new MercenarySuit();
-            dealer.Product[2, 3] = new AksyRifle();
+            dealer.Product[2, 3] = new AKSy();
             dealer.Product[2, 4] = new RGD5();
             dealer.Product[2, 5] = new AntiRadiationPillsItem();
             dealer.Product[2, 6] = new SausageItem();
@@ -132,7 +132,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[2, 9] = new BandageItem();
             dealer.Product[2, 10] = new VodkaItem();
             dealer.Product[2, 11] = new SausageItem();
-            dealer.Product[2, 12] = new Vog25GrenadeLauncher();
+            dealer.Product[2, 12] = new VOG25();
             dealer.Product[2, 13] = new WaterBottleItem();
             dealer.Product[2, 14] = new Cartridge9x18();
             dealer.Product[2, 15] = new Cartridge9x19();
@@ -144,15 +144,15 @@ public partial class Data : MonoBehaviour
             // an item. Code that walks a row therefore cannot stop at the first EmptySlotItem.
             dealer.Product[3, 0] = new ArmorSuitOne();
             dealer.Product[3, 1] = new ArmySuit();
-            dealer.Product[3, 2] = new Ak74Rifle();
-            dealer.Product[3, 3] = new AksyRifle();
+            dealer.Product[3, 2] = new AK74();
+            dealer.Product[3, 3] = new AKSy();
             dealer.Product[3, 4] = new Bekas12();
             dealer.Product[3, 5] = new EnergyDrinkItem();
             dealer.Product[3, 6] = new BandageItem();
             dealer.Product[3, 7] = new ScientificFirstAidKitItem();
             dealer.Product[3, 8] = new SausageItem();
             dealer.Product[3, 9] = new VodkaItem();
-            dealer.Product[3, 10] = new Vog25GrenadeLauncher();
+            dealer.Product[3, 10] = new VOG25();
             dealer.Product[3, 11] = new RGD5();
             dealer.Product[3, 12] = new F1();
             dealer.Product[3, 13] = new EmptySlotItem();
@@ -168,14 +168,14 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 1] = new EnergyDrinkItem();
             dealer.Product[4, 2] = new BandageItem();
             dealer.Product[4, 3] = new RGD5();
-            dealer.Product[4, 4] = new AksyRifle();
+            dealer.Product[4, 4] = new AKSy();
             dealer.Product[4, 5] = new MedvedDetector();
-            dealer.Product[4, 6] = new Ak74Rifle();
+            dealer.Product[4, 6] = new AK74();
             dealer.Product[4, 7] = new ArmySuit();
             dealer.Product[4, 8] = new ScientificFirstAidKitItem();
             dealer.Product[4, 9] = new VodkaItem();
             dealer.Product[4, 10] = new RGD5();
-            dealer.Product[4, 11] = new Vog25GrenadeLauncher();
+            dealer.Product[4, 11] = new VOG25();
             dealer.Product[4, 12] = new WaterBottleItem();
             dealer.Product[4, 13] = new Cartridge45АСР();
             dealer.Product[4, 14] = new Cartridge9x18();
@@ -194,11 +194,11 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 3] = new AntiRadiationPillsItem();
             dealer.Product[5, 4] = new Cartridge_9x39_sp5();
             dealer.Product[5, 5] = new MedvedDetector();
-            dealer.Product[5, 6] = new Ak74Rifle();
+            dealer.Product[5, 6] = new AK74();
             dealer.Product[5, 7] = new ArmySuit();
             dealer.Product[5, 8] = new EnergyDrinkItem();
             dealer.Product[5, 9] = new FirstAidKitItem();
-            dealer.Product[5, 10] = new Vog25GrenadeLauncher();
+            dealer.Product[5, 10] = new VOG25();
             dealer.Product[5, 11] = new RGD5();
             dealer.Product[5, 12] = new VodkaItem();
             dealer.Product[5, 13] = new Cartridge45АСР();
@@ -217,13 +217,13 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 3] = new EnergyDrinkItem();
             dealer.Product[6, 4] = new Cartridge_9x39_sp5();
             dealer.Product[6, 5] = new Vintores();
-            dealer.Product[6, 6] = new Ak74Rifle();
+            dealer.Product[6, 6] = new AK74();
             dealer.Product[6, 7] = new MedvedDetector();
             dealer.Product[6, 8] = new F1();
             dealer.Product[6, 9] = new ScientificFirstAidKitItem();
             dealer.Product[6, 10] = new StewItem();
             dealer.Product[6, 11] = new VodkaItem();
-            dealer.Product[6, 12] = new Vog25GrenadeLauncher();
+            dealer.Product[6, 12] = new VOG25();
             dealer.Product[6, 13] = new WaterBottleItem();
             dealer.Product[6, 14] = new Cartridge45АСР();
             dealer.Product[6, 15] = new Cartridge9x19();
@@ -238,11 +238,11 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 3] = new VelesDetector();
             dealer.Product[7, 4] = new Vintores();
             dealer.Product[7, 5] = new EnergyDrinkItem();
-            dealer.Product[7, 6] = new Ak74Rifle();
+            dealer.Product[7, 6] = new AK74();
             dealer.Product[7, 7] = new Cartridge_9x39_sp5();
             dealer.Product[7, 8] = new F1();
             dealer.Product[7, 9] = new Cartridge45АСР();
-            dealer.Product[7, 10] = new Vog25GrenadeLauncher();
+            dealer.Product[7, 10] = new VOG25();
             dealer.Product[7, 11] = new BreadItem();
             dealer.Product[7, 12] = new AntiRadiationPillsItem();
             dealer.Product[7, 13] = new WaterBottleItem();
@@ -260,7 +260,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[8, 3] = new VelesDetector();
             dealer.Product[8, 4] = new SevaSuit();
             dealer.Product[8, 5] = new Vintores();
-            dealer.Product[8, 6] = new Ak74Rifle();
+            dealer.Product[8, 6] = new AK74();
             dealer.Product[8, 7] = new ArmySuit();
             dealer.Product[8, 8] = new Sig550Rifle();
             dealer.Product[8, 9] = new FirstAidKitItem();
@@ -291,7 +291,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 10] = new AntiRadiationPillsItem();
             dealer.Product[9, 11] = new Cartridge45АСР();
             dealer.Product[9, 12] = new Cartridge_9x39_sp5();
-            dealer.Product[9, 13] = new Vog25GrenadeLauncher();
+            dealer.Product[9, 13] = new VOG25();
             dealer.Product[9, 14] = new OC14Storm();
             dealer.Product[9, 15] = new Cartridge9x19();
             dealer.Product[9, 16] = new Cartridge12x70();
@@ -352,7 +352,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[1, 4] = new BreadItem();
             dealer.Product[1, 5] = new Obres();
             dealer.Product[1, 6] = new LeatherCloak();
-            dealer.Product[1, 7] = new Toz34Shotgun();
+            dealer.Product[1, 7] = new TOZ34();
             dealer.Product[1, 8] = new OtklikDetector();
             dealer.Product[1, 9] = new WaterBottleItem();
             dealer.Product[1, 10] = new Cartridge9x18();
@@ -369,7 +369,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[2, 0] = new VodkaItem();
             dealer.Product[2, 1] = new OtklikDetector();
             dealer.Product[2, 2] = new BandageItem();
-            dealer.Product[2, 3] = new Mp5Submachinegun();
+            dealer.Product[2, 3] = new MP5();
             dealer.Product[2, 4] = new FirstAidKitItem();
             dealer.Product[2, 5] = new AntiRadiationPillsItem();
             dealer.Product[2, 6] = new SausageItem();
@@ -391,7 +391,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 1] = new OtklikDetector();
             dealer.Product[3, 2] = new BandageItem();
             dealer.Product[3, 3] = new Obres();
-            dealer.Product[3, 4] = new Mp5Submachinegun();
+            dealer.Product[3, 4] = new MP5();
             dealer.Product[3, 5] = new LeatherCloak();
             dealer.Product[3, 6] = new ArmySuit();
             dealer.Product[3, 7] = new FirstAidKitItem();
@@ -412,7 +412,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 1] = new OtklikDetector();
             dealer.Product[4, 2] = new BandageItem();
             dealer.Product[4, 3] = new EnergyDrinkItem();
-            dealer.Product[4, 4] = new Mp5Submachinegun();
+            dealer.Product[4, 4] = new MP5();
             dealer.Product[4, 5] = new MercenarySuit();
             dealer.Product[4, 6] = new Winchester1300();
             dealer.Product[4, 7] = new ArmySuit();
@@ -433,7 +433,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 1] = new BanditJacket();
             dealer.Product[5, 2] = new BandageItem();
             dealer.Product[5, 3] = new EnergyDrinkItem();
-            dealer.Product[5, 4] = new Mp5Submachinegun();
+            dealer.Product[5, 4] = new MP5();
             dealer.Product[5, 5] = new BanditVeteranSuit();
             dealer.Product[5, 6] = new MercenarySuit();
             dealer.Product[5, 7] = new ArmySuit();
@@ -473,16 +473,16 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 1] = new ArmyFirstAidKitItem();
             dealer.Product[7, 2] = new BandageItem();
             dealer.Product[7, 3] = new BanditVeteranSuit();
-            dealer.Product[7, 4] = new AksyRifle();
+            dealer.Product[7, 4] = new AKSy();
             dealer.Product[7, 5] = new EnergyDrinkItem();
             dealer.Product[7, 6] = new Cartridge45АСР();
             dealer.Product[7, 7] = new ArmySuit();
-            dealer.Product[7, 8] = new Mp5Submachinegun();
+            dealer.Product[7, 8] = new MP5();
             dealer.Product[7, 9] = new MercenarySuit();
-            dealer.Product[7, 10] = new Ak74Rifle();
+            dealer.Product[7, 10] = new AK74();
             dealer.Product[7, 11] = new Cartridge9x19();
             dealer.Product[7, 12] = new AntiRadiationPillsItem();
-            dealer.Product[7, 13] = new Vog25GrenadeLauncher();
+            dealer.Product[7, 13] = new VOG25();
             dealer.Product[7, 14] = new RGD5();
             dealer.Product[7, 15] = new F1();
             dealer.Product[7, 16] = new FamasF1();
@@ -499,7 +499,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[8, 3] = new Cartridge45АСР();
             dealer.Product[8, 4] = new MercenarySuit();
             dealer.Product[8, 5] = new BanditVeteranSuit();
-            dealer.Product[8, 6] = new Ak74Rifle();
+            dealer.Product[8, 6] = new AK74();
             dealer.Product[8, 7] = new ArmySuit();
             dealer.Product[8, 8] = new EnergyDrinkItem();
             dealer.Product[8, 9] = new ScientificFirstAidKitItem();
@@ -530,7 +530,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 10] = new Cartridge45АСР();
             dealer.Product[9, 11] = new AntiRadiationPillsItem();
             dealer.Product[9, 12] = new RGD5();
-            dealer.Product[9, 13] = new Vog25GrenadeLauncher();
+            dealer.Product[9, 13] = new VOG25();
             dealer.Product[9, 14] = new F1();
             dealer.Product[9, 15] = new Cartridge_9x39_sp5();
             dealer.Product[9, 16] = new Val();
@@ -585,7 +585,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[1, 2] = new BandageItem();
             dealer.Product[1, 3] = new FirstAidKitItem();
             dealer.Product[1, 4] = new BreadItem();
-            dealer.Product[1, 5] = new AksyRifle();
+            dealer.Product[1, 5] = new AKSy();
             dealer.Product[1, 6] = new EnergyDrinkItem();
             dealer.Product[1, 7] = new OtklikDetector();
             dealer.Product[1, 8] = new RGD5();
@@ -625,7 +625,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 1] = new LeatherJacket();
             dealer.Product[3, 2] = new BandageItem();
             dealer.Product[3, 3] = new Bekas12Tactical();
-            dealer.Product[3, 4] = new AksyRifle();
+            dealer.Product[3, 4] = new AKSy();
             dealer.Product[3, 5] = new EnergyDrinkItem();
             dealer.Product[3, 6] = new ArmySuit();
             dealer.Product[3, 7] = new FirstAidKitItem();
@@ -643,11 +643,11 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 18] = new EmptySlotItem();
             dealer.Product[3, 19] = new EmptySlotItem();
             // Row 4 has items in slots 0..18 and an empty slot 19.
-            dealer.Product[4, 0] = new Ak74Rifle();
+            dealer.Product[4, 0] = new AK74();
             dealer.Product[4, 1] = new EnergyDrinkItem();
             dealer.Product[4, 2] = new BandageItem();
             dealer.Product[4, 3] = new Obres();
-            dealer.Product[4, 4] = new AksyRifle();
+            dealer.Product[4, 4] = new AKSy();
             dealer.Product[4, 5] = new BerylSuit();
             dealer.Product[4, 6] = new SausageItem();
             dealer.Product[4, 7] = new ArmySuit();
@@ -668,9 +668,9 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 1] = new F1();
             dealer.Product[5, 2] = new BandageItem();
             dealer.Product[5, 3] = new Cartridge45АСР();
-            dealer.Product[5, 4] = new AksyRifle();
+            dealer.Product[5, 4] = new AKSy();
             dealer.Product[5, 5] = new BerylSuit();
-            dealer.Product[5, 6] = new Ak74Rifle();
+            dealer.Product[5, 6] = new AK74();
             dealer.Product[5, 7] = new ArmySuit();
             dealer.Product[5, 8] = new EnergyDrinkItem();
             dealer.Product[5, 9] = new FirstAidKitItem();
@@ -688,16 +688,16 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 1] = new ArmyFirstAidKitItem();
             dealer.Product[6, 2] = new BandageItem();
             dealer.Product[6, 3] = new EnergyDrinkItem();
-            dealer.Product[6, 4] = new AksyRifle();
+            dealer.Product[6, 4] = new AKSy();
             dealer.Product[6, 5] = new BerylSuit();
-            dealer.Product[6, 6] = new Ak74Rifle();
+            dealer.Product[6, 6] = new AK74();
             dealer.Product[6, 7] = new ArmySuit();
-            dealer.Product[6, 8] = new Mp5Submachinegun();
+            dealer.Product[6, 8] = new MP5();
             dealer.Product[6, 9] = new FirstAidKitItem();
             dealer.Product[6, 10] = new RGD5();
             dealer.Product[6, 11] = new BreadItem();
             dealer.Product[6, 12] = new VodkaItem();
-            dealer.Product[6, 13] = new Vog25GrenadeLauncher();
+            dealer.Product[6, 13] = new VOG25();
             dealer.Product[6, 14] = new Cartridge45АСР();
             dealer.Product[6, 15] = new Cartridge9x18();
             dealer.Product[6, 16] = new Cartridge_5_45x39();
@@ -709,11 +709,11 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 1] = new ArmyFirstAidKitItem();
             dealer.Product[7, 2] = new BandageItem();
             dealer.Product[7, 3] = new BerylSuit();
-            dealer.Product[7, 4] = new AksyRifle();
+            dealer.Product[7, 4] = new AKSy();
             dealer.Product[7, 5] = new EnergyDrinkItem();
-            dealer.Product[7, 6] = new Ak74Rifle();
+            dealer.Product[7, 6] = new AK74();
             dealer.Product[7, 7] = new ArmySuit();
-            dealer.Product[7, 8] = new Mp5Submachinegun();
+            dealer.Product[7, 8] = new MP5();
             dealer.Product[7, 9] = new FirstAidKitItem();
             dealer.Product[7, 10] = new RGD5();
             dealer.Product[7, 11] = new WaterBottleItem();
@@ -734,7 +734,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[8, 3] = new BerylSuit();
             dealer.Product[8, 4] = new SevaSuit();
             dealer.Product[8, 5] = new GravyArtefact();
-            dealer.Product[8, 6] = new Ak74Rifle();
+            dealer.Product[8, 6] = new AK74();
             dealer.Product[8, 7] = new ArmySuit();
             dealer.Product[8, 8] = new Sig550Rifle();
             dealer.Product[8, 9] = new FirstAidKitItem();
@@ -754,7 +754,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 0] = new F1();
             dealer.Product[9, 1] = new BulatSuit();
             dealer.Product[9, 2] = new BerylSuit();
-            dealer.Product[9, 3] = new Ak74Rifle();
+            dealer.Product[9, 3] = new AK74();
             dealer.Product[9, 4] = new ExoskeletonSuit();
             dealer.Product[9, 5] = new FirstAidKitItem();
             dealer.Product[9, 6] = new SausageItem();
@@ -814,12 +814,12 @@ public partial class Data : MonoBehaviour
             // Row 1 leaves slot 10 and slots 15..19 empty. Its 14 real items sit in slots 0..9 and
             // 11..14.
             dealer.Product[1, 0] = new WeaponItem();
-            dealer.Product[1, 1] = new Mp5Submachinegun();
+            dealer.Product[1, 1] = new MP5();
             dealer.Product[1, 2] = new BandageItem();
             dealer.Product[1, 3] = new FirstAidKitItem();
             dealer.Product[1, 4] = new BreadItem();
             dealer.Product[1, 5] = new Bekas12Tactical();
-            dealer.Product[1, 6] = new AksyRifle();
+            dealer.Product[1, 6] = new AKSy();
             dealer.Product[1, 7] = new OtklikDetector();
             dealer.Product[1, 8] = new AntiRadiationPillsItem();
             dealer.Product[1, 9] = new WaterBottleItem();
@@ -835,7 +835,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[1, 19] = new EmptySlotItem();
             // Row 2 leaves slot 10 and slots 16..19 empty, with 15 real items.
             dealer.Product[2, 0] = new OtklikDetector();
-            dealer.Product[2, 1] = new Mp5Submachinegun();
+            dealer.Product[2, 1] = new MP5();
             dealer.Product[2, 2] = new BandageItem();
             dealer.Product[2, 3] = new Bekas12Tactical();
             dealer.Product[2, 4] = new FirstAidKitItem();
@@ -843,7 +843,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[2, 6] = new SausageItem();
             dealer.Product[2, 7] = new EnergyDrinkItem();
             dealer.Product[2, 8] = new RGD5();
-            dealer.Product[2, 9] = new AksyRifle();
+            dealer.Product[2, 9] = new AKSy();
             dealer.Product[2, 10] = new EmptySlotItem();
             dealer.Product[2, 11] = new Cartridge9x18();
             dealer.Product[2, 12] = new Cartridge9x19();
@@ -856,10 +856,10 @@ public partial class Data : MonoBehaviour
             dealer.Product[2, 19] = new EmptySlotItem();
             // Row 3 has items in slots 0..18 and an empty slot 19.
             dealer.Product[3, 0] = new OtklikDetector();
-            dealer.Product[3, 1] = new Ak74Rifle();
+            dealer.Product[3, 1] = new AK74();
             dealer.Product[3, 2] = new BandageItem();
             dealer.Product[3, 3] = new Bekas12Tactical();
-            dealer.Product[3, 4] = new AksyRifle();
+            dealer.Product[3, 4] = new AKSy();
             dealer.Product[3, 5] = new EnergyDrinkItem();
             dealer.Product[3, 6] = new ArmySuit();
             dealer.Product[3, 7] = new FirstAidKitItem();
@@ -879,10 +879,10 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 0] = new StewItem();
             dealer.Product[4, 1] = new EnergyDrinkItem();
             dealer.Product[4, 2] = new BandageItem();
-            dealer.Product[4, 3] = new An94AssaultRifle();
-            dealer.Product[4, 4] = new AksyRifle();
+            dealer.Product[4, 3] = new AN94();
+            dealer.Product[4, 4] = new AKSy();
             dealer.Product[4, 5] = new UniversalProtectionSuit();
-            dealer.Product[4, 6] = new Ak74Rifle();
+            dealer.Product[4, 6] = new AK74();
             dealer.Product[4, 7] = new BerylSuit();
             dealer.Product[4, 8] = new FirstAidKitItem();
             dealer.Product[4, 9] = new AntiRadiationPillsItem();
@@ -900,7 +900,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 0] = new StewItem();
             dealer.Product[5, 1] = new MedvedDetector();
             dealer.Product[5, 2] = new BandageItem();
-            dealer.Product[5, 3] = new An94AssaultRifle();
+            dealer.Product[5, 3] = new AN94();
             dealer.Product[5, 4] = new F1();
             dealer.Product[5, 5] = new BerylSuit();
             dealer.Product[5, 6] = new AnabioticItem();
@@ -922,9 +922,9 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 1] = new ArmyFirstAidKitItem();
             dealer.Product[6, 2] = new BandageItem();
             dealer.Product[6, 3] = new EnergyDrinkItem();
-            dealer.Product[6, 4] = new An94AssaultRifle();
+            dealer.Product[6, 4] = new AN94();
             dealer.Product[6, 5] = new BerylSuit();
-            dealer.Product[6, 6] = new Ak74Rifle();
+            dealer.Product[6, 6] = new AK74();
             dealer.Product[6, 7] = new UniversalProtectionSuit();
             dealer.Product[6, 8] = new DutyArmorSuit();
             dealer.Product[6, 9] = new ScientificFirstAidKitItem();
@@ -943,9 +943,9 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 1] = new ArmyFirstAidKitItem();
             dealer.Product[7, 2] = new BandageItem();
             dealer.Product[7, 3] = new BerylSuit();
-            dealer.Product[7, 4] = new An94AssaultRifle();
+            dealer.Product[7, 4] = new AN94();
             dealer.Product[7, 5] = new EnergyDrinkItem();
-            dealer.Product[7, 6] = new Ak74Rifle();
+            dealer.Product[7, 6] = new AK74();
             dealer.Product[7, 7] = new UniversalProtectionSuit();
             dealer.Product[7, 8] = new DutyArmorSuit();
             dealer.Product[7, 9] = new ScientificFirstAidKitItem();
@@ -967,7 +967,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[8, 3] = new BerylSuit();
             dealer.Product[8, 4] = new UniversalProtectionSuit();
             dealer.Product[8, 5] = new DutyArmorSuit();
-            dealer.Product[8, 6] = new An94AssaultRifle();
+            dealer.Product[8, 6] = new AN94();
             dealer.Product[8, 7] = new VelesDetector();
             dealer.Product[8, 8] = new Sig550Rifle();
             dealer.Product[8, 9] = new FirstAidKitItem();
@@ -988,7 +988,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 0] = new VelesDetector();
             dealer.Product[9, 1] = new BandageItem();
             dealer.Product[9, 2] = new F1();
-            dealer.Product[9, 3] = new An94AssaultRifle();
+            dealer.Product[9, 3] = new AN94();
             dealer.Product[9, 4] = new FirstAidKitItem();
             dealer.Product[9, 5] = new OC14Storm();
             dealer.Product[9, 6] = new StewItem();
@@ -1054,7 +1054,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[1, 2] = new BandageItem();
             dealer.Product[1, 3] = new FirstAidKitItem();
             dealer.Product[1, 4] = new BreadItem();
-            dealer.Product[1, 5] = new Mp5Submachinegun();
+            dealer.Product[1, 5] = new MP5();
             dealer.Product[1, 6] = new WaterBottleItem();
             dealer.Product[1, 7] = new Cartridge9x18();
             dealer.Product[1, 8] = new Cartridge9x19();
@@ -1073,13 +1073,13 @@ public partial class Data : MonoBehaviour
             dealer.Product[2, 0] = new WeaponItem();
             dealer.Product[2, 1] = new RGD5();
             dealer.Product[2, 2] = new BandageItem();
-            dealer.Product[2, 3] = new Mp5Submachinegun();
+            dealer.Product[2, 3] = new MP5();
             dealer.Product[2, 4] = new FirstAidKitItem();
             dealer.Product[2, 5] = new BreadItem();
             dealer.Product[2, 6] = new SausageItem();
             dealer.Product[2, 7] = new EnergyDrinkItem();
             dealer.Product[2, 8] = new AntiRadiationPillsItem();
-            dealer.Product[2, 9] = new AksyRifle();
+            dealer.Product[2, 9] = new AKSy();
             dealer.Product[2, 10] = new Cartridge9x18();
             dealer.Product[2, 11] = new Cartridge9x19();
             dealer.Product[2, 12] = new Cartridge12x70();
@@ -1094,8 +1094,8 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 0] = new SunsetSuit();
             dealer.Product[3, 1] = new MercenarySuit();
             dealer.Product[3, 2] = new BandageItem();
-            dealer.Product[3, 3] = new Mp5Submachinegun();
-            dealer.Product[3, 4] = new AksyRifle();
+            dealer.Product[3, 3] = new MP5();
+            dealer.Product[3, 4] = new AKSy();
             dealer.Product[3, 5] = new EnergyDrinkItem();
             dealer.Product[3, 6] = new ArmySuit();
             dealer.Product[3, 7] = new FirstAidKitItem();
@@ -1116,14 +1116,14 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 1] = new EnergyDrinkItem();
             dealer.Product[4, 2] = new BandageItem();
             dealer.Product[4, 3] = new Obres();
-            dealer.Product[4, 4] = new AksyRifle();
+            dealer.Product[4, 4] = new AKSy();
             dealer.Product[4, 5] = new MercenarySuit();
             dealer.Product[4, 6] = new SunsetSuit();
             dealer.Product[4, 7] = new ArmySuit();
             dealer.Product[4, 8] = new ScientificFirstAidKitItem();
             dealer.Product[4, 9] = new VodkaItem();
             dealer.Product[4, 10] = new BreadItem();
-            dealer.Product[4, 11] = new Ak74Rifle();
+            dealer.Product[4, 11] = new AK74();
             dealer.Product[4, 12] = new Cartridge12x70();
             dealer.Product[4, 13] = new Cartridge9x18();
             dealer.Product[4, 14] = new Cartridge9x19();
@@ -1137,14 +1137,14 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 1] = new MedvedDetector();
             dealer.Product[5, 2] = new BandageItem();
             dealer.Product[5, 3] = new Obres();
-            dealer.Product[5, 4] = new AksyRifle();
+            dealer.Product[5, 4] = new AKSy();
             dealer.Product[5, 5] = new MercenarySuit();
             dealer.Product[5, 6] = new SunsetSuit();
             dealer.Product[5, 7] = new ArmySuit();
             dealer.Product[5, 8] = new EnergyDrinkItem();
             dealer.Product[5, 9] = new ArmyFirstAidKitItem();
             dealer.Product[5, 10] = new RGD5();
-            dealer.Product[5, 11] = new Ak74Rifle();
+            dealer.Product[5, 11] = new AK74();
             dealer.Product[5, 12] = new WaterBottleItem();
             dealer.Product[5, 13] = new Cartridge12x70();
             dealer.Product[5, 14] = new Cartridge9x18();
@@ -1159,7 +1159,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 1] = new ArmyFirstAidKitItem();
             dealer.Product[6, 2] = new BandageItem();
             dealer.Product[6, 3] = new EnergyDrinkItem();
-            dealer.Product[6, 4] = new AksyRifle();
+            dealer.Product[6, 4] = new AKSy();
             dealer.Product[6, 5] = new MercenarySuit();
             dealer.Product[6, 6] = new SunsetSuit();
             dealer.Product[6, 7] = new MedvedDetector();
@@ -1167,7 +1167,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 9] = new ScientificFirstAidKitItem();
             dealer.Product[6, 10] = new RGD5();
             dealer.Product[6, 11] = new BreadItem();
-            dealer.Product[6, 12] = new Ak74Rifle();
+            dealer.Product[6, 12] = new AK74();
             dealer.Product[6, 13] = new Cartridge12x70();
             dealer.Product[6, 14] = new Cartridge9x18();
             dealer.Product[6, 15] = new Cartridge9x19();
@@ -1181,14 +1181,14 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 1] = new ArmyFirstAidKitItem();
             dealer.Product[7, 2] = new BandageItem();
             dealer.Product[7, 3] = new BerylSuit();
-            dealer.Product[7, 4] = new AksyRifle();
+            dealer.Product[7, 4] = new AKSy();
             dealer.Product[7, 5] = new EnergyDrinkItem();
             dealer.Product[7, 6] = new SunsetSuit();
             dealer.Product[7, 7] = new MedvedDetector();
             dealer.Product[7, 8] = new MercenarySuit();
             dealer.Product[7, 9] = new FirstAidKitItem();
             dealer.Product[7, 10] = new BreadItem();
-            dealer.Product[7, 11] = new Ak74Rifle();
+            dealer.Product[7, 11] = new AK74();
             dealer.Product[7, 12] = new WaterBottleItem();
             dealer.Product[7, 13] = new Cartridge12x70();
             dealer.Product[7, 14] = new Cartridge9x18();
@@ -1206,7 +1206,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[8, 3] = new MercenaryExoskeletonSuit();
             dealer.Product[8, 4] = new SevaSuit();
             dealer.Product[8, 5] = new Lr300mlRifle();
-            dealer.Product[8, 6] = new Ak74Rifle();
+            dealer.Product[8, 6] = new AK74();
             dealer.Product[8, 7] = new MercenarySuit();
             dealer.Product[8, 8] = new Sig550Rifle();
             dealer.Product[8, 9] = new ArmyFirstAidKitItem();
@@ -1226,7 +1226,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 0] = new F1();
             dealer.Product[9, 1] = new BandageItem();
             dealer.Product[9, 2] = new Cartridge45АСР();
-            dealer.Product[9, 3] = new Ak74Rifle();
+            dealer.Product[9, 3] = new AK74();
             dealer.Product[9, 4] = new MercenaryExoskeletonSuit();
             dealer.Product[9, 5] = new ScientificFirstAidKitItem();
             dealer.Product[9, 6] = new StewItem();
@@ -1235,7 +1235,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 9] = new Lr300mlRifle();
             dealer.Product[9, 10] = new RGD5();
             dealer.Product[9, 11] = new BreadItem();
-            dealer.Product[9, 12] = new Vog25GrenadeLauncher();
+            dealer.Product[9, 12] = new VOG25();
             dealer.Product[9, 13] = new SunsetSuit();
             dealer.Product[9, 14] = new WaterBottleItem();
             dealer.Product[9, 15] = new Cartridge9x19();
@@ -1310,14 +1310,14 @@ public partial class Data : MonoBehaviour
             // Row 2 uses the same width as row 1: slots 0..13 hold items and slots 14..19 are
             // empty.
             dealer.Product[2, 0] = new WeaponItem();
-            dealer.Product[2, 1] = new Ak74Rifle();
+            dealer.Product[2, 1] = new AK74();
             dealer.Product[2, 2] = new BandageItem();
             dealer.Product[2, 3] = new RGD5();
             dealer.Product[2, 4] = new FirstAidKitItem();
             dealer.Product[2, 5] = new BreadItem();
             dealer.Product[2, 6] = new SausageItem();
             dealer.Product[2, 7] = new EnergyDrinkItem();
-            dealer.Product[2, 8] = new Toz34Shotgun();
+            dealer.Product[2, 8] = new TOZ34();
             dealer.Product[2, 9] = new GuardianOfFreedomSuit();
             dealer.Product[2, 10] = new Cartridge9x18();
             dealer.Product[2, 11] = new Cartridge9x19();
@@ -1331,10 +1331,10 @@ public partial class Data : MonoBehaviour
             dealer.Product[2, 19] = new EmptySlotItem();
             // Row 3 has items in slots 0..15 and empties in slots 16..19.
             dealer.Product[3, 0] = new AntiRadiationPillsItem();
-            dealer.Product[3, 1] = new Ak74Rifle();
+            dealer.Product[3, 1] = new AK74();
             dealer.Product[3, 2] = new BandageItem();
             dealer.Product[3, 3] = new RGD5();
-            dealer.Product[3, 4] = new AksyRifle();
+            dealer.Product[3, 4] = new AKSy();
             dealer.Product[3, 5] = new EnergyDrinkItem();
             dealer.Product[3, 6] = new MedvedDetector();
             dealer.Product[3, 7] = new FirstAidKitItem();
@@ -1376,7 +1376,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 1] = new AnabioticItem();
             dealer.Product[5, 2] = new BandageItem();
             dealer.Product[5, 3] = new F1();
-            dealer.Product[5, 4] = new AksyRifle();
+            dealer.Product[5, 4] = new AKSy();
             dealer.Product[5, 5] = new GuardianOfFreedomSuit();
             dealer.Product[5, 6] = new Lr300mlRifle();
             dealer.Product[5, 7] = new MedvedDetector();
@@ -1397,9 +1397,9 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 1] = new ArmyFirstAidKitItem();
             dealer.Product[6, 2] = new BandageItem();
             dealer.Product[6, 3] = new EnergyDrinkItem();
-            dealer.Product[6, 4] = new AksyRifle();
+            dealer.Product[6, 4] = new AKSy();
             dealer.Product[6, 5] = new GuardianOfFreedomSuit();
-            dealer.Product[6, 6] = new Ak74Rifle();
+            dealer.Product[6, 6] = new AK74();
             dealer.Product[6, 7] = new VelesDetector();
             dealer.Product[6, 8] = new WindOfFreedomSuit();
             dealer.Product[6, 9] = new FirstAidKitItem();
@@ -1422,11 +1422,11 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 3] = new BerylSuit();
             dealer.Product[7, 4] = new WindOfFreedomSuit();
             dealer.Product[7, 5] = new EnergyDrinkItem();
-            dealer.Product[7, 6] = new Ak74Rifle();
+            dealer.Product[7, 6] = new AK74();
             dealer.Product[7, 7] = new VelesDetector();
             dealer.Product[7, 8] = new F1();
             dealer.Product[7, 9] = new FirstAidKitItem();
-            dealer.Product[7, 10] = new Vog25GrenadeLauncher();
+            dealer.Product[7, 10] = new VOG25();
             dealer.Product[7, 11] = new WaterBottleItem();
             dealer.Product[7, 12] = new Cartridge45АСР();
             dealer.Product[7, 13] = new GausAccumulator();
@@ -1475,7 +1475,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 9] = new AnabioticItem();
             dealer.Product[9, 10] = new RGD5();
             dealer.Product[9, 11] = new AntiRadiationPillsItem();
-            dealer.Product[9, 12] = new Vog25GrenadeLauncher();
+            dealer.Product[9, 12] = new VOG25();
             dealer.Product[9, 13] = new WaterBottleItem();
             dealer.Product[9, 14] = new Cartridge9x18();
             dealer.Product[9, 15] = new Cartridge9x19();
@@ -1532,8 +1532,8 @@ public partial class Data : MonoBehaviour
             dealer.Product[1, 2] = new BandageItem();
             dealer.Product[1, 3] = new FirstAidKitItem();
             dealer.Product[1, 4] = new BreadItem();
-            dealer.Product[1, 5] = new Toz34Shotgun();
-            dealer.Product[1, 6] = new Mp5Submachinegun();
+            dealer.Product[1, 5] = new TOZ34();
+            dealer.Product[1, 6] = new MP5();
             dealer.Product[1, 7] = new EcologSuit();
             dealer.Product[1, 8] = new ScientificFirstAidKitItem();
             dealer.Product[1, 9] = new WaterBottleItem();
@@ -1548,10 +1548,10 @@ public partial class Data : MonoBehaviour
             dealer.Product[1, 18] = new EmptySlotItem();
             dealer.Product[1, 19] = new EmptySlotItem();
             // Row 2 has items in slots 0..15 and empties in slots 16..19.
-            dealer.Product[2, 0] = new AksyRifle();
+            dealer.Product[2, 0] = new AKSy();
             dealer.Product[2, 1] = new LeatherJacket();
             dealer.Product[2, 2] = new BandageItem();
-            dealer.Product[2, 3] = new Mp5Submachinegun();
+            dealer.Product[2, 3] = new MP5();
             dealer.Product[2, 4] = new FirstAidKitItem();
             dealer.Product[2, 5] = new BreadItem();
             dealer.Product[2, 6] = new SausageItem();
@@ -1569,11 +1569,11 @@ public partial class Data : MonoBehaviour
             dealer.Product[2, 18] = new EmptySlotItem();
             dealer.Product[2, 19] = new EmptySlotItem();
             // Row 3 has items in slots 0..15 and empties in slots 16..19.
-            dealer.Product[3, 0] = new Ak74Rifle();
+            dealer.Product[3, 0] = new AK74();
             dealer.Product[3, 1] = new MercenarySuit();
             dealer.Product[3, 2] = new BandageItem();
-            dealer.Product[3, 3] = new Mp5Submachinegun();
-            dealer.Product[3, 4] = new AksyRifle();
+            dealer.Product[3, 3] = new MP5();
+            dealer.Product[3, 4] = new AKSy();
             dealer.Product[3, 5] = new EnergyDrinkItem();
             dealer.Product[3, 6] = new MedvedDetector();
             dealer.Product[3, 7] = new ScientificFirstAidKitItem();
@@ -1593,9 +1593,9 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 1] = new EnergyDrinkItem();
             dealer.Product[4, 2] = new BandageItem();
             dealer.Product[4, 3] = new Obres();
-            dealer.Product[4, 4] = new AksyRifle();
+            dealer.Product[4, 4] = new AKSy();
             dealer.Product[4, 5] = new ChN1Vest();
-            dealer.Product[4, 6] = new Ak74Rifle();
+            dealer.Product[4, 6] = new AK74();
             dealer.Product[4, 7] = new MedvedDetector();
             dealer.Product[4, 8] = new FirstAidKitItem();
             dealer.Product[4, 9] = new VodkaItem();
@@ -1614,13 +1614,13 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 1] = new ChN1Vest();
             dealer.Product[5, 2] = new BandageItem();
             dealer.Product[5, 3] = new Obres();
-            dealer.Product[5, 4] = new AksyRifle();
+            dealer.Product[5, 4] = new AKSy();
             dealer.Product[5, 5] = new MercenarySuit();
-            dealer.Product[5, 6] = new Ak74Rifle();
+            dealer.Product[5, 6] = new AK74();
             dealer.Product[5, 7] = new MedvedDetector();
             dealer.Product[5, 8] = new EnergyDrinkItem();
             dealer.Product[5, 9] = new ArmyFirstAidKitItem();
-            dealer.Product[5, 10] = new Vog25GrenadeLauncher();
+            dealer.Product[5, 10] = new VOG25();
             dealer.Product[5, 11] = new WaterBottleItem();
             dealer.Product[5, 12] = new Cartridge12x70();
             dealer.Product[5, 13] = new Cartridge9x18();
@@ -1662,7 +1662,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 3] = new ChN1Vest();
             dealer.Product[7, 4] = new RadarSuit();
             dealer.Product[7, 5] = new ChnThreeSuit();
-            dealer.Product[7, 6] = new Ak74Rifle();
+            dealer.Product[7, 6] = new AK74();
             dealer.Product[7, 7] = new ChN1Vest();
             dealer.Product[7, 8] = new VelesDetector();
             dealer.Product[7, 9] = new ScientificFirstAidKitItem();
@@ -1716,7 +1716,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 9] = new Lr300mlRifle();
             dealer.Product[9, 10] = new RGD5();
             dealer.Product[9, 11] = new AntiRadiationPillsItem();
-            dealer.Product[9, 12] = new Vog25GrenadeLauncher();
+            dealer.Product[9, 12] = new VOG25();
             dealer.Product[9, 13] = new WaterBottleItem();
             dealer.Product[9, 14] = new Cartridge9x18();
             dealer.Product[9, 15] = new Cartridge_5_45x39();
@@ -1772,7 +1772,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[1, 2] = new BandageItem();
             dealer.Product[1, 3] = new FirstAidKitItem();
             dealer.Product[1, 4] = new BreadItem();
-            dealer.Product[1, 5] = new Mp5Submachinegun();
+            dealer.Product[1, 5] = new MP5();
             dealer.Product[1, 6] = new Winchester1300();
             dealer.Product[1, 7] = new ScientificFirstAidKitItem();
             dealer.Product[1, 8] = new BanditVeteranSuit();
@@ -1788,10 +1788,10 @@ public partial class Data : MonoBehaviour
             dealer.Product[1, 18] = new EmptySlotItem();
             dealer.Product[1, 19] = new EmptySlotItem();
             // Row 2 has the same width as row 1, with GausAccumulator as its last item at slot 15.
-            dealer.Product[2, 0] = new AksyRifle();
+            dealer.Product[2, 0] = new AKSy();
             dealer.Product[2, 1] = new LeatherJacket();
             dealer.Product[2, 2] = new BandageItem();
-            dealer.Product[2, 3] = new Mp5Submachinegun();
+            dealer.Product[2, 3] = new MP5();
             dealer.Product[2, 4] = new FirstAidKitItem();
             dealer.Product[2, 5] = new BreadItem();
             dealer.Product[2, 6] = new SausageItem();
@@ -1813,7 +1813,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 1] = new MercenarySuit();
             dealer.Product[3, 2] = new BandageItem();
             dealer.Product[3, 3] = new RGD5();
-            dealer.Product[3, 4] = new AksyRifle();
+            dealer.Product[3, 4] = new AKSy();
             dealer.Product[3, 5] = new EnergyDrinkItem();
             dealer.Product[3, 6] = new ArmySuit();
             dealer.Product[3, 7] = new ScientificFirstAidKitItem();
@@ -1834,9 +1834,9 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 1] = new EnergyDrinkItem();
             dealer.Product[4, 2] = new BandageItem();
             dealer.Product[4, 3] = new Obres();
-            dealer.Product[4, 4] = new AksyRifle();
+            dealer.Product[4, 4] = new AKSy();
             dealer.Product[4, 5] = new MonolithSuit();
-            dealer.Product[4, 6] = new Ak74Rifle();
+            dealer.Product[4, 6] = new AK74();
             dealer.Product[4, 7] = new ArmySuit();
             dealer.Product[4, 8] = new ArmyFirstAidKitItem();
             dealer.Product[4, 9] = new VodkaItem();
@@ -1856,9 +1856,9 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 1] = new MonolithSuit();
             dealer.Product[5, 2] = new BandageItem();
             dealer.Product[5, 3] = new F1();
-            dealer.Product[5, 4] = new AksyRifle();
+            dealer.Product[5, 4] = new AKSy();
             dealer.Product[5, 5] = new MercenarySuit();
-            dealer.Product[5, 6] = new Ak74Rifle();
+            dealer.Product[5, 6] = new AK74();
             dealer.Product[5, 7] = new ArmySuit();
             dealer.Product[5, 8] = new EnergyDrinkItem();
             dealer.Product[5, 9] = new ScientificFirstAidKitItem();
@@ -1880,11 +1880,11 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 3] = new EnergyDrinkItem();
             dealer.Product[6, 4] = new MonolithSuit();
             dealer.Product[6, 5] = new MercenarySuit();
-            dealer.Product[6, 6] = new Ak74Rifle();
+            dealer.Product[6, 6] = new AK74();
             dealer.Product[6, 7] = new AnabioticItem();
             dealer.Product[6, 8] = new ChN1Vest();
             dealer.Product[6, 9] = new FirstAidKitItem();
-            dealer.Product[6, 10] = new Vog25GrenadeLauncher();
+            dealer.Product[6, 10] = new VOG25();
             dealer.Product[6, 11] = new SevaMonolithSuit();
             dealer.Product[6, 12] = new Cartridge9x18();
             dealer.Product[6, 13] = new Cartridge9x19();
@@ -1902,7 +1902,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 3] = new BerylSuit();
             dealer.Product[7, 4] = new MonolithSuit();
             dealer.Product[7, 5] = new EnergyDrinkItem();
-            dealer.Product[7, 6] = new Ak74Rifle();
+            dealer.Product[7, 6] = new AK74();
             dealer.Product[7, 7] = new SvdSniperRifle();
             dealer.Product[7, 8] = new VelesDetector();
             dealer.Product[7, 9] = new ScientificFirstAidKitItem();
@@ -1957,7 +1957,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 10] = new RGD5();
             dealer.Product[9, 11] = new BreadItem();
             dealer.Product[9, 12] = new AntiRadiationPillsItem();
-            dealer.Product[9, 13] = new Vog25GrenadeLauncher();
+            dealer.Product[9, 13] = new VOG25();
             dealer.Product[9, 14] = new WaterBottleItem();
             dealer.Product[9, 15] = new SevaMonolithSuit();
             dealer.Product[9, 16] = new Cartridge_5_45x39();
@@ -2029,7 +2029,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[2, 0] = new MonolithSuit();
             dealer.Product[2, 1] = new RGD5();
             dealer.Product[2, 2] = new BandageItem();
-            dealer.Product[2, 3] = new Mp5Submachinegun();
+            dealer.Product[2, 3] = new MP5();
             dealer.Product[2, 4] = new FirstAidKitItem();
             dealer.Product[2, 5] = new AntiRadiationPillsItem();
             dealer.Product[2, 6] = new SausageItem();
@@ -2050,7 +2050,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 0] = new MonolithSuit();
             dealer.Product[3, 1] = new MercenarySuit();
             dealer.Product[3, 2] = new BandageItem();
-            dealer.Product[3, 3] = new Mp5Submachinegun();
+            dealer.Product[3, 3] = new MP5();
             dealer.Product[3, 4] = new Lr300mlRifle();
             dealer.Product[3, 5] = new EnergyDrinkItem();
             dealer.Product[3, 6] = new ArmySuit();
@@ -2071,9 +2071,9 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 1] = new EnergyDrinkItem();
             dealer.Product[4, 2] = new BandageItem();
             dealer.Product[4, 3] = new Obres();
-            dealer.Product[4, 4] = new AksyRifle();
+            dealer.Product[4, 4] = new AKSy();
             dealer.Product[4, 5] = new MonolithSuit();
-            dealer.Product[4, 6] = new Ak74Rifle();
+            dealer.Product[4, 6] = new AK74();
             dealer.Product[4, 7] = new ArmySuit();
             dealer.Product[4, 8] = new ScientificFirstAidKitItem();
             dealer.Product[4, 9] = new VodkaItem();
@@ -2093,7 +2093,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 3] = new SevaSuit();
             dealer.Product[5, 4] = new UniversalProtectionSuit();
             dealer.Product[5, 5] = new MercenarySuit();
-            dealer.Product[5, 6] = new Ak74Rifle();
+            dealer.Product[5, 6] = new AK74();
             dealer.Product[5, 7] = new ArmySuit();
             dealer.Product[5, 8] = new EnergyDrinkItem();
             dealer.Product[5, 9] = new FirstAidKitItem();
@@ -2114,7 +2114,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 3] = new EnergyDrinkItem();
             dealer.Product[6, 4] = new MonolithSuit();
             dealer.Product[6, 5] = new MercenarySuit();
-            dealer.Product[6, 6] = new Ak74Rifle();
+            dealer.Product[6, 6] = new AK74();
             dealer.Product[6, 7] = new SevaSuit();
             dealer.Product[6, 8] = new ChN1Vest();
             dealer.Product[6, 9] = new FirstAidKitItem();
@@ -2135,7 +2135,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 3] = new BerylSuit();
             dealer.Product[7, 4] = new MonolithSuit();
             dealer.Product[7, 5] = new EnergyDrinkItem();
-            dealer.Product[7, 6] = new Ak74Rifle();
+            dealer.Product[7, 6] = new AK74();
             dealer.Product[7, 7] = new SvdSniperRifle();
             dealer.Product[7, 8] = new MercenarySuit();
             dealer.Product[7, 9] = new FirstAidKitItem();
@@ -2237,7 +2237,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[1, 2] = new BandageItem();
             dealer.Product[1, 3] = new FirstAidKitItem();
             dealer.Product[1, 4] = new BreadItem();
-            dealer.Product[1, 5] = new Mp5Submachinegun();
+            dealer.Product[1, 5] = new MP5();
             dealer.Product[1, 6] = new ArmySuit();
             dealer.Product[1, 7] = new BanditVeteranSuit();
             dealer.Product[1, 8] = new RGD5();
@@ -2256,7 +2256,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[2, 0] = new WeaponItem();
             dealer.Product[2, 1] = new LeatherJacket();
             dealer.Product[2, 2] = new BandageItem();
-            dealer.Product[2, 3] = new Mp5Submachinegun();
+            dealer.Product[2, 3] = new MP5();
             dealer.Product[2, 4] = new FirstAidKitItem();
             dealer.Product[2, 5] = new BreadItem();
             dealer.Product[2, 6] = new SausageItem();
@@ -2277,7 +2277,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 0] = new WeaponItem();
             dealer.Product[3, 1] = new MercenarySuit();
             dealer.Product[3, 2] = new BandageItem();
-            dealer.Product[3, 3] = new Mp5Submachinegun();
+            dealer.Product[3, 3] = new MP5();
             dealer.Product[3, 4] = new MonolithSuit();
             dealer.Product[3, 5] = new EnergyDrinkItem();
             dealer.Product[3, 6] = new ArmySuit();
@@ -2299,9 +2299,9 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 1] = new EnergyDrinkItem();
             dealer.Product[4, 2] = new BandageItem();
             dealer.Product[4, 3] = new Obres();
-            dealer.Product[4, 4] = new AksyRifle();
+            dealer.Product[4, 4] = new AKSy();
             dealer.Product[4, 5] = new MonolithSuit();
-            dealer.Product[4, 6] = new Ak74Rifle();
+            dealer.Product[4, 6] = new AK74();
             dealer.Product[4, 7] = new ArmySuit();
             dealer.Product[4, 8] = new FirstAidKitItem();
             dealer.Product[4, 9] = new VodkaItem();
@@ -2323,7 +2323,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 3] = new SvdSniperRifle();
             dealer.Product[5, 4] = new UniversalProtectionSuit();
             dealer.Product[5, 5] = new MercenarySuit();
-            dealer.Product[5, 6] = new Ak74Rifle();
+            dealer.Product[5, 6] = new AK74();
             dealer.Product[5, 7] = new ArmySuit();
             dealer.Product[5, 8] = new Sig550Rifle();
             dealer.Product[5, 9] = new FirstAidKitItem();
@@ -2345,7 +2345,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 3] = new EnergyDrinkItem();
             dealer.Product[6, 4] = new MonolithSuit();
             dealer.Product[6, 5] = new SvdSniperRifle();
-            dealer.Product[6, 6] = new Ak74Rifle();
+            dealer.Product[6, 6] = new AK74();
             dealer.Product[6, 7] = new VelesDetector();
             dealer.Product[6, 8] = new ChN1Vest();
             dealer.Product[6, 9] = new FirstAidKitItem();
@@ -2366,7 +2366,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 3] = new BerylSuit();
             dealer.Product[7, 4] = new MonolithSuit();
             dealer.Product[7, 5] = new EnergyDrinkItem();
-            dealer.Product[7, 6] = new Ak74Rifle();
+            dealer.Product[7, 6] = new AK74();
             dealer.Product[7, 7] = new SvdSniperRifle();
             dealer.Product[7, 8] = new MercenarySuit();
             dealer.Product[7, 9] = new FirstAidKitItem();
@@ -2470,7 +2470,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[1, 4] = new BreadItem();
             dealer.Product[1, 5] = new MercenarySuit();
             dealer.Product[1, 6] = new Bekas12();
-            dealer.Product[1, 7] = new Mp135Shotgun();
+            dealer.Product[1, 7] = new MP135();
             dealer.Product[1, 8] = new EcologSuit();
             dealer.Product[1, 9] = new BanditVeteranSuit();
             dealer.Product[1, 10] = new WaterBottleItem();
@@ -2485,8 +2485,8 @@ public partial class Data : MonoBehaviour
             dealer.Product[1, 19] = new EmptySlotItem();
             // Row 2 has empties in slots 14..18 but still fills slots 19 and 20, giving 21 slots
             // with a gap before the end.
-            dealer.Product[2, 0] = new Mp135Shotgun();
-            dealer.Product[2, 1] = new Ak74Rifle();
+            dealer.Product[2, 0] = new MP135();
+            dealer.Product[2, 1] = new AK74();
             dealer.Product[2, 2] = new BandageItem();
             dealer.Product[2, 3] = new RGD5();
             dealer.Product[2, 4] = new FirstAidKitItem();
@@ -2580,7 +2580,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 3] = new EnergyDrinkItem();
             dealer.Product[6, 4] = new Bekas12Tactical();
             dealer.Product[6, 5] = new MercenarySuit();
-            dealer.Product[6, 6] = new Ak74Rifle();
+            dealer.Product[6, 6] = new AK74();
             dealer.Product[6, 7] = new EcologSuit();
             dealer.Product[6, 8] = new EcologGreenSuit();
             dealer.Product[6, 9] = new FirstAidKitItem();
@@ -2720,7 +2720,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[1, 4] = new BreadItem();
             dealer.Product[1, 5] = new Obres();
             dealer.Product[1, 6] = new LeatherCloak();
-            dealer.Product[1, 7] = new Toz34Shotgun();
+            dealer.Product[1, 7] = new TOZ34();
             dealer.Product[1, 8] = new OtklikDetector();
             dealer.Product[1, 9] = new WaterBottleItem();
             dealer.Product[1, 10] = new Cartridge9x18();
@@ -2737,7 +2737,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[2, 0] = new VodkaItem();
             dealer.Product[2, 1] = new OtklikDetector();
             dealer.Product[2, 2] = new BandageItem();
-            dealer.Product[2, 3] = new Mp5Submachinegun();
+            dealer.Product[2, 3] = new MP5();
             dealer.Product[2, 4] = new FirstAidKitItem();
             dealer.Product[2, 5] = new AntiRadiationPillsItem();
             dealer.Product[2, 6] = new SausageItem();
@@ -2759,7 +2759,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 1] = new OtklikDetector();
             dealer.Product[3, 2] = new BandageItem();
             dealer.Product[3, 3] = new Obres();
-            dealer.Product[3, 4] = new Mp5Submachinegun();
+            dealer.Product[3, 4] = new MP5();
             dealer.Product[3, 5] = new LeatherCloak();
             dealer.Product[3, 6] = new ArmySuit();
             dealer.Product[3, 7] = new FirstAidKitItem();
@@ -2780,7 +2780,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 1] = new OtklikDetector();
             dealer.Product[4, 2] = new BandageItem();
             dealer.Product[4, 3] = new EnergyDrinkItem();
-            dealer.Product[4, 4] = new Mp5Submachinegun();
+            dealer.Product[4, 4] = new MP5();
             dealer.Product[4, 5] = new MercenarySuit();
             dealer.Product[4, 6] = new Winchester1300();
             dealer.Product[4, 7] = new ArmySuit();
@@ -2801,7 +2801,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 1] = new BanditJacket();
             dealer.Product[5, 2] = new BandageItem();
             dealer.Product[5, 3] = new EnergyDrinkItem();
-            dealer.Product[5, 4] = new Mp5Submachinegun();
+            dealer.Product[5, 4] = new MP5();
             dealer.Product[5, 5] = new BanditVeteranSuit();
             dealer.Product[5, 6] = new MercenarySuit();
             dealer.Product[5, 7] = new ArmySuit();
@@ -2846,16 +2846,16 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 1] = new ArmyFirstAidKitItem();
             dealer.Product[7, 2] = new BandageItem();
             dealer.Product[7, 3] = new BanditVeteranSuit();
-            dealer.Product[7, 4] = new AksyRifle();
+            dealer.Product[7, 4] = new AKSy();
             dealer.Product[7, 5] = new EnergyDrinkItem();
             dealer.Product[7, 6] = new Lr300mlRifle();
             dealer.Product[7, 7] = new ArmySuit();
-            dealer.Product[7, 8] = new Mp5Submachinegun();
+            dealer.Product[7, 8] = new MP5();
             dealer.Product[7, 9] = new MercenarySuit();
-            dealer.Product[7, 10] = new Ak74Rifle();
+            dealer.Product[7, 10] = new AK74();
             dealer.Product[7, 11] = new AnabioticItem();
             dealer.Product[7, 12] = new AntiRadiationPillsItem();
-            dealer.Product[7, 13] = new Vog25GrenadeLauncher();
+            dealer.Product[7, 13] = new VOG25();
             dealer.Product[7, 14] = new RGD5();
             dealer.Product[7, 15] = new F1();
             dealer.Product[7, 16] = new Cartridge_5_56x45();
@@ -2875,7 +2875,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[8, 3] = new StoneBloodArtefact();
             dealer.Product[8, 4] = new MercenarySuit();
             dealer.Product[8, 5] = new BanditVeteranSuit();
-            dealer.Product[8, 6] = new Ak74Rifle();
+            dealer.Product[8, 6] = new AK74();
             dealer.Product[8, 7] = new ArmySuit();
             dealer.Product[8, 8] = new EnergyDrinkItem();
             dealer.Product[8, 9] = new ScientificFirstAidKitItem();
@@ -2907,7 +2907,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 10] = new AnabioticItem();
             dealer.Product[9, 11] = new AntiRadiationPillsItem();
             dealer.Product[9, 12] = new RGD5();
-            dealer.Product[9, 13] = new Vog25GrenadeLauncher();
+            dealer.Product[9, 13] = new VOG25();
             dealer.Product[9, 14] = new F1();
             dealer.Product[9, 15] = new Cartridge_7_62x54();
             dealer.Product[9, 16] = new Val();
@@ -3012,7 +3012,7 @@ public partial class Data : MonoBehaviour
         // order is exactly the order of these blocks.
         Weapons = new List<ConstructorWeapon>();
         {
-            var key = new Mp135Shotgun();
+            var key = new MP135();
             Weapons.Add(key);
         }
         {
@@ -3064,7 +3064,7 @@ public partial class Data : MonoBehaviour
             Weapons.Add(key);
         }
         {
-            var key = new An94AssaultRifle();
+            var key = new AN94();
             Weapons.Add(key);
         }
         {
@@ -3129,11 +3129,11 @@ public partial class Data : MonoBehaviour
             WeaponsEncyclopedia.Add(key);
         }
         {
-            var key = new Toz34Shotgun();
+            var key = new TOZ34();
             WeaponsEncyclopedia.Add(key);
         }
         {
-            var key = new Mp135Shotgun();
+            var key = new MP135();
             WeaponsEncyclopedia.Add(key);
         }
         {
@@ -3157,15 +3157,15 @@ public partial class Data : MonoBehaviour
             WeaponsEncyclopedia.Add(key);
         }
         {
-            var key = new Mp5Submachinegun();
+            var key = new MP5();
             WeaponsEncyclopedia.Add(key);
         }
         {
-            var key = new AksyRifle();
+            var key = new AKSy();
             WeaponsEncyclopedia.Add(key);
         }
         {
-            var key = new Ak74Rifle();
+            var key = new AK74();
             WeaponsEncyclopedia.Add(key);
         }
         {
@@ -3197,7 +3197,7 @@ public partial class Data : MonoBehaviour
             WeaponsEncyclopedia.Add(key);
         }
         {
-            var key = new An94AssaultRifle();
+            var key = new AN94();
             WeaponsEncyclopedia.Add(key);
         }
         {
@@ -3229,7 +3229,7 @@ public partial class Data : MonoBehaviour
             WeaponsEncyclopedia.Add(key);
         }
         // CartridgeEncyclopedia holds 12 entries. Because the element type is ItemData, it accepts
-        // the grenades, Vog25GrenadeLauncher and GausAccumulator alongside the cartridges.
+        // the grenades, VOG25 and GausAccumulator alongside the cartridges.
         CartridgeEncyclopedia = new List<ItemData>();
         {
             ItemData key = new Cartridge9x18();
@@ -3276,7 +3276,7 @@ public partial class Data : MonoBehaviour
             CartridgeEncyclopedia.Add(key);
         }
         {
-            ItemData key = new Vog25GrenadeLauncher();
+            ItemData key = new VOG25();
             CartridgeEncyclopedia.Add(key);
         }
         // MedicalEncyclopedia holds 7 entries, with PsiBlockadeItem last.

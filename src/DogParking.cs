@@ -16,7 +16,7 @@ public class DogParking : ConstructorPoints
         curGexPoint = Gexa.GexLib[419];
         // The marker is spawned from the shared Point prefab and renamed after namePoint, so each
         // location's marker can be told apart by name.
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         // Placing the marker reads curGexPoint, so the map cell must be assigned before this line.
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;

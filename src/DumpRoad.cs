@@ -17,7 +17,7 @@ public class DumpRoad : ConstructorPoints
         exchange = false;
         XRay = 0;
         curGexPoint = Gexa.GexLib[591];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = GameObject.Find(curGexPoint.NameGex).transform.position;
         // This pairs with the Dump location BlockPost: this location sits on cell 591 and targets

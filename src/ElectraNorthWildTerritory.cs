@@ -18,7 +18,7 @@ public class ElectraNorthWildTerritory : ConstructorPoints
         // XRay 1 matches WildTerritoryFrying, the other anomaly that sets radiation.
         ControlInt = 0; DealerInt = 0; exchange = false; XRay = 1;
         curGexPoint = Gexa.GexLib[519];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;
 

@@ -19,7 +19,7 @@ public class Elevator : ConstructorPoints
         Repair = false;
         XRay = 0;
         curGexPoint = Gexa.GexLib[364];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         // This needs a scene object named after cell 364; if none exists, Find returns null.
         PointUnits.transform.position = GameObject.Find(curGexPoint.NameGex).transform.position;

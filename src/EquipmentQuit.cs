@@ -21,7 +21,7 @@ public class EquipmentQuit : MonoBehaviour, IPointerDownHandler {
                     Inventory._RewardSubject = new EmptySlotItem();
                     Inventory._currentSubject = new EmptySlotItem();
                     Inventory.MessagePanel("Предмет перемещен в рюкзак");
-                    SubjectAct.RefreshContragentView();
+                    SubjectAct.ContrUpdate();
                     SubjectAct.RefreshInventoryView();
                     break;
                 }
@@ -34,7 +34,7 @@ public class EquipmentQuit : MonoBehaviour, IPointerDownHandler {
                         Inventory._RewardSubject = new EmptySlotItem();
                         Inventory._currentSubject = new EmptySlotItem();
                         Inventory.MessagePanel("Предмет перемещен в тайник на точке: " + Data.Points[Inventory._CurrentPoint[0]].namePoint);
-                        SubjectAct.RefreshContragentView();
+                        SubjectAct.ContrUpdate();
                         SubjectAct.RefreshInventoryView();
                         break;
                     }

@@ -19,7 +19,7 @@ public class FactoryFloor : ConstructorPoints
         // this constructor.
         ControlInt = 5; DealerInt = 5; exchange = true; TaskChoise = true; XRay = 0;
         curGexPoint = Gexa.GexLib[228];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;
 

@@ -131,7 +131,7 @@ using UnityEngine.UI;
 						Data.CharacterD[Inventory._CurrentCharUnit[_c]].TextureChar = Inventory._textureDethChar;
 							// передаем данные инвентаря
 						Inventory._currentCharacterNumber = Inventory._CurrentCharUnit[_c];
-						Inventory.Drop ();
+						Inventory.CheckCharacterDeaths ();
 						Inventory.CountLivingCharactersByType();
 						Methods.ProcessTaskTriggers();
 						Methods.StockCharacterBackpack ();
@@ -154,7 +154,7 @@ using UnityEngine.UI;
 				}
 				// Checks _currentCharacterNumber, which may have been redirected to an earlier
 				// dead victim during this loop.
-				if(!Data.CharacterD[Inventory._currentCharacterNumber].Life) {InventoryRefresher.LoseSoundF();}
+				if(!Data.CharacterD[Inventory._currentCharacterNumber].Life) {InventoryRefresher.PrepareLootFromEquipment();}
 			}
 			// The red hex and the shot line stay visible for half a second before the flash
 			// clears.
@@ -219,7 +219,7 @@ using UnityEngine.UI;
 						// меняем текстуру
 						Data.CharacterD[Inventory._currentCharacterNumber].TextureChar = Inventory._textureDethChar;
 						
-						Inventory.Drop ();
+						Inventory.CheckCharacterDeaths ();
 						Inventory.CountLivingCharactersByType();
 						Methods.ProcessTaskTriggers();
 						Methods.StockCharacterBackpack ();
@@ -240,7 +240,7 @@ using UnityEngine.UI;
 						}
 						
 				}
-				if(!Data.CharacterD[Inventory._currentCharacterNumber].Life) {InventoryRefresher.LoseSoundF();}
+				if(!Data.CharacterD[Inventory._currentCharacterNumber].Life) {InventoryRefresher.PrepareLootFromEquipment();}
 
 		yield return new WaitForSeconds(0.5f)	;		
 

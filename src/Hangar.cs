@@ -20,7 +20,7 @@ public class Hangar : ConstructorPoints
         TaskChoise = true;
         XRay = 0;
         curGexPoint = Gexa.GexLib[327];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         // The marker is placed by a scene lookup on the name of cell 327.
         PointUnits.transform.position = GameObject.Find(curGexPoint.NameGex).transform.position;

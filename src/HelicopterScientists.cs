@@ -19,7 +19,7 @@ public class HelicopterScientists : ConstructorPoints
         // not derived from the description.
         ControlInt = 0; DealerInt = 0; exchange = false; XRay = 0;
         curGexPoint = Gexa.GexLib[369];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;
 

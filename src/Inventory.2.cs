@@ -206,9 +206,9 @@ public partial class Inventory : MonoBehaviour
         // This points the camera target at the unit and resets the tint of the previous AI path
         // hexes before the current hex is highlighted.
         CharacterMotion._Turget.transform.position = Data.CharacterD[CharacterMotion._curCharacter].CharUnits.transform.position;
-        for (int i = 0; i < II._IINextGex.Count; i++)
+        for (int i = 0; i < EnemyTargeting._IINextGex.Count; i++)
         {
-            II._IINextGex[i].GexGO.GetComponentInChildren<SpriteRenderer>().color = new Color(0.45f, 0.45f, 0.25f, 0f);
+            EnemyTargeting._IINextGex[i].GexGO.GetComponentInChildren<SpriteRenderer>().color = new Color(0.45f, 0.45f, 0.25f, 0f);
         }
         Data.CharacterD[CharacterMotion._curCharacter].CurGexChar.GexGO.GetComponentInChildren<SpriteRenderer>().color = new Color(0f, 1f, 1f, 0.8f);
 
@@ -279,7 +279,7 @@ public partial class Inventory : MonoBehaviour
         // when the division keeps fractions.
         Data.CharacterD[CharacterMotion._curCharacter].CharUnits.transform.GetChild(0).transform.localPosition = new Vector3((Data.CharacterD[CharacterMotion._curCharacter].CurHealth / 100 - 0.5f) / 2, 0.5f);
         Data.CharacterD[CharacterMotion._curCharacter].CharUnits.transform.GetChild(0).transform.localScale = new Vector3(Data.CharacterD[CharacterMotion._curCharacter].CurHealth / 100, 0.3f);
-        AAAAAAAAAAAAAAAAAAAAAce();
+        CheckCharacterDeaths();
 
         // The selection is reset to the unit's own hex: the previous movement hexes are untinted
         // and cleared, and the move distance goes to zero.
@@ -451,6 +451,18 @@ public partial class Inventory : MonoBehaviour
 
         }
 
+    }
+    /// <summary>
+    /// Brings _Range up to date after a move, so the fire button is checked against the current
+    /// weapon. A sight adds 1.
+    /// </summary>
+    public static void ButtonFreshAfterMove()
+    {
+        _Range = Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.Range;
+        if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.SightInstallation)
+        {
+            _Range++;
+        }
     }
     public void CancelRoutines()
     {

@@ -420,11 +420,11 @@ public partial class Inventory : MonoBehaviour
                     GPSscript.ReportLeaderboardScore("YOUR_LEADERBOARD_ID", Data.CharacterD[CharacterMotion._curCharacter].Skill);
                     //===ДОБАВЛЕНИЕ УБИТОГО БОЙЦА В КОЛЛЕКЦИЮ МОНСТРОВ END
                     SaveLoad.Difficulty -= 0.0002f;
-                    // Life is cleared before HandleCharacterDeath and the counters run, so they
+                    // Life is cleared before CheckCharacterDeaths and the counters run, so they
                     // see the unit as dead.
                     Data.CharacterD[_currentCharacterNumber].Life = false;
                     Data.CharacterD[_currentCharacterNumber].TextureChar = _textureDethChar;
-                    HandleCharacterDeath();
+                    CheckCharacterDeaths();
                     CountLivingCharactersByType();
                     Methods.ProcessTaskTriggers();
                     Methods.StockCharacterBackpack();
@@ -460,10 +460,10 @@ public partial class Inventory : MonoBehaviour
                         }
                     }
                 }
-                // The inventory is refreshed after a death so the dead unit's items can be shown.
+                // After a death the unit's weapon and detector are put into its backpack as loot.
                 if (!Data.CharacterD[_currentCharacterNumber].Life)
                 {
-                    InventoryRefresher.Refresh();
+                    InventoryRefresher.PrepareLootFromEquipment();
                 }
                 //============== Начало блока проверки группы с АВАНГАРДОМ ==============
                 if ((GameSettings.Matrix[Data.CharacterD[CharacterMotion._curCharacter].TypeChInt,
@@ -747,7 +747,7 @@ public partial class Inventory : MonoBehaviour
 
         // Bonuses and turn preparation apply to every unit, including skipped ones.
         Bonus.ApplyCharacterBonus();
-        PrepareTurn();
+        AdvanceArtefactRespawn();
         // Player units and live AI units that are not skipping get control. Everyone else goes
         // through the inventory refresh coroutine.
         if (Data.CharacterD[CharacterMotion._curCharacter].ControlGamer ||
@@ -787,9 +787,8 @@ public partial class Inventory : MonoBehaviour
         Methods.RemoveFinishedTasks();
 
         Bonus.ApplyCharacterBonus();
-        PrepareTurn();
-        // All coroutines are stopped after PrepareTurn, so a coroutine that PrepareTurn starts on
-        // this object is stopped as well.
+        AdvanceArtefactRespawn();
+        // All coroutines on this object are stopped before control goes back to the same unit.
         StopAllCoroutines();
         UpdateCharacter();
     }//-CancelMoveAndStop

@@ -18,7 +18,7 @@ public class Locomotive : ConstructorPoints
         exchange = false;
         XRay = 3;
         curGexPoint = Gexa.GexLib[396];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         // Cell 396 needs a matching named object in the scene.
         PointUnits.transform.position = GameObject.Find(curGexPoint.NameGex).transform.position;

@@ -23,7 +23,7 @@ public class MarshTrampoline : ConstructorPoints
         TaskChoise = false;
         XRay = 2;
         curGexPoint = Gexa.GexLib[262];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         // The marker copies the position of cell 262 as it is during construction.
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;

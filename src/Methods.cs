@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
-public class Methods : MonoBehaviour
+public partial class Methods : MonoBehaviour
 {
     #region Двойное отношение групп
     /// <summary>

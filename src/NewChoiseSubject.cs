@@ -56,9 +56,9 @@ public class NewChoiseSubject : MonoBehaviour
 		// "remove" (equipment, -1 to -7), so it must be set before that call.
 		CharacterMotion.SlotEquipment = this.slotID;
 		CharacterMotion.ItemGG = true;
-		// The old window's contents are cleared first, so the new panel does not show leftover
-		// buttons or text.
-		InventoryRefresher.ClearNewDescriptionWindow();
+		// CharacterMotion.SlotSubject is rebuilt from the selected item first, because the panel
+		// reads the cartridge stack from it.
+		InventoryRefresher.RefreshSlotSubject();
 		NewChoiseSubject.DescriptionSubject();
 	}
 

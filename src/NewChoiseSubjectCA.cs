@@ -50,9 +50,9 @@ public class NewChoiseSubjectCA : MonoBehaviour
         CharacterMotion.SlotEquipment = slotID;
         CharacterMotion.ItemGG = false;
 
-        // Refresh character permissions before the card is built, so the card reflects the current
-        // state.
-        InventoryRefresher.SetParametrCharacterPremission();
+        // Rebuild CharacterMotion.SlotSubject from the selected item before the card is built,
+        // because the card reads its picture, name and stack from it.
+        InventoryRefresher.RefreshSlotSubject();
         ClickOnButtonSubjectC();
     }
 
@@ -498,7 +498,7 @@ public class NewChoiseSubjectCA : MonoBehaviour
                         }
                     }
                     // Items of type Null get a card but no price or buy buttons.
-                    if (Inventory._currentSubject.TypeSubj != TypeSubject.Null)
+                    if (Inventory._currentSubject.TypeSubj != TypeSubject.None)
                     {
                         // Trader price: cost divided by difficulty, scaled by condition, then
                         // ×2.1. Example: 1000/2*75/100 = 375, ×2.1 = 787.5.

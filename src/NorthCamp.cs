@@ -19,7 +19,7 @@ public class NorthCamp : ConstructorPoints
         // Lowest nonzero control and dealer level shown, with trading, tasks and repair available.
         ControlInt = 1; DealerInt = 1; exchange = true; TaskChoise = true; Repair = true; XRay = 0;
         curGexPoint = Gexa.GexLib[615];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;
 

@@ -20,7 +20,7 @@ public class OldLocomotive : ConstructorPoints
         // slots.
         ControlInt = 0; DealerInt = 0; exchange = false; XRay = 0;
         curGexPoint = Gexa.GexLib[409];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;
 

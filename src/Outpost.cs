@@ -21,7 +21,7 @@ public class Outpost : ConstructorPoints
         TaskChoise = false;
         XRay = 0;
         curGexPoint = Gexa.GexLib[320];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         // The marker copies the position of cell 320.
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;

@@ -18,7 +18,7 @@ public class Overpass : ConstructorPoints
         // All levels are zero and exchange is off.
         ControlInt = 0; DealerInt = 0; exchange = false; XRay = 0;
         curGexPoint = Gexa.GexLib[153];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;
 

@@ -159,7 +159,7 @@ public class PDAScript : MonoBehaviour
 
 	public void ShowAchievement()
 	{
-		GPSscript.ShowAchievements();
+		GPSscript.ActivateAchievements();
 	}
 
 	public void SaveLoadPanelShow()

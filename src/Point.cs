@@ -131,10 +131,10 @@ public class Point : MonoBehaviour, IPointerClickHandler, IDragHandler, IBeginDr
                         {
                             var GG = Data.CharacterD[CharacterMotion._curCharacter].CurGexChar.GexGO.gameObject;
 
-                            // Neighbour offsets depend on whether the row (_YGex) is even or odd,
+                            // Neighbour offsets depend on whether the row (GexY) is even or odd,
                             // as in an offset-row hex grid; the two branches probe different X
                             // offsets for the rows above and below.
-                            if (CharacterMotion._CurGex._YGex % 2 == 0)
+                            if (CharacterMotion._CurGex.GexY % 2 == 0)
                             {
                                 // A neighbour replaces the working slot only if it is nearer in
                                 // world space to the character's hex than the slot's current
@@ -145,7 +145,7 @@ public class Point : MonoBehaviour, IPointerClickHandler, IDragHandler, IBeginDr
                                     // Hex names follow the pattern X + "x" + Y + "y", for example
                                     // X 3 and Y 4 give "3x4y"; the lookup depends on that exact
                                     // format.
-                                    if (Gexa.GexLib[i].NameGex == CharacterMotion._CurGex._XGex + "x" + (CharacterMotion._CurGex._YGex + 1) + "y")
+                                    if (Gexa.GexLib[i].NameGex == CharacterMotion._CurGex.GexX + "x" + (CharacterMotion._CurGex.GexY + 1) + "y")
                                     {
                                         CharacterMotion.GexNears[0] = Gexa.GexLib[i];
                                         if (Vector3.Distance(CharacterMotion.GexNears[0].GexGO.transform.position, GG.transform.position)
@@ -160,7 +160,7 @@ public class Point : MonoBehaviour, IPointerClickHandler, IDragHandler, IBeginDr
 
                                 for (int i = 0; i < Gexa.GexLib.Count; i++)
                                 {
-                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex._XGex - 1) + "x" + CharacterMotion._CurGex._YGex + "y")
+                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex.GexX - 1) + "x" + CharacterMotion._CurGex.GexY + "y")
                                     {
                                         CharacterMotion.GexNears[1] = Gexa.GexLib[i];
                                         if (Vector3.Distance(CharacterMotion.GexNears[1].GexGO.transform.position, GG.transform.position) 
@@ -175,7 +175,7 @@ public class Point : MonoBehaviour, IPointerClickHandler, IDragHandler, IBeginDr
 
                                 for (int i = 0; i < Gexa.GexLib.Count; i++)
                                 {
-                                    if (Gexa.GexLib[i].NameGex == CharacterMotion._CurGex._XGex + "x" + (CharacterMotion._CurGex._YGex - 1) + "y")
+                                    if (Gexa.GexLib[i].NameGex == CharacterMotion._CurGex.GexX + "x" + (CharacterMotion._CurGex.GexY - 1) + "y")
                                     {
                                         CharacterMotion.GexNears[2] = Gexa.GexLib[i];
                                         if (Vector3.Distance(CharacterMotion.GexNears[2].GexGO.transform.position, GG.transform.position) 
@@ -190,7 +190,7 @@ public class Point : MonoBehaviour, IPointerClickHandler, IDragHandler, IBeginDr
 
                                 for (int i = 0; i < Gexa.GexLib.Count; i++)
                                 {
-                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex._XGex + 1) + "x" + (CharacterMotion._CurGex._YGex + 1) + "y")
+                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex.GexX + 1) + "x" + (CharacterMotion._CurGex.GexY + 1) + "y")
                                     {
                                         CharacterMotion.GexNears[3] = Gexa.GexLib[i];
                                         if (Vector3.Distance(CharacterMotion.GexNears[3].GexGO.transform.position, GG.transform.position) 
@@ -205,7 +205,7 @@ public class Point : MonoBehaviour, IPointerClickHandler, IDragHandler, IBeginDr
 
                                 for (int i = 0; i < Gexa.GexLib.Count; i++)
                                 {
-                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex._XGex + 1) + "x" + (CharacterMotion._CurGex._YGex) + "y")
+                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex.GexX + 1) + "x" + (CharacterMotion._CurGex.GexY) + "y")
                                     {
                                         CharacterMotion.GexNears[4] = Gexa.GexLib[i];
                                         if (Vector3.Distance(CharacterMotion.GexNears[4].GexGO.transform.position, GG.transform.position) 
@@ -220,7 +220,7 @@ public class Point : MonoBehaviour, IPointerClickHandler, IDragHandler, IBeginDr
 
                                 for (int i = 0; i < Gexa.GexLib.Count; i++)
                                 {
-                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex._XGex + 1) + "x" + (CharacterMotion._CurGex._YGex - 1) + "y")
+                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex.GexX + 1) + "x" + (CharacterMotion._CurGex.GexY - 1) + "y")
                                     {
                                         CharacterMotion.GexNears[5] = Gexa.GexLib[i];
                                         if (Vector3.Distance(CharacterMotion.GexNears[5].GexGO.transform.position, GG.transform.position) 
@@ -239,7 +239,7 @@ public class Point : MonoBehaviour, IPointerClickHandler, IDragHandler, IBeginDr
                                 // test, which seeds the slot for the five comparisons that follow.
                                 for (int i = 0; i < Gexa.GexLib.Count; i++)
                                 {
-                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex._XGex - 1) + "x" + (CharacterMotion._CurGex._YGex + 1) + "y")
+                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex.GexX - 1) + "x" + (CharacterMotion._CurGex.GexY + 1) + "y")
                                     {
                                         CharacterMotion.GexNears[0] = Gexa.GexLib[i];
                                         CharacterMotion._NextGex[CharacterMotion._NextGex.Count - 1] = CharacterMotion.GexNears[0];
@@ -249,7 +249,7 @@ public class Point : MonoBehaviour, IPointerClickHandler, IDragHandler, IBeginDr
 
                                 for (int i = 0; i < Gexa.GexLib.Count; i++)
                                 {
-                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex._XGex - 1) + "x" + CharacterMotion._CurGex._YGex + "y")
+                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex.GexX - 1) + "x" + CharacterMotion._CurGex.GexY + "y")
                                     {
                                         CharacterMotion.GexNears[1] = Gexa.GexLib[i];
                                         if (Vector3.Distance(CharacterMotion.GexNears[1].GexGO.transform.position, GG.transform.position) < Vector3.Distance(CharacterMotion._NextGex[CharacterMotion._NextGex.Count - 1].GexGO.transform.position, GG.transform.position))
@@ -263,7 +263,7 @@ public class Point : MonoBehaviour, IPointerClickHandler, IDragHandler, IBeginDr
 
                                 for (int i = 0; i < Gexa.GexLib.Count; i++)
                                 {
-                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex._XGex - 1) + "x" + (CharacterMotion._CurGex._YGex - 1) + "y")
+                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex.GexX - 1) + "x" + (CharacterMotion._CurGex.GexY - 1) + "y")
                                     {
                                         CharacterMotion.GexNears[2] = Gexa.GexLib[i];
                                         if (Vector3.Distance(CharacterMotion.GexNears[2].GexGO.transform.position, GG.transform.position)
@@ -278,7 +278,7 @@ public class Point : MonoBehaviour, IPointerClickHandler, IDragHandler, IBeginDr
 
                                 for (int i = 0; i < Gexa.GexLib.Count; i++)
                                 {
-                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex._XGex) + "x" + (CharacterMotion._CurGex._YGex + 1) + "y")
+                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex.GexX) + "x" + (CharacterMotion._CurGex.GexY + 1) + "y")
                                     {
                                         CharacterMotion.GexNears[3] = Gexa.GexLib[i];
                                         if (Vector3.Distance(CharacterMotion.GexNears[3].GexGO.transform.position, GG.transform.position)
@@ -293,7 +293,7 @@ public class Point : MonoBehaviour, IPointerClickHandler, IDragHandler, IBeginDr
 
                                 for (int i = 0; i < Gexa.GexLib.Count; i++)
                                 {
-                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex._XGex + 1) + "x" + (CharacterMotion._CurGex._YGex) + "y")
+                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex.GexX + 1) + "x" + (CharacterMotion._CurGex.GexY) + "y")
                                     {
                                         CharacterMotion.GexNears[4] = Gexa.GexLib[i];
                                         if (Vector3.Distance(CharacterMotion.GexNears[4].GexGO.transform.position, GG.transform.position) 
@@ -308,7 +308,7 @@ public class Point : MonoBehaviour, IPointerClickHandler, IDragHandler, IBeginDr
 
                                 for (int i = 0; i < Gexa.GexLib.Count; i++)
                                 {
-                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex._XGex) + "x" + (CharacterMotion._CurGex._YGex - 1) + "y")
+                                    if (Gexa.GexLib[i].NameGex == (CharacterMotion._CurGex.GexX) + "x" + (CharacterMotion._CurGex.GexY - 1) + "y")
                                     {
                                         CharacterMotion.GexNears[5] = Gexa.GexLib[i];
                                         if (Vector3.Distance(CharacterMotion.GexNears[5].GexGO.transform.position, GG.transform.position)

@@ -18,7 +18,7 @@ public class RailwayApron : ConstructorPoints
         // Level 10 with exchange off.
         ControlInt = 10; DealerInt = 10; exchange = false; XRay = 0;
         curGexPoint = Gexa.GexLib[331];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;
 

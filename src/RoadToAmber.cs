@@ -17,7 +17,7 @@ public class RoadToAmber : ConstructorPoints
 
         ControlInt = 0; DealerInt = 0; exchange = false; XRay = 0;
         curGexPoint = Gexa.GexLib[14];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;
 

@@ -17,7 +17,7 @@ public class RoadToBar : ConstructorPoints
 
         ControlInt = 4; DealerInt = 4; exchange = true; TaskChoise = true; XRay = 0;
         curGexPoint = Gexa.GexLib[379];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;
 

@@ -19,7 +19,7 @@ public class RoadToTheRedForest : ConstructorPoints
         // ControlInt and DealerInt are set to the same value here, as in every location shown.
         ControlInt = 3; DealerInt = 3; exchange = true; TaskChoise = true; Repair = true; XRay = 0;
         curGexPoint = Gexa.GexLib[586];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;
 

@@ -19,7 +19,7 @@ public class ShackAtTheOldPond : ConstructorPoints
         // location RailwayApron.
         ControlInt = 10; DealerInt = 10; exchange = true; XRay = 0;
         curGexPoint = Gexa.GexLib[22];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;
 

@@ -19,7 +19,7 @@ public class StoneMound : ConstructorPoints
         // Control and dealer level 9 with exchange off.
         ControlInt = 9; DealerInt = 9; exchange = false; XRay = 0;
         curGexPoint = Gexa.GexLib[341];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;
 

@@ -17,7 +17,7 @@ public class SwampRoad : ConstructorPoints
         exchange = false;
         XRay = 0;
         curGexPoint = Gexa.GexLib[22];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = GameObject.Find(curGexPoint.NameGex).transform.position;
         // Arrival on the Marsh lands on cell 537.

@@ -17,7 +17,7 @@ public class TruckBroken : ConstructorPoints
         exchange = false;
         XRay = 3;
         curGexPoint = Gexa.GexLib[578];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         // The marker is placed by a scene lookup on the name of cell 578.
         PointUnits.transform.position = GameObject.Find(curGexPoint.NameGex).transform.position;

@@ -23,7 +23,7 @@ public class TunnelTuzla : ConstructorPoints
         XRay = 5;
         // The marker is placed on cell 561.
         curGexPoint = Gexa.GexLib[561];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;
 

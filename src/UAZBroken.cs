@@ -17,7 +17,7 @@ public class UAZBroken : ConstructorPoints
         exchange = false;
         XRay = 0;
         curGexPoint = Gexa.GexLib[152];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         // Cell 152 must have a matching named object in the scene.
         PointUnits.transform.position = GameObject.Find(curGexPoint.NameGex).transform.position;

@@ -20,7 +20,7 @@ public class WildTerritoryFrying : ConstructorPoints
         // The cell index must exist in Gexa.GexLib when this constructor runs, or the marker
         // position cannot be read.
         curGexPoint = Gexa.GexLib[543];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;
 

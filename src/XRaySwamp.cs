@@ -18,7 +18,7 @@ public class XRaySwamp : ConstructorPoints
         Repair = false;
         XRay = 3;
         curGexPoint = Gexa.GexLib[260];
-        PointUnits = Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
+        PointUnits = Object.Instantiate(Resources.Load<GameObject>("Prefabs/Point"));
         PointUnits.name = namePoint;
         // The position comes from a scene lookup by the name of cell 260, which must resolve.
         PointUnits.transform.position = GameObject.Find(curGexPoint.NameGex).transform.position;
