@@ -44,7 +44,7 @@ public static class Scenes
             "SoundBG: AudioSource",
             "Fire: LineRenderer",
             "EjectTime: EjectTimeSc",
-            "Data: Gexa, NameCharacter, Data, Inventory, CharacterMotion, EnemyTargeting, CoroutinsAll, GrenadeUse, EjectionAct",
+            "Data: Gexa, NameCharacter, Data, CharacterMotion, Inventory, EnemyTargeting, CoroutinsAll, GrenadeUse",
             "Canvas: Canvas",
             "  CurtainIconGroup: Image",
             "  CurtainGUIEquipment: Image",

@@ -20,7 +20,7 @@ public class Session
     public void Start()
     {
         Debug.Sink = line => output.WriteLine(line);
-        EngineHost.OnScriptException = e => output.WriteLine("Exception: " + e);
+        EngineHost.OnScriptException = Report;
         EngineHost.Reset();
         EngineHost.SceneBuilder = Scenes.Build;
         EngineHost.LoadScene("Menu");
@@ -140,8 +140,22 @@ public class Session
 
     void Guard(Action a)
     {
-        try { a(); } catch (Exception e) { output.WriteLine("Exception: " + e); }
+        try { a(); } catch (Exception e) { Report(e); }
     }
+
+    string lastError;
+    /// <summary>Prints a script's exception once, with the script line it came from.</summary>
+    void Report(Exception e)
+    {
+        string at = (e.StackTrace ?? "").Split('\n').Select(l => l.Trim()).FirstOrDefault(l => l.Contains("/src/")) ?? "";
+        string message = "Exception: " + e.GetType().Name + ": " + e.Message + " " + at.Replace(System.IO.Directory.GetCurrentDirectory(), "");
+        if (message != lastError) output.WriteLine(message);
+        lastError = message;
+        Errors.Add(message);
+    }
+
+    /// <summary>Every script exception of this session, newest last.</summary>
+    public readonly List<string> Errors = new List<string>();
 
     /// <summary>Types TEXT (which may be empty) into the newest active input field.</summary>
     void Type(string text)
