@@ -1,0 +1,45 @@
+using System;
+using System.IO;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Starts the game the way the host does (its scenes and commands), in a fresh persistentDataPath
+/// and with a fixed random seed.
+/// </summary>
+public abstract class GameTest : IDisposable
+{
+    protected readonly StringWriter Out = new StringWriter();
+    protected readonly Session Game;
+    protected readonly string DataPath;
+
+    protected GameTest()
+    {
+        DataPath = Path.Combine(Path.GetTempPath(), "gametest-" + Guid.NewGuid().ToString("N"));
+        Environment.SetEnvironmentVariable("PERSISTENT_DATA_PATH", DataPath);
+        UnityEngine.Random.InitState(1);
+        Game = new Session(Out);
+        Game.Start();
+    }
+
+    /// <summary>Runs host commands and returns what they printed.</summary>
+    protected string Run(params string[] commands)
+    {
+        int start = Out.GetStringBuilder().Length;
+        foreach (string c in commands) Game.Execute(c);
+        return Out.ToString().Substring(start);
+    }
+
+    protected string Screen() { return Run("screen"); }
+
+    protected string NewGame(string difficulty = "Stalker")
+    {
+        return Run("tap NewGame", "tap " + difficulty, "wait 1");
+    }
+
+    public void Dispose()
+    {
+        try { Directory.Delete(DataPath, true); } catch (IOException) { }
+    }
+}
