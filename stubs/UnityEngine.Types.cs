@@ -253,8 +253,16 @@ namespace UnityEngine
             NumberHandling = JsonNumberHandling.AllowNamedFloatingPointLiterals,
             Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping,
             ReferenceHandler = ReferenceHandler.IgnoreCycles,
+            Converters = { new NullStringAsEmpty() },
             TypeInfoResolver = new DefaultJsonTypeInfoResolver { Modifiers = { FieldsOnly } }
         };
+        /// <summary>Unity writes a null string field as "".</summary>
+        class NullStringAsEmpty : JsonConverter<string>
+        {
+            public override bool HandleNull { get { return true; } }
+            public override string Read(ref Utf8JsonReader reader, Type type, JsonSerializerOptions o) { return reader.GetString(); }
+            public override void Write(Utf8JsonWriter writer, string value, JsonSerializerOptions o) { writer.WriteStringValue(value ?? ""); }
+        }
         static void FieldsOnly(JsonTypeInfo info)
         {
             if (info.Kind != JsonTypeInfoKind.Object) return;
