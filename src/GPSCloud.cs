@@ -39,7 +39,7 @@ public class GPSCloud : MonoBehaviour
             }
             importString = System.Text.Encoding.UTF8.GetString(receivedBytes2, 0, receivedBytes2.Length);
 
-            byte[] SaveBytes = System.Text.Encoding.ASCII.GetBytes(importString);
+            byte[] SaveBytes = System.Text.Encoding.UTF8.GetBytes(importString);
             SavedGameMetadataUpdate.Builder builder = new SavedGameMetadataUpdate.Builder();
             SavedGameMetadataUpdate updatedMetadata = builder.Build();
             (Social.Active as PlayGamesPlatform).SavedGame.CommitUpdate(game, updatedMetadata, SaveBytes, UploadSaveGame);
@@ -79,7 +79,7 @@ public class GPSCloud : MonoBehaviour
                 GPSscript.ShowMessage("Облачное сохранение еще не использовалось.\nCode: GPSCloud113");
             }
             else{
-                string stringImport = System.Text.Encoding.ASCII.GetString(savedData);
+                string stringImport = System.Text.Encoding.UTF8.GetString(savedData);
 
                 string savePath = Path.Combine(Application.persistentDataPath, "CipherAutoSave.json");
                 byte[] bytes = System.Text.Encoding.UTF8.GetBytes(stringImport);

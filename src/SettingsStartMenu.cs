@@ -88,13 +88,13 @@ public class SettingsStartMenu :MonoBehaviour
           
             GPSscript.InitializePlayServices();
             PlayerPrefs.SetInt("GPSusing", 1);
-            gameObject.transform.GetChild(3).GetChild(0).GetChild(0).GetComponent<Text>().text = "Отключить серви\nGooglePlayGames";
+            gameObject.transform.GetChild(3).GetChild(0).GetChild(0).GetComponent<Text>().text = "Отключить сервис\nGooglePlayGames";
         }
         else
         {
             PlayGamesPlatform.Instance.SignOut();
             PlayerPrefs.SetInt("GPSusing", 0);
-            gameObject.transform.GetChild(3).GetChild(0).GetChild(0).GetComponent<Text>().text = "Отключить сервис\nGooglePlayGames";
+            gameObject.transform.GetChild(3).GetChild(0).GetChild(0).GetComponent<Text>().text = "Включить сервис\nGooglePlayGames";
         }
     }
 
