@@ -69,7 +69,10 @@ namespace UnityEngine
     public class AudioSource : Behaviour
     {
         public AudioClip clip;
-        public float volume = 1f, pitch = 1f;
+        float vol = 1f;
+        /// <summary>Kept within 0..1, as Unity clamps it.</summary>
+        public float volume { get { return vol; } set { vol = Mathf.Clamp01(value); } }
+        public float pitch = 1f;
         public bool mute, loop, playOnAwake = true;
         public bool isPlaying { get; private set; }
         /// <summary>The clips started on this source, newest last (nothing is heard).</summary>

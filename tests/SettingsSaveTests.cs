@@ -219,4 +219,41 @@ public class SettingsSaveTests : GameTest
         Assert.False(Social.localUser.authenticated);
         Assert.Empty(Game.Errors);
     }
+
+    [Fact]
+    public void FirstStartSoundDefaultsAndVolumeStopsAtItsLimits()
+    {
+        Assert.Equal(0.5f, Audio("Main Camera").volume);
+        Assert.Equal(0.2f, Audio("SoundBG").volume);
+        Assert.False(Audio("Main Camera").mute);
+        Run("tap Settings");
+        for (int i = 0; i < 12; i++) Run("tap VolumeUp", "tap MusicDown");
+        string s = Run("tap MuteButton", "tap MuteButton", "screen");
+        Assert.Contains("Громкость: 100", s);
+        Assert.Contains("Громкость фоновой музыки: 0", s);
+        Assert.Contains("Mute off", s);
+        Assert.Equal(1f, PlayerPrefs.GetFloat("Volume"));
+        Assert.Equal("False", PlayerPrefs.GetString("Mute"));
+    }
+
+    [Fact]
+    public void OldSaveWithoutMatrixOrDifficultyLoadsFromColumnZero()
+    {
+        NewGame();
+        string json = Encoding.UTF8.GetString(Convert.FromHexString(File.ReadAllText(Slot("AutoSave"))));
+        SaveOneMap save = JsonUtility.FromJson<SaveOneMap>(json);
+        save.Status._difficultyLevel = 0;
+        save.Status.statusGroups.Clear();
+        save.Status.statusG[4] = 12;
+        save.Status.statusG[2] = 5;
+        File.WriteAllText(Slot("Save3"), Convert.ToHexString(Encoding.UTF8.GetBytes(JsonUtility.ToJson(save))));
+        GameSettings.Matrix[4, 2] = 7;
+        Run("tap 640 360", "tap 640 360", "tap pdaButton", "tap SaveLoad", "tap LoadSave3", "wait 1");
+        Assert.Equal(1f, SaveLoad.Difficulty);
+        Assert.Equal(9, GameSettings.Matrix[0, 4]);
+        Assert.Equal(9, GameSettings.Matrix[4, 0]);
+        Assert.Equal(5, GameSettings.Matrix[0, 2]);
+        Assert.Equal(7, GameSettings.Matrix[4, 2]);
+        Assert.Empty(Game.Errors);
+    }
 }
