@@ -1,7 +1,8 @@
 // Stand-in for Unity's Resources folder and asset types (Texture2D, Sprite, AudioClip, Font,
 // TextAsset). A prefab is a plain text file Resources/<path>.prefab (one object a line, children
 // indented two spaces, "Name: Component, Component", a leading '-' for an inactive object,
-// "Button -> Type.Method" or "Type.Method(arg)" to wire a click); a .json or .txt file is a
+// "Button -> Type.Method" or "Type.Method(arg)" to wire a click, "Type(field=value)" for a field
+// set in the inspector); a .json or .txt file is a
 // TextAsset; any other path is art, and missing art is a blank placeholder named after its path.
 using System;
 using System.Collections.Generic;
@@ -160,7 +161,9 @@ namespace UnityEngine
         {
             if (part.Length == 0) return;
             string[] wire = part.Split(new[] { "->" }, StringSplitOptions.None);
-            Component c = go.AddComponent(ComponentType(wire[0].Trim()));
+            string[] set = wire[0].Trim().TrimEnd(')').Split('(', '=');
+            Component c = go.AddComponent(ComponentType(set[0]));
+            if (set.Length == 3) { var f = c.GetType().GetField(set[1]); f.SetValue(c, Convert.ChangeType(set[2], f.FieldType, CultureInfo.InvariantCulture)); }
             if (wire.Length > 1 && c is Button b) b.onClick.AddPersistent(wire[1].Trim());
         }
     }
