@@ -89,4 +89,55 @@ public class EquipmentTests : GameTest
         Assert.Contains(Hero.CharBackpack, i => i.NameSubject == "АК 74");
         Assert.Empty(Game.Errors);
     }
+
+    [Fact]
+    public void ConsumablesChangeTheHeroAndTheHudIcons()
+    {
+        OpenEquipment(new AntiRadiationPillsItem());
+        // A medkit at full health is still used up; health stays at its cap of 50.
+        Run("click EquipmentBackpack2", "tap Использовать");
+        Assert.Equal(50f, Hero.CurHealth);
+        Assert.Equal("None", Hero.CharBackpack[2].NameSubject);
+        Hero.CurHealth = 10; Hero.Bleeding = 4; Hero.DiseaseXRay = 6; Hero.Satiety = 12; Hero.Thirst = 5;
+        string hud = Run("click QuitGG", "screen");
+        Assert.Contains("image Sprites/IconGUI/blood", hud);
+        Assert.Contains("image Sprites/IconGUI/xRay", hud);
+        Run("tap InvBut", "click EquipmentBackpack8", "tap Использовать");
+        Assert.Equal(43f, Hero.CurHealth);
+        Assert.Equal(1f, Hero.Bleeding);
+        Run("click EquipmentBackpack1", "tap Использовать");
+        Assert.Equal(48f, Hero.CurHealth);
+        Assert.Equal(0f, Hero.Bleeding);
+        Run("click EquipmentBackpack0", "tap Использовать", "click EquipmentBackpack3", "tap Использовать");
+        Assert.Equal(27, Hero.Satiety);
+        Assert.Equal(30, Hero.Thirst);
+        string screen = Run("click EquipmentBackpack11", "tap Использовать", "screen");
+        Assert.Equal(2, Hero.DiseaseXRay);
+        Assert.Equal(29, Hero.Thirst);
+        Assert.Contains("XRayValue \"2\"", screen);
+        Assert.Contains("HealthGG \"HP : 48\"", screen);
+        hud = Run("click QuitGG", "screen");
+        Assert.DoesNotContain("image Sprites/IconGUI/blood", hud);
+        Assert.Contains("HungerGreen64", hud);
+        Assert.Contains("ThirstG64", hud);
+        Assert.Empty(Game.Errors);
+    }
+
+    [Fact]
+    public void DropLowersTheStackAndDocumentsOpen()
+    {
+        OpenEquipment(new KhmuryNote(), new BreadItem { Stack = 3 }, new Cartridge9x18 { Stack = 45 });
+        // One bread of three goes; rounds go thirty at a time.
+        Run("click EquipmentBackpack12", "tap Выбросить", "click EquipmentBackpack13", "tap Выбросить");
+        Assert.Equal(2, Hero.CharBackpack[12].Stack);
+        Assert.Equal(15, Hero.CharBackpack[13].Stack);
+        string screen = Run("click EquipmentBackpack10", "tap Выбросить", "screen");
+        Assert.Equal("None", Hero.CharBackpack[10].NameSubject);
+        Assert.Contains("Stack \"15\"", screen);
+        string card = Card("EquipmentBackpack11");
+        Assert.Contains("Caption \"Открыть\"", card);
+        screen = Run("tap Открыть", "screen");
+        Assert.Contains("Хмурый, после нашего гоп - стопа", screen);
+        Assert.Empty(Game.Errors);
+    }
 }
