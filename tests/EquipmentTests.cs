@@ -140,4 +140,54 @@ public class EquipmentTests : GameTest
         Assert.Contains("Хмурый, после нашего гоп - стопа", screen);
         Assert.Empty(Game.Errors);
     }
+
+    [Fact]
+    public void WeaponsUnloadAndReloadFromTheHudAndTheUnitMenu()
+    {
+        OpenEquipment(new AK74());
+        Run("click WeaponGG", "tap Разрядить", "click EquipmentBackpack11", "tap Разрядить");
+        Assert.Equal(0, Hero.WeaponChar.Cartridge);
+        Assert.Equal(38, Hero.CharBackpack[10].Stack);
+        Assert.Equal("5,45x39 мм", Hero.CharBackpack[4].NameSubject);
+        Assert.Equal(30, Hero.CharBackpack[4].Stack);
+        Assert.Equal(0, Hero.CharBackpack[11].Cartridge);
+        Run("click QuitGG");
+        int moves = CharacterMotion._PointsMove;
+        string hud = Run("tap Cartridges/9x18", "screen");
+        Assert.Equal(8, Hero.WeaponChar.Cartridge);
+        Assert.Equal(30, Hero.CharBackpack[10].Stack);
+        Assert.Equal(moves - 1, CharacterMotion._PointsMove);
+        Assert.DoesNotContain("Cartridges/9x18", hud);
+        // The unit menu offers a reload once the magazine is half empty.
+        Hero.WeaponChar.Cartridge = 3;
+        Assert.Contains("\"Перезарядить оружие\"", Run("click Странник", "screen"));
+        Run("tap Перезарядить");
+        Assert.Equal(8, Hero.WeaponChar.Cartridge);
+        Assert.Equal(25, Hero.CharBackpack[10].Stack);
+        Assert.Equal(moves - 2, CharacterMotion._PointsMove);
+        // Without rounds of its calibre nothing is loaded and no move point is spent.
+        Hero.CharBackpack[10] = new EmptySlotItem();
+        Hero.WeaponChar.Cartridge = 0;
+        Assert.Contains("Отсутствуют боеприпасы", Run("wait 0.1", "tap Cartridges/9x18", "screen"));
+        Assert.Equal(0, Hero.WeaponChar.Cartridge);
+        Assert.Equal(moves - 2, CharacterMotion._PointsMove);
+        Assert.Empty(Game.Errors);
+    }
+
+    [Fact]
+    public void CarriedWeightSetsTheMovePoints()
+    {
+        string screen = OpenEquipment(new BerylSuit(), new BerylSuit(), new BerylSuit());
+        Assert.Contains("\"max ходов: 5\"", screen);
+        Assert.Contains("\"вес экипировки: 24 кг\"", screen);
+        Run("click QuitGG", "tap CompleteMove", "wait 5");
+        Assert.Equal(0, CharacterMotion._curCharacter);
+        Assert.Equal(5, CharacterMotion._PointsMove);
+        screen = Run("tap InvBut", "click EquipmentBackpack11", "tap Выбросить", "click EquipmentBackpack12", "tap Выбросить", "screen");
+        Assert.Contains("\"max ходов: 7\"", screen);
+        Assert.Contains("\"вес экипировки: 10 кг\"", screen);
+        Run("click QuitGG", "tap CompleteMove", "wait 5");
+        Assert.Equal(7, CharacterMotion._PointsMove);
+        Assert.Empty(Game.Errors);
+    }
 }
