@@ -124,6 +124,26 @@ public class EquipmentTests : GameTest
     }
 
     [Fact]
+    public void HudStatusIconsUseABandageAndPills()
+    {
+        NewGame();
+        Run("tap 640 360", "tap 640 360");
+        Hero.CharBackpack[11] = new AntiRadiationPillsItem { Stack = 2 };
+        Hero.Bleeding = 4; Hero.DiseaseXRay = 3;
+        string hud = Run("wait 0.1", "tap IconGUI/blood", "tap IconGUI/xRay", "screen");
+        Assert.Equal(0f, Hero.Bleeding);
+        Assert.Equal("None", Hero.CharBackpack[1].NameSubject);
+        Assert.Equal(0, Hero.DiseaseXRay);
+        Assert.Equal(1, Hero.CharBackpack[11].Stack);
+        Assert.DoesNotContain("IconGUI/blood", hud);
+        // With no bandage left the icon stays and nothing changes.
+        Hero.Bleeding = 2;
+        Run("wait 0.1", "tap IconGUI/blood");
+        Assert.Equal(2f, Hero.Bleeding);
+        Assert.Empty(Game.Errors);
+    }
+
+    [Fact]
     public void DropLowersTheStackAndDocumentsOpen()
     {
         OpenEquipment(new KhmuryNote(), new BreadItem { Stack = 3 }, new Cartridge9x18 { Stack = 45 });
@@ -188,6 +208,46 @@ public class EquipmentTests : GameTest
         Assert.Contains("\"вес экипировки: 10 кг\"", screen);
         Run("click QuitGG", "tap CompleteMove", "wait 5");
         Assert.Equal(7, CharacterMotion._PointsMove);
+        Assert.Empty(Game.Errors);
+    }
+
+    [Fact]
+    public void ArtefactsOutsideAContainerIrradiateAndForceLightensTheLoad()
+    {
+        OpenEquipment(new SevaSuit(), new JellyfishArtefact(), new GoldfishArtefact());
+        Run("click EquipmentBackpack11", "tap Использовать");
+        Run("click EquipmentBackpack12", "tap Использовать", "tap Контейнер №1");
+        string screen = Run("click EquipmentBackpack13", "tap Использовать", "tap Контейнер №1", "screen");
+        // The second artefact takes container 1 and the first goes back into its backpack slot.
+        Assert.Equal("Золотая рыбка", Hero.ArtContainers[0].NameSubject);
+        Assert.Equal("Медуза", Hero.CharBackpack[13].NameSubject);
+        Run("click EquipmentBackpack13", "tap Использовать", "tap Контейнер №2");
+        // The jacket back on: two artefacts sit beyond its containers.
+        screen = Run("click EquipmentBackpack11", "tap Использовать", "screen");
+        Assert.Equal("Кожаная куртка", Hero.SuitChar.NameSubject);
+        Assert.Contains("Артефакт используется без контейнера! Радицация + 5.", screen);
+        Assert.Contains("Radiation \"радиация + 5\"", screen);
+        float withForce = Inventory._CurWeigh;
+        // In a container the jellyfish's Force (3) lightens the load; in the backpack it does not.
+        Run("click Close", "click ArtGG1", "tap Убрать");
+        Assert.Equal(withForce + 3f, Inventory._CurWeigh, 3);
+        Assert.Empty(Game.Errors);
+    }
+
+    [Fact]
+    public void AFullBackpackKeepsTheEquipmentOn()
+    {
+        OpenEquipment(Enumerable.Range(0, 9).Select(i => (ItemData)new SevaSuit()).ToArray());
+        for (int i = 0; i < 20; i++) if (Hero.CharBackpack[i].NameSubject == "None") Hero.CharBackpack[i] = new StewItem();
+        string screen = Run("click WeaponGG", "tap Убрать", "screen");
+        Assert.Contains("В рюкзаке недостаточно места.", screen);
+        Assert.Equal("ПМ", Hero.WeaponChar.NameSubject);
+        // The max moves follow the load: nine suits of 7 kg.
+        Assert.Contains("\"max ходов: 1\"", screen);
+        // A suit from a slot is swapped with the worn one, so it needs no free slot.
+        Run("click Close", "click DescriptionQuit", "click EquipmentBackpack11", "tap Использовать");
+        Assert.Equal("Комбинезон Сева", Hero.SuitChar.NameSubject);
+        Assert.Equal("Кожаная куртка", Hero.CharBackpack[11].NameSubject);
         Assert.Empty(Game.Errors);
     }
 }
