@@ -31,6 +31,10 @@ public class EquipmentTests : GameTest
         Assert.DoesNotContain("NewEquipmentPanel", screen);
         Assert.Contains("image Sprites/IconGUI/InvBut", screen);
         Assert.True(Inventory._Equipment);
+        // The same screen from the unit menu: the hero's row offers "Экипировка".
+        Assert.Contains("\"Экипировка\"", Run("click Странник", "tap Странник", "screen"));
+        Assert.Contains("NameGG \"Странник\"", Run("tap Экипировка", "screen"));
+        Assert.DoesNotContain("NewEquipmentPanel", Run("click QuitGG", "screen"));
         Assert.Empty(Game.Errors);
     }
 
