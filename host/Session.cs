@@ -78,7 +78,7 @@ public class Session
         InputField input = t.GetComponent<InputField>();
         if (input != null) what += " [input \"" + input.text + "\"]";
         RawImage raw = t.GetComponent<RawImage>();
-        if (raw != null && raw.texture != null) what += " [image " + raw.texture.name + "]";
+        if (raw != null && raw.texture != null) what += " [image " + (raw.texture.assetPath ?? raw.texture.name) + "]";
         if (Tappable(t.gameObject)) what += " [tap]";
         output.WriteLine(new string(' ', depth * 2) + t.gameObject.name + what);
         for (int i = 0; i < t.childCount; i++) Describe(t.GetChild(i), depth + 1);

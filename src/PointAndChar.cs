@@ -172,18 +172,21 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
             GrenadeUse.CurrentGrenadeName = "нож";
             GameObject.Find("Data").GetComponent<GrenadeUse>().ResetGexTargets();
             ShowFireMenu();
+            return;
         }
         else if(gameObject.transform.GetComponentInChildren<Text>().text == "Использовать Ф1")
         {
             Destroy(this.gameObject);
             GrenadeUse.CurrentGrenadeName = "Ф1";
             GameObject.Find("Data").GetComponent<GrenadeUse>().ResetGexTargets();
+            return;
         }
         else if (gameObject.transform.GetComponentInChildren<Text>().text == "Использовать РГД-5")
         {
             Destroy(this.gameObject);
             GrenadeUse.CurrentGrenadeName = "РГД-5";
             GameObject.Find("Data").GetComponent<GrenadeUse>().ResetGexTargets();
+            return;
         }
         else if (gameObject.transform.GetComponentInChildren<Text>().text == "Использовать гранатомет")
         {
@@ -200,6 +203,7 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                     break;
                 }
             }
+            return;
         }
         else if(gameObject.transform.GetComponentInChildren<Text>().text == "Атаковать")
         {
@@ -236,8 +240,7 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
             Methods.ProcessTaskTriggers();
         }
         // Any button that is not Star, Tasks0, reload or artifact is treated as a character entry,
-        // and its submenu is built here. Earlier branches that did not return, such as the knife
-        // and grenade branches, also fall into this block.
+        // and its submenu is built here.
         if (gameObject.transform.GetComponentInChildren<RawImage>().texture.name != "Star" && gameObject.transform.GetComponentInChildren<RawImage>().texture.name != "Tasks0" && gameObject.transform.GetComponentInChildren<Text>().text != "Перезарядить оружие" && gameObject.transform.GetComponentInChildren<Text>().text != "Найден артефакт")
         {
             CharacterMotion.BGofPointAndChar = Instantiate(Resources.Load("Prefabs/BGofPointAndChar")) as GameObject;

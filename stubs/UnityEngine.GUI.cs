@@ -80,7 +80,7 @@ namespace UnityEngine
             taps.Clear();
         }
 
-        static string Describe(Texture t) { return t == null ? "(no image)" : "image " + t.name; }
+        static string Describe(Texture t) { return t == null ? "(no image)" : "image " + (t.assetPath ?? t.name); }
 
         public static void Label(Rect r, string text) { Label(r, text, null); }
         public static void Label(Rect r, string text, GUIStyle style) { current.Add(new GuiDrawn { rect = r, text = text }); }

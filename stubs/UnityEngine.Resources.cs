@@ -15,6 +15,8 @@ namespace UnityEngine
     public class Texture : Object
     {
         public int width = 64, height = 64;
+        /// <summary>The Resources path a placeholder was loaded from (its name is the file name, as in Unity).</summary>
+        public string assetPath;
     }
     public class Texture2D : Texture
     {
@@ -86,11 +88,12 @@ namespace UnityEngine
                     return new TextAsset { name = Path.GetFileName(path), text = File.ReadAllText(file + ext) };
             if (type == typeof(GameObject) || type == typeof(TextAsset) || (type == null && path.StartsWith("Prefabs/"))) return null;
             Object art;
-            if (type == typeof(Sprite)) art = new Sprite { texture = new Texture2D(64, 64) { name = path } };
+            if (type == typeof(Sprite)) art = new Sprite { texture = new Texture2D(64, 64) { name = Path.GetFileName(path), assetPath = path } };
             else if (type == typeof(AudioClip) || (type == null && path.Contains("Sound/"))) art = new AudioClip();
             else if (type == typeof(Font) || (type == null && !path.Contains("/"))) art = new Font();
             else art = new Texture2D(64, 64);
-            art.name = path;
+            art.name = art is Texture || art is Sprite ? Path.GetFileName(path) : path;
+            if (art is Texture tex) tex.assetPath = path;
             return art;
         }
     }
