@@ -1,0 +1,154 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+/// <summary>Issue 7: tapping the map, moving, ending a turn, the NPCs' turns, fighting, death.</summary>
+public class MapTurnTests : GameTest
+{
+    const string Loner = "Вован Барыга, Одиночки";
+    Character Hero => Data.CharacterD[0];
+    Character Npc => Data.CharacterD[1];
+
+    /// <summary>A new Stalker game on Kordon: the hero at -9x-10y, the loner four hexes away at -9x-6y.</summary>
+    void Begin(string difficulty = "Stalker") { NewGame(difficulty); Run("tap 640 360", "tap 640 360"); }
+
+    /// <summary>The hero walks onto the loner's hex (4 of 5 move points) and reopens its menu.</summary>
+    void NoErrors() { Assert.True(Game.Errors.Count == 0, string.Join("\n", Game.Errors.Distinct())); }
+
+    string WalkToLoner() { return Run("click " + Loner, "tap Идти", "wait 3", "click " + Loner, "tap Вован", "screen"); }
+
+    [Fact]
+    public void TapHexPointAndUnitShowPathAndPopups()
+    {
+        Begin();
+        string hex = Run("click -9x-9y", "screen");
+        Assert.Equal(1, CharacterMotion._DistansMove);
+        Assert.Contains("\"Идти\"", hex);
+        Assert.Equal(new Color(0f, 1f, 1f, 0.8f), GameObject.Find("-9x-9y").GetComponent<SpriteRenderer>().color);
+        Assert.Contains("\"Военная база\"", Run("click 6x-13y", "screen"));
+        Assert.Contains("Недостаточно очков хода", Screen());
+        string unit = Run("click " + Loner, "tap Вован", "screen");
+        Assert.Equal(4, CharacterMotion._DistansMove);
+        Assert.Contains("\"Цель вне зоны выстрела\"", unit);
+        Assert.DoesNotContain("\"Атаковать\"", unit);
+        NoErrors();
+    }
+
+    [Fact]
+    public void HeroWalksWithinItsMovePointsAndStopsShortOfAFarHex()
+    {
+        Begin();
+        Run("click -9x-9y", "tap Идти", "wait 2");
+        Assert.Equal("-9x-9y", Hero.CurGexChar.NameGex);
+        Assert.Equal(4, CharacterMotion._PointsMove);
+        Run("click 5x5y", "tap Идти", "wait 6");
+        Assert.Equal(0, CharacterMotion._PointsMove);
+        Assert.NotEqual("5x5y", Hero.CurGexChar.NameGex);
+        Assert.Contains("Очки хода закончились", Run("click 5x5y", "screen"));
+        NoErrors();
+    }
+
+    [Fact]
+    public void DraggingTheMapPansTheCamera()
+    {
+        Begin();
+        Vector3 start = CharacterMotion._CameraCM.transform.position;
+        Run("drag Backgrownd 200 0", "wait 1");
+        Vector3 left = CharacterMotion._CameraCM.transform.position;
+        Assert.True(left.x < start.x);
+        Run("drag -9x-9y 0 -200", "wait 1");
+        Assert.True(CharacterMotion._CameraCM.transform.position.y > left.y);
+        NoErrors();
+    }
+
+    [Fact]
+    public void EndTurnRunsTheNpcTurnAndGivesFreshMovePoints()
+    {
+        Begin();
+        Run("click -9x-9y", "tap Идти", "wait 2", "tap CompleteMove", "wait 5");
+        Assert.Equal(0, CharacterMotion._curCharacter);
+        Assert.Equal(7, CharacterMotion._PointsMove);
+        Assert.Equal(50, Hero.CurHealth);
+        Run("click -9x-10y", "tap Завершить ход", "wait 5");
+        Assert.Equal(7, CharacterMotion._PointsMove);
+        Assert.Equal(-9, Hero.CurGexChar.GexX);
+        NoErrors();
+    }
+
+    [Fact]
+    public void FiringSpendsARoundHurtsTheTargetAndTheLonerShootsBackUntilTheHeroDies()
+    {
+        Begin();
+        Assert.Contains("\"Атаковать\"", WalkToLoner());
+        Run("tap Weapon/pmFire", "wait 1");
+        Assert.Equal(7, Hero.WeaponChar.Cartridge);
+        Assert.True(Npc.CurHealth < 50 && Npc.Alarm);
+        string dead = Run("tap CompleteMove", "wait 3", "screen");
+        Assert.False(Hero.Life);
+        Assert.Contains("Странник серьезно ранен!", dead);
+        Assert.DoesNotContain("AdvertisePanel", Run("tap Close", "screen"));
+        NoErrors();
+    }
+
+    [Fact]
+    public void GrenadeHitsEveryoneOnTheHexAndIsUsedUp()
+    {
+        Begin();
+        Hero.CharBackpack[5] = new F1 { Stack = 2 };
+        Assert.Contains("\"Использовать Ф1\"", WalkToLoner());
+        Run("tap Использовать Ф1", "wait 2");
+        Assert.True(Hero.CurHealth < 50 && Npc.CurHealth < 50);
+        Assert.Equal(1, Hero.CharBackpack[5].Stack);
+        Assert.Equal(0, CharacterMotion._PointsMove);
+        Assert.DoesNotContain("Использовать", Run("click " + Loner, "tap Вован", "screen"));
+        NoErrors();
+    }
+
+    [Fact]
+    public void KnifeKillLeavesABodyToSearchThatIsReplacedAfterSixRounds()
+    {
+        Begin();
+        Npc.CurHealth = 3;
+        WalkToLoner();
+        Run("tap Использовать нож", "wait 2");
+        Assert.False(Npc.Life);
+        Assert.Equal(1, Hero.Skill);
+        Assert.Contains("\"Обыскать\"", Run("click " + Loner, "tap Вован", "screen"));
+        for (int i = 0; i < 5; i++) Run("tap CompleteMove", "wait 3");
+        Assert.Equal(Loner, Npc.NameU);
+        Run("tap CompleteMove", "wait 3");
+        Assert.True(Npc.Life);
+        Assert.NotEqual(Loner, Npc.NameU);
+        NoErrors();
+    }
+
+    [Fact]
+    public void KnifeDamageIsFourteenLessArmourAndAFriendCannotBeAttacked()
+    {
+        Begin();
+        WalkToLoner();
+        Run("tap Использовать нож", "wait 2");
+        Assert.Equal(41, Npc.CurHealth);
+        Assert.Equal(1, Npc.Bleeding);
+        Hero.TypeChInt = 1;
+        Run("tap CompleteMove", "wait 3");
+        Assert.Contains("Дружественный персонаж, атаковать нельзя", Run("click " + Loner, "tap Вован", "screen"));
+    }
+
+    [Fact]
+    public void GroupScreenTogglesWhichFightersThePlayerControls()
+    {
+        Begin();
+        Run("click -9x-10y", "click PointInfChild(Clone)", "tap Осмотреть", "tap 640 360");
+        Assert.Contains("Мы еще не можем тебе доверять", Run("tap IconGUI/Join96", "screen"));
+        Hero.TypeChInt = 1;
+        Run("tap IconGUI/Quit1");
+        Assert.Contains("руководить другими бойцами", Run("tap IconGUI/Direct", "screen"));
+        Run("tap " + Loner);
+        Assert.True(Npc.ControlGamer);
+        Run("tap " + Loner);
+        Assert.False(Npc.ControlGamer);
+        Assert.DoesNotContain("руководить", Run("tap IconGUI/Quit1", "tap IconGUI/Quit1", "screen"));
+        NoErrors();
+    }
+}
