@@ -25,6 +25,10 @@ public class MapTurnTests : GameTest
         Assert.Equal(1, CharacterMotion._DistansMove);
         Assert.Contains("\"Идти\"", hex);
         Assert.Equal(new Color(0f, 1f, 1f, 0.8f), GameObject.Find("-9x-9y").GetComponent<SpriteRenderer>().color);
+        Run("map 3 2");
+        Assert.Empty(CharacterMotion._NextGex);
+        Assert.True(CharacterMotion.GexMarker.activeSelf);
+        Assert.Equal(new Vector3(3, 2, 0), CharacterMotion.GexMarker.transform.position);
         Assert.Contains("\"Военная база\"", Run("click 6x-13y", "screen"));
         Assert.Contains("Недостаточно очков хода", Screen());
         string unit = Run("click " + Loner, "tap Вован", "screen");
