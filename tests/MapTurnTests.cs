@@ -95,6 +95,18 @@ public class MapTurnTests : GameTest
     }
 
     [Fact]
+    public void AnAttackedLonerOutOfRangeChasesTheHeroAndShoots()
+    {
+        Begin();
+        Run("click -9x-8y", "tap Идти", "wait 3", "click " + Loner, "tap Вован", "tap Weapon/pmFire", "wait 2");
+        Assert.Equal(2, CharacterMotion._PointsMove);
+        Run("click -9x-9y", "tap Идти", "wait 3", "tap CompleteMove", "wait 6");
+        Assert.Equal("-9x-7y", Npc.CurGexChar.NameGex);
+        Assert.True(Hero.CurHealth < 50);
+        NoErrors();
+    }
+
+    [Fact]
     public void GrenadeHitsEveryoneOnTheHexAndIsUsedUp()
     {
         Begin();
@@ -127,7 +139,7 @@ public class MapTurnTests : GameTest
     }
 
     [Fact]
-    public void KnifeDamageIsFourteenLessArmourAndAFriendCannotBeAttacked()
+    public void KnifeDamageIsFourteenLessArmourTheNpcBandagesAndAFriendCannotBeAttacked()
     {
         Begin();
         WalkToLoner();
@@ -136,6 +148,8 @@ public class MapTurnTests : GameTest
         Assert.Equal(1, Npc.Bleeding);
         Hero.TypeChInt = 1;
         Run("tap CompleteMove", "wait 3");
+        Assert.Equal(0, Npc.Bleeding);
+        Assert.Equal("None", Npc.CharBackpack[0].NameSubject);
         Assert.Contains("Дружественный персонаж, атаковать нельзя", Run("click " + Loner, "tap Вован", "screen"));
     }
 
