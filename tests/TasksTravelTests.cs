@@ -1,0 +1,104 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+/// <summary>Issue 8: task offers and the task list, task stages, travel between maps, the emission, the PDA.</summary>
+public class TasksTravelTests : GameTest
+{
+    Character Hero => Data.CharacterD[0];
+    void Begin() { NewGame(); Run("tap 640 360", "tap 640 360"); }
+    void NoErrors() { Assert.True(Game.Errors.Count == 0, string.Join("\n", Game.Errors.Distinct())); }
+
+    /// <summary>Sets a unit on a hex, as a walk there would leave it.</summary>
+    void Put(Character c, string hex)
+    {
+        c.CurGexChar = Gexa.GexLib.First(g => g.NameGex == hex);
+        c.CharUnits.transform.position = GameObject.Find(hex).transform.position;
+        CharacterMotion.UpdateCurrentUnits();
+    }
+
+    string OpenPoint(string hex) { return Run("click " + hex, "click PointInfChild(Clone)", "tap Осмотреть", "tap 640 360", "screen"); }
+
+    /// <summary>At Деревня новичков: the tasks button lists the offers, the highlighted one is taken.</summary>
+    string TakeFirstOffer() { OpenPoint("-9x-10y"); return Run("tap IconGUI/Use", "screen", "tap CurTaskIcon"); }
+
+    [Fact]
+    public void OffersAtAPointAndTheTakenOneJoinsTheTaskList()
+    {
+        Begin();
+        string offers = TakeFirstOffer();
+        Assert.Contains("\"Работа:\"", offers);
+        Assert.Contains("\"Спасти новичка\"", offers);
+        Assert.Contains("\"Достать артефакт\"", offers);
+        ConstructorTasks taken = Data.TaskAll.Last();
+        Assert.Equal(("Спасти новичка", "Kordon"), (taken.NameTask, taken.MapName));
+        Run("tap CurTaskIcon");
+        Assert.Single(Data.TaskAll, t => t.NameTask == "Спасти новичка");
+        Assert.Contains("IconGUI/Use", Run("tap Close", "screen"));
+        NoErrors();
+    }
+
+    [Fact]
+    public void ReachingTheTargetPointAdvancesTheTaskAndTheArrowFollowsIt()
+    {
+        Begin();
+        TakeFirstOffer();
+        Run("tap Close", "tap IconGUI/Quit1");
+        Inventory._TaskNum = Data.TaskAll.Count - 1;
+        Inventory.UpdateTaskArrow();
+        Assert.Equal(GameObject.Find("Перевернутый тепловоз").transform.position, CharacterMotion.taskIcon.transform.position);
+        Put(Hero, "6x5y");
+        string msg = Run("click 6x5y", "screen");
+        Assert.Contains("Выполнено задание: Спасти новичка", msg);
+        Assert.Contains("Получено задание: Доставить Баламута", msg);
+        Assert.Contains(Data.TaskAll, t => t.NameTask == "Баламут");
+        Assert.Contains(Data.CharacterD, c => c.NameU == "Баламут, Одиночки" && c.CurGexChar.NameGex == "6x5y");
+        NoErrors();
+    }
+
+    [Fact]
+    public void TravelToDumpAndBackKeepsTheFirstMap()
+    {
+        Begin();
+        Put(Hero, "1x15y");
+        Assert.Contains("Перейти на Свалку", OpenPoint("1x15y"));
+        Assert.Contains("Scene: Dump", Run("tap Перейти на Свалку", "wait 2", "screen"));
+        Assert.Equal("Dump", PlayerPrefs.GetString("AutoSaveCurrentScene"));
+        Assert.Equal("2x-13y", Hero.CurGexChar.NameGex);
+        Assert.Contains(Data.Points, p => p.namePoint == "Блок-пост приемник");
+        Assert.DoesNotContain(Data.CharacterD, c => c.NameU.StartsWith("Вован"));
+        Assert.Contains("Перейти на Кордон", OpenPoint("2x-13y"));
+        Assert.Contains("Scene: Kordon", Run("tap Перейти на Кордон", "wait 2", "screen"));
+        Assert.Contains(Data.CharacterD, c => c.NameU.StartsWith("Вован") && c.CurGexChar.NameGex == "-9x-6y");
+        Assert.Equal("1x15y", Hero.CurGexChar.NameGex);
+        NoErrors();
+    }
+
+    [Fact]
+    public void EmissionWarnsStrikesAndEndsWithFreshArtefacts()
+    {
+        Begin();
+        EjectTimeSc.Ejection = 3;
+        Assert.Contains("До выброса осталось очень мало времени", Run("tap CompleteMove", "wait 3", "screen"));
+        Run("tap Close", "tap CompleteMove", "wait 3");
+        Assert.True(CharacterMotion.EjectIsActive);
+        Assert.NotNull(GameObject.Find("Ejection"));
+        EjectTimeSc.Ejection = -1;
+        Assert.Contains("Выброс закончен", Run("tap CompleteMove", "wait 3", "screen"));
+        Assert.False(CharacterMotion.EjectIsActive);
+        Assert.All(Data.Points.Where(p => p.pointTypes == ConstructorPoints.PointTypes.Anomaly), p => Assert.NotEqual("None", p.Cache[0].NameSubject));
+        NoErrors();
+    }
+
+    [Fact]
+    public void PdaShowsMapCharactersAndTasks()
+    {
+        Begin();
+        Assert.Contains("PDApanel", Run("tap pdaButton", "screen"));
+        Assert.Contains("Странник", Run("tap Characters", "screen"));
+        string tasks = Run("tap Tasks", "screen");
+        Assert.Contains("\"Найти Механика\"", tasks);
+        Assert.Contains("CurTaskIcon", tasks);
+        NoErrors();
+    }
+}
