@@ -52,7 +52,16 @@ public class TasksTravelTests : GameTest
         Assert.Contains("Выполнено задание: Спасти новичка", msg);
         Assert.Contains("Получено задание: Доставить Баламута", msg);
         Assert.Contains(Data.TaskAll, t => t.NameTask == "Баламут");
-        Assert.Contains(Data.CharacterD, c => c.NameU == "Баламут, Одиночки" && c.CurGexChar.NameGex == "6x5y");
+        Character novice = Data.CharacterD.Single(c => c.NameU == "Баламут, Одиночки");
+        Assert.True(novice.ControlGamer);
+        int cash = Hero.Cash;
+        Run("tap Close");
+        CharacterMotion._curCharacter = Data.CharacterD.IndexOf(novice);
+        Put(novice, "-9x-10y");
+        Assert.Contains("Получены деньги: 1800 ru", Run("click -9x-10y", "screen"));
+        Assert.Equal(cash + 1800, Hero.Cash);
+        Assert.DoesNotContain(Data.TaskAll, t => t.NameTask == "Баламут");
+        Assert.DoesNotContain(novice, Data.CharacterD);
         NoErrors();
     }
 
@@ -75,6 +84,19 @@ public class TasksTravelTests : GameTest
     }
 
     [Fact]
+    public void AllyTravelIsRefusedWhileFewUnitsAreLeftOnTheMap()
+    {
+        Begin();
+        Data.CharacterD[1].ControlGamer = true;
+        Put(Data.CharacterD[1], "1x15y");
+        Put(Hero, "1x15y");
+        string point = OpenPoint("1x15y");
+        Assert.Contains("Переход с союзником невозможен", point);
+        Assert.DoesNotContain("Перейти с союзником", point);
+        NoErrors();
+    }
+
+    [Fact]
     public void EmissionWarnsStrikesAndEndsWithFreshArtefacts()
     {
         Begin();
@@ -83,6 +105,10 @@ public class TasksTravelTests : GameTest
         Run("tap Close", "tap CompleteMove", "wait 3");
         Assert.True(CharacterMotion.EjectIsActive);
         Assert.NotNull(GameObject.Find("Ejection"));
+        Assert.Equal(0, Hero.DiseaseXRay);
+        Put(Hero, "-9x-9y");
+        Run("tap CompleteMove", "wait 3");
+        Assert.True(Hero.DiseaseXRay > 0 && Hero.Bleeding > 0, "off a point the emission strikes");
         EjectTimeSc.Ejection = -1;
         Assert.Contains("Выброс закончен", Run("tap CompleteMove", "wait 3", "screen"));
         Assert.False(CharacterMotion.EjectIsActive);
