@@ -15,6 +15,15 @@ public class MapTurnTests : GameTest
     /// <summary>The hero walks onto the loner's hex (4 of 5 move points) and reopens its menu.</summary>
     void NoErrors() { Assert.True(Game.Errors.Count == 0, string.Join("\n", Game.Errors.Distinct())); }
 
+    /// <summary>Set-up play can't reach quickly: a unit of another faction placed on a hex (Kordon has only the loner).</summary>
+    static Character Place(Character c, string hex)
+    {
+        c.CurGexChar = c.TaskGexChar = Gexa.GexLib.First(g => g.NameGex == hex);
+        c.CharUnits.transform.position = c.CurGexChar.GexGO.transform.position;
+        Data.CharacterD.Add(c);
+        return c;
+    }
+
     string WalkToLoner() { return Run("click " + Loner, "tap Идти", "wait 3", "click " + Loner, "tap Вован", "screen"); }
 
     [Fact]
@@ -167,6 +176,78 @@ public class MapTurnTests : GameTest
         Run("tap " + Loner);
         Assert.False(Npc.ControlGamer);
         Assert.DoesNotContain("руководить", Run("tap IconGUI/Quit1", "tap IconGUI/Quit1", "screen"));
+        NoErrors();
+    }
+
+    [Fact]
+    public void AMonolithFighterOnTheLonersVillageCapturesItOnItsTurn()
+    {
+        EjectTimeSc.Ejection = 25;
+        Begin();
+        Place(new MonolithCharacter(), "-9x-10y");
+        string msg = Run("tap CompleteMove", "wait 12", "screen");
+        Assert.Contains("Группировка Монолит захватила точку: Деревня новичков", msg);
+        Assert.Contains("Ухудшились отношения группировок: Одиночки и Монолит", msg);
+        Assert.Equal(ConstructorPoints.PointControl.Монолит, Data.Points[2].pointControl);
+        Assert.Equal(0, CharacterMotion._curCharacter);
+        NoErrors();
+    }
+
+    [Theory]
+    [InlineData("2x-7y", 8, 5)]
+    [InlineData("-9x-10y", 2, 1)]
+    public void AnNpcCapturesANeutralPointButNotAFriendlyOne(string hex, int point, int owner)
+    {
+        EjectTimeSc.Ejection = 25;
+        Begin();
+        Place(new MercenaryCharacter(), hex);
+        Assert.DoesNotContain("Ухудшились", Run("tap CompleteMove", "wait 6", "screen"));
+        Assert.Equal(owner, Data.Points[point].ControlInt);
+        NoErrors();
+    }
+
+    [Fact]
+    public void WhenTheEmissionComesTheLonerTakesCoverOnTheNearestPoint()
+    {
+        Begin();
+        EjectTimeSc.Ejection = 3;
+        Assert.Contains("До выброса осталось очень мало времени", Run("tap CompleteMove", "wait 6", "screen"));
+        Assert.Contains("выбрал укрытие", Run("tap Close", "tap CompleteMove", "wait 6"));
+        Assert.Equal("-9x-10y", Npc.TaskGexChar.NameGex);
+        Assert.Equal("-9x-10y", Npc.CurGexChar.NameGex);
+        EjectTimeSc.Ejection = 25;
+        NoErrors();
+    }
+
+    [Fact]
+    public void ABlindDogNextToTheHeroRunsOntoItsHexAndBitesOnItsOwnTurn()
+    {
+        EjectTimeSc.Ejection = 25;
+        Begin();
+        Character dog = Place(new BlindDogMutant(), "-9x-9y");
+        Run("tap CompleteMove", "wait 12");
+        Assert.Equal("-9x-10y", dog.CurGexChar.NameGex);
+        Assert.True(Hero.CurHealth < 50 && Hero.Alarm);
+        Assert.Equal(dog.NameU, Hero.Aggressor);
+        Assert.Equal(0, CharacterMotion._curCharacter);
+        NoErrors();
+    }
+
+    [Fact]
+    public void AControllerKillingTheLonerTurnsHimIntoAZombieWithHisGun()
+    {
+        EjectTimeSc.Ejection = 25;
+        Begin();
+        Npc.CurHealth = 5;
+        Place(new ControllerMutant(), "-9x-6y");
+        Run("tap CompleteMove", "wait 8");
+        Assert.Equal(Character.TypeCharacter.Зомби, Npc.TypeChar);
+        Assert.True(Npc.Life);
+        Assert.EndsWith(", Зомбированный", Npc.NameU);
+        Assert.Equal("-9x-6y", Npc.CurGexChar.NameGex);
+        Assert.Equal("ТОЗ 34", Npc.WeaponChar.NameSubject);
+        Assert.Null(GameObject.Find(Loner));
+        Assert.NotNull(GameObject.Find(Npc.NameU));
         NoErrors();
     }
 }
