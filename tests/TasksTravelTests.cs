@@ -65,6 +65,74 @@ public class TasksTravelTests : GameTest
         NoErrors();
     }
 
+    /// <summary>At АТП the bandits' first offer is an item task; the stock button hands the crate in.</summary>
+    [Fact]
+    public void ItemTaskIsHandedInAtThePointPaidAndLeavesTheList()
+    {
+        Begin();
+        Put(Hero, "0x-1y");
+        OpenPoint("0x-1y");
+        string offer = Run("tap IconGUI/Use", "screen", "tap CurTaskIcon", "tap Close");
+        Assert.Contains("Принести : Ящик с оружием. Заказчик на точке: АТП.", offer);
+        Assert.Contains(Data.TaskAll, t => t.NameTask == "Доставить партию оружия");
+        Assert.Contains("Сейчас для тебя ничего нет.", Run("tap Stock96", "screen"));
+        Run("tap Quit1");
+        Hero.CharBackpack[4] = new WeaponCrate();
+        int cash = Hero.Cash;
+        Assert.Contains("Да ты в почете, братуха!", Run("tap Stock96", "screen"));
+        Assert.Contains("Получены деньги: 5000 Ru.", Run("tap 640 360", "screen"));
+        Assert.Equal((cash + 5000, "None"), (Hero.Cash, Hero.CharBackpack[4].NameSubject));
+        Run("tap Close", "tap QuitGG");
+        Assert.DoesNotContain(Data.TaskAll, t => t.NameTask == "Братва вооружена" || t.NameTask == "Доставить партию оружия");
+        Assert.Contains("\"Доставить партию комбинезонов\"", Run("tap IconGUI/Use", "screen"));
+        // Only the game's own error: the reward panel's layout looks for the slots it removed.
+        Assert.All(Game.Errors, e => Assert.Contains("ContragentInstanse.Start", e));
+    }
+
+    /// <summary>On Dump the current task (on Kordon) is reached through the exit toward Kordon.</summary>
+    [Fact]
+    public void OnAnotherMapTheArrowAndRouteLeadToTheExitTowardTheTask()
+    {
+        Begin();
+        Put(Hero, "1x15y");
+        OpenPoint("1x15y");
+        Run("tap Перейти на Свалку", "wait 2", "tap 640 360");
+        Assert.Equal(("Старый скряга", "Kordon"), (Data.TaskAll[Inventory._TaskNum].NameTask, Data.TaskAll[Inventory._TaskNum].MapName));
+        Assert.True(CharacterMotion.arrow.activeSelf);
+        Assert.Equal(GameObject.Find("Блок-пост приемник").transform.position, CharacterMotion.taskIcon.transform.position);
+        Run("click 2x-11y", "tap Идти", "wait 3", "click 2x-10y");
+        Assert.Contains("Проложить маршрут", Run("tap Добраться до точки: Деревня новичков", "screen"));
+        Run("tap Проложить маршрут");
+        Assert.Equal(new[] { "2x-13y", "2x-12y", "2x-11y" }, CharacterMotion._NextGex.Select(g => g.NameGex));
+        Assert.Equal(new Color(0f, 1, 1, 0.8f), GameObject.Find("2x-12y").GetComponent<SpriteRenderer>().color);
+        NoErrors();
+    }
+
+    /// <summary>
+    /// Test-only setup: twelve extra loners on Kordon (the ally button needs more than 13 units) and
+    /// the hero among the loners, so the hired one keeps his control on the next map.
+    /// </summary>
+    [Fact]
+    public void AllyTravelsWithTheHeroAndTheFirstMapStaysAsLeft()
+    {
+        for (int i = 0; i < 12; i++)
+            SaveMapProvider.SharedSaveMap.charactersAndPionts.Add(new CharacterAndPoint { _curMap = "Kordon", _nameU = "Одиночка " + i, _nameCharac = "Одиночки", _life = true, _curGexCharName = i == 0 ? "1x15y" : (i - 12) + "x" + (i % 5) + "y" });
+        Begin();
+        Character ally = Data.CharacterD.Single(c => c.NameU == "Одиночка 0");
+        Hero.TypeChInt = ally.TypeChInt;
+        ally.ControlGamer = true;
+        Put(Hero, "1x15y");
+        Assert.Contains("Перейти с союзником на Свалку", OpenPoint("1x15y"));
+        Assert.Contains("Scene: Dump", Run("tap Перейти с союзником", "wait 2", "screen"));
+        Assert.All(new[] { Hero, Data.CharacterD.Single(c => c.NameU == "Одиночка 0") }, c => Assert.True(c.ControlGamer && c.CurGexChar.NameGex == "2x-13y"));
+        OpenPoint("2x-13y");
+        Assert.Contains("Scene: Kordon", Run("tap Перейти на Кордон", "wait 2", "screen"));
+        Assert.Equal(13, Data.CharacterD.Count);
+        Assert.DoesNotContain(Data.CharacterD, c => c.NameU == "Одиночка 0");
+        Assert.Contains(Data.CharacterD, c => c.NameU == "Одиночка 7" && c.CurGexChar.NameGex == "-5x2y");
+        NoErrors();
+    }
+
     [Fact]
     public void TravelToDumpAndBackKeepsTheFirstMap()
     {
