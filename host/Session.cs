@@ -123,10 +123,12 @@ public class Session
         for (int i = 0; i < t.childCount; i++) Collect(t.GetChild(i), text, found);
     }
 
-    static Vector2 ScreenPointOf(GameObject g)
+    static Vector2 ScreenPointOf(GameObject g) { return ScreenPoint(g.transform.position); }
+
+    static Vector2 ScreenPoint(Vector3 world)
     {
         Camera cam = Camera.main;
-        return cam == null ? (Vector2)g.transform.position : (Vector2)cam.WorldToScreenPoint(g.transform.position);
+        return cam == null ? (Vector2)world : (Vector2)cam.WorldToScreenPoint(world);
     }
 
     void Press(GameObject g, Vector2 screen, Vector3 world)
@@ -180,8 +182,7 @@ public class Session
     {
         GameObject g = GameObject.Find("Backgrownd");
         if (g == null) { output.WriteLine("No map in this scene"); return; }
-        Camera cam = Camera.main;
-        Press(g, cam == null ? (Vector2)world : (Vector2)cam.WorldToScreenPoint(world), world);
+        Press(g, ScreenPoint(world), world);
         Frames(2);
     }
 

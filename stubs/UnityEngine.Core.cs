@@ -276,19 +276,30 @@ namespace UnityEngine
         }
         public static void print(object message) { Debug.Log(message); }
 
+        static readonly Dictionary<Type, List<FieldInfo>> serializedFields = new Dictionary<Type, List<FieldInfo>>();
+        /// <summary>The fields Unity serializes on a script: public or [SerializeField], not [NonSerialized].</summary>
+        static List<FieldInfo> SerializedFields(Type type)
+        {
+            if (serializedFields.TryGetValue(type, out List<FieldInfo> list)) return list;
+            list = new List<FieldInfo>();
+            for (Type t = type; t != typeof(MonoBehaviour); t = t.BaseType)
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    if ((f.IsPublic || f.GetCustomAttribute<SerializeField>() != null) && !f.IsNotSerialized) list.Add(f);
+            return serializedFields[type] = list;
+        }
+
         /// <summary>As Unity's serializer does, a script's serialized fields of plain classes, lists and arrays are never null.</summary>
         internal void InitSerializedFields()
         {
-            for (Type t = GetType(); t != typeof(MonoBehaviour); t = t.BaseType)
-                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                {
-                    if (!(f.IsPublic || f.GetCustomAttribute<SerializeField>() != null) || f.IsNotSerialized || f.GetValue(this) != null) continue;
-                    Type ft = f.FieldType;
-                    if (ft.IsArray) f.SetValue(this, Array.CreateInstance(ft.GetElementType(), 0));
-                    else if (ft == typeof(GUIStyle) || (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>))
-                        || (ft.IsClass && ft.IsSerializable && !typeof(Object).IsAssignableFrom(ft) && ft.GetConstructor(Type.EmptyTypes) != null))
-                        f.SetValue(this, Activator.CreateInstance(ft));
-                }
+            foreach (FieldInfo f in SerializedFields(GetType()))
+            {
+                if (f.GetValue(this) != null) continue;
+                Type ft = f.FieldType;
+                if (ft.IsArray) f.SetValue(this, Array.CreateInstance(ft.GetElementType(), 0));
+                else if (ft == typeof(GUIStyle) || (ft.IsGenericType && ft.GetGenericTypeDefinition() == typeof(List<>))
+                    || (ft.IsClass && ft.IsSerializable && !typeof(Object).IsAssignableFrom(ft) && ft.GetConstructor(Type.EmptyTypes) != null))
+                    f.SetValue(this, Activator.CreateInstance(ft));
+            }
         }
 
         internal override Component CloneFor(GameObject owner)
@@ -299,15 +310,12 @@ namespace UnityEngine
             c.go = owner;
             c.InitSerializedFields();
             c.enabled = enabled;
-            for (Type t = GetType(); t != typeof(MonoBehaviour); t = t.BaseType)
-                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                {
-                    if (f.IsInitOnly || f.IsNotSerialized) continue;
-                    bool serialized = f.IsPublic || f.GetCustomAttribute<SerializeField>() != null;
-                    if (!serialized) continue;
-                    if (f.FieldType.IsValueType || f.FieldType == typeof(string) || typeof(Object).IsAssignableFrom(f.FieldType) || f.FieldType == typeof(GUIStyle))
-                        f.SetValue(c, f.GetValue(this));
-                }
+            foreach (FieldInfo f in SerializedFields(GetType()))
+            {
+                if (f.IsInitOnly) continue;
+                if (f.FieldType.IsValueType || f.FieldType == typeof(string) || typeof(Object).IsAssignableFrom(f.FieldType) || f.FieldType == typeof(GUIStyle))
+                    f.SetValue(c, f.GetValue(this));
+            }
             return c;
         }
     }
