@@ -2638,6 +2638,7 @@ public class SaveLoad
 				// new object.
 				if (SaveLoad.Difficulty >= 1f && Data._character.CharUnits.name == "Капитан Пулин, Военный")
 				{
+					UnityEngine.Object.Destroy(Data._character.CharUnits);
 					LonerCharacter character = new LonerCharacter();
 					Data._character = character;
 					Data._character.SuitChar = new ArmorSuitOne();

@@ -204,13 +204,13 @@ public class EquipmentTests : GameTest
         string screen = OpenEquipment(new BerylSuit(), new BerylSuit(), new BerylSuit());
         Assert.Contains("\"max ходов: 5\"", screen);
         Assert.Contains("\"вес экипировки: 24 кг\"", screen);
-        Run("click QuitGG", "tap CompleteMove", "wait 5");
+        Run("click QuitGG"); EndTurn();
         Assert.Equal(0, CharacterMotion._curCharacter);
         Assert.Equal(5, CharacterMotion._PointsMove);
         screen = Run("tap InvBut", "click EquipmentBackpack11", "tap Выбросить", "click EquipmentBackpack12", "tap Выбросить", "screen");
         Assert.Contains("\"max ходов: 7\"", screen);
         Assert.Contains("\"вес экипировки: 10 кг\"", screen);
-        Run("click QuitGG", "tap CompleteMove", "wait 5");
+        Run("click QuitGG"); EndTurn();
         Assert.Equal(7, CharacterMotion._PointsMove);
         Assert.Empty(Game.Errors);
     }

@@ -33,6 +33,14 @@ public abstract class GameTest : IDisposable
 
     protected string Screen() { return Run("screen"); }
 
+    /// <summary>Taps the end of turn (or TAP) and runs frames until every NPC has had its turn.</summary>
+    protected string EndTurn(string tap = "tap CompleteMove")
+    {
+        string printed = Run(tap, "wait 0.5");
+        for (int i = 0; i < 120 && CharacterMotion._curCharacter != 0; i++) printed += Run("wait 0.5");
+        return printed + Run("wait 0.5");
+    }
+
     protected string NewGame(string difficulty = "Stalker")
     {
         return Run("tap NewGame", "tap " + difficulty, "wait 1");

@@ -15,13 +15,19 @@ public class MapTurnTests : GameTest
     /// <summary>The hero walks onto the loner's hex (4 of 5 move points) and reopens its menu.</summary>
     void NoErrors() { Assert.True(Game.Errors.Count == 0, string.Join("\n", Game.Errors.Distinct())); }
 
-    /// <summary>Set-up play can't reach quickly: a unit of another faction placed on a hex (Kordon has only the loner).</summary>
+    /// <summary>Set-up play can't reach quickly: a unit of another faction placed on a hex.</summary>
     static Character Place(Character c, string hex)
     {
         c.CurGexChar = c.TaskGexChar = Gexa.GexLib.First(g => g.NameGex == hex);
         c.CharUnits.transform.position = c.CurGexChar.GexGO.transform.position;
         Data.CharacterD.Add(c);
         return c;
+    }
+
+    /// <summary>Takes every unit but the hero and the loner off Kordon, so that a rule is seen without the map's other fighters.</summary>
+    static void Quiet()
+    {
+        foreach (Character c in Data.CharacterD.Skip(2).ToList()) { Object.Destroy(c.CharUnits); Data.CharacterD.Remove(c); }
     }
 
     string WalkToLoner() { return Run("click " + Loner, "tap Идти", "wait 3", "click " + Loner, "tap Вован", "screen"); }
@@ -78,11 +84,11 @@ public class MapTurnTests : GameTest
     public void EndTurnRunsTheNpcTurnAndGivesFreshMovePoints()
     {
         Begin();
-        Run("click -9x-9y", "tap Идти", "wait 2", "tap CompleteMove", "wait 5");
+        Run("click -9x-9y", "tap Идти", "wait 2"); EndTurn();
         Assert.Equal(0, CharacterMotion._curCharacter);
         Assert.Equal(7, CharacterMotion._PointsMove);
         Assert.Equal(50, Hero.CurHealth);
-        Run("click -9x-10y", "tap Завершить ход", "wait 5");
+        Run("click -9x-10y"); EndTurn("tap Завершить ход");
         Assert.Equal(7, CharacterMotion._PointsMove);
         Assert.Equal(-9, Hero.CurGexChar.GexX);
         NoErrors();
@@ -96,7 +102,7 @@ public class MapTurnTests : GameTest
         Run("tap Weapon/pmFire", "wait 1");
         Assert.Equal(7, Hero.WeaponChar.Cartridge);
         Assert.True(Npc.CurHealth < 50 && Npc.Alarm);
-        string dead = Run("tap CompleteMove", "wait 3", "screen");
+        string dead = EndTurn() + Screen();
         Assert.False(Hero.Life);
         Assert.Contains("Странник серьезно ранен!", dead);
         Assert.DoesNotContain("AdvertisePanel", Run("tap Close", "screen"));
@@ -109,7 +115,7 @@ public class MapTurnTests : GameTest
         Begin();
         Run("click -9x-8y", "tap Идти", "wait 3", "click " + Loner, "tap Вован", "tap Weapon/pmFire", "wait 2");
         Assert.Equal(2, CharacterMotion._PointsMove);
-        Run("click -9x-9y", "tap Идти", "wait 3", "tap CompleteMove", "wait 6");
+        Run("click -9x-9y", "tap Идти", "wait 3"); EndTurn();
         Assert.Equal("-9x-7y", Npc.CurGexChar.NameGex);
         Assert.True(Hero.CurHealth < 50);
         NoErrors();
@@ -133,15 +139,16 @@ public class MapTurnTests : GameTest
     public void KnifeKillLeavesABodyToSearchThatIsReplacedAfterSixRounds()
     {
         Begin();
+        Quiet();
         Npc.CurHealth = 3;
         WalkToLoner();
         Run("tap Использовать нож", "wait 2");
         Assert.False(Npc.Life);
         Assert.Equal(1, Hero.Skill);
         Assert.Contains("\"Обыскать\"", Run("click " + Loner, "tap Вован", "screen"));
-        for (int i = 0; i < 5; i++) Run("tap CompleteMove", "wait 3");
+        for (int i = 0; i < 5; i++) EndTurn();
         Assert.Equal(Loner, Npc.NameU);
-        Run("tap CompleteMove", "wait 3");
+        EndTurn();
         Assert.True(Npc.Life);
         Assert.NotEqual(Loner, Npc.NameU);
         NoErrors();
@@ -156,7 +163,7 @@ public class MapTurnTests : GameTest
         Assert.Equal(41, Npc.CurHealth);
         Assert.Equal(1, Npc.Bleeding);
         Hero.TypeChInt = 1;
-        Run("tap CompleteMove", "wait 3");
+        EndTurn();
         Assert.Equal(0, Npc.Bleeding);
         Assert.Equal("None", Npc.CharBackpack[0].NameSubject);
         Assert.Contains("Дружественный персонаж, атаковать нельзя", Run("click " + Loner, "tap Вован", "screen"));
@@ -184,8 +191,9 @@ public class MapTurnTests : GameTest
     {
         EjectTimeSc.Ejection = 25;
         Begin();
+        Quiet();
         Place(new MonolithCharacter(), "-9x-10y");
-        string msg = Run("tap CompleteMove", "wait 12", "screen");
+        string msg = EndTurn() + Screen();
         Assert.Contains("Группировка Монолит захватила точку: Деревня новичков", msg);
         Assert.Contains("Ухудшились отношения группировок: Одиночки и Монолит", msg);
         Assert.Equal(ConstructorPoints.PointControl.Монолит, Data.Points[2].pointControl);
@@ -201,7 +209,7 @@ public class MapTurnTests : GameTest
         EjectTimeSc.Ejection = 25;
         Begin();
         Place(new MercenaryCharacter(), hex);
-        Assert.DoesNotContain("Ухудшились", Run("tap CompleteMove", "wait 6", "screen"));
+        Assert.DoesNotContain("Ухудшились", EndTurn() + Screen());
         Assert.Equal(owner, Data.Points[point].ControlInt);
         NoErrors();
     }
@@ -211,8 +219,8 @@ public class MapTurnTests : GameTest
     {
         Begin();
         EjectTimeSc.Ejection = 3;
-        Assert.Contains("До выброса осталось очень мало времени", Run("tap CompleteMove", "wait 6", "screen"));
-        Assert.Contains("выбрал укрытие", Run("tap Close", "tap CompleteMove", "wait 6"));
+        Assert.Contains("До выброса осталось очень мало времени", EndTurn() + Screen());
+        Assert.Contains("выбрал укрытие", Run("tap Close") + EndTurn());
         Assert.Equal("-9x-10y", Npc.TaskGexChar.NameGex);
         Assert.Equal("-9x-10y", Npc.CurGexChar.NameGex);
         EjectTimeSc.Ejection = 25;
@@ -224,8 +232,9 @@ public class MapTurnTests : GameTest
     {
         EjectTimeSc.Ejection = 25;
         Begin();
+        Quiet();
         Character dog = Place(new BlindDogMutant(), "-9x-9y");
-        Run("tap CompleteMove", "wait 12");
+        EndTurn();
         Assert.Equal("-9x-10y", dog.CurGexChar.NameGex);
         Assert.True(Hero.CurHealth < 50 && Hero.Alarm);
         Assert.Equal(dog.NameU, Hero.Aggressor);
@@ -238,9 +247,10 @@ public class MapTurnTests : GameTest
     {
         EjectTimeSc.Ejection = 25;
         Begin();
+        Quiet();
         Npc.CurHealth = 5;
         Place(new ControllerMutant(), "-9x-6y");
-        Run("tap CompleteMove", "wait 8");
+        EndTurn();
         Assert.Equal(Character.TypeCharacter.Зомби, Npc.TypeChar);
         Assert.True(Npc.Life);
         Assert.EndsWith(", Зомбированный", Npc.NameU);

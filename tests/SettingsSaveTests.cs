@@ -68,7 +68,7 @@ public class SettingsSaveTests : GameTest
         }
         File.Delete(Slot("AutoSave"));
         int turns = 0;
-        while (!File.Exists(Slot("AutoSave")) && turns < 12) { Run("tap CompleteMove", "wait 3"); turns++; }
+        while (!File.Exists(Slot("AutoSave")) && turns < 12) { EndTurn(); turns++; }
         Assert.Equal(7, turns);
         Assert.Empty(Game.Errors);
     }

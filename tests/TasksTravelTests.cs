@@ -169,16 +169,16 @@ public class TasksTravelTests : GameTest
     {
         Begin();
         EjectTimeSc.Ejection = 3;
-        Assert.Contains("До выброса осталось очень мало времени", Run("tap CompleteMove", "wait 3", "screen"));
-        Run("tap Close", "tap CompleteMove", "wait 3");
+        Assert.Contains("До выброса осталось очень мало времени", EndTurn() + Screen());
+        Run("tap Close"); EndTurn();
         Assert.True(CharacterMotion.EjectIsActive);
         Assert.NotNull(GameObject.Find("Ejection"));
         Assert.Equal(0, Hero.DiseaseXRay);
         Put(Hero, "-9x-9y");
-        Run("tap CompleteMove", "wait 3");
+        EndTurn();
         Assert.True(Hero.DiseaseXRay > 0 && Hero.Bleeding > 0, "off a point the emission strikes");
         EjectTimeSc.Ejection = -1;
-        Assert.Contains("Выброс закончен", Run("tap CompleteMove", "wait 3", "screen"));
+        Assert.Contains("Выброс закончен", EndTurn() + Screen());
         Assert.False(CharacterMotion.EjectIsActive);
         Assert.All(Data.Points.Where(p => p.pointTypes == ConstructorPoints.PointTypes.Anomaly), p => Assert.NotEqual("None", p.Cache[0].NameSubject));
         NoErrors();

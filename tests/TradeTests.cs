@@ -154,7 +154,7 @@ public class TradeTests : GameTest
         ConstructorPoints anomaly = Data.Points[5];
         Hero.CurGexChar = anomaly.curGexPoint;
         Inventory.ArtRespawnTime = 198;
-        Run("tap CompleteMove", "wait 5");
+        EndTurn();
         Assert.NotEqual("None", anomaly.Cache[0].NameSubject);
         string artefact = anomaly.Cache[0].NameSubject;
         string s = PointScreen("6x5y", false);
