@@ -304,6 +304,7 @@ public partial class Inventory:MonoBehaviour
 
 		CurTaskIcon = Instantiate(Resources.Load<GameObject>("Prefabs/CurTaskIcon")) as GameObject;
 		CurTaskIcon.name = "CurTaskIcon";
+		Destroy(CurTaskIcon.GetComponent<Button>()); // only the offer list takes offers
 		// The highlight goes on the item at _TaskNum. Items are added to the list container in the
 		// order of Data.TaskAll, so a child index equals a list index. _TaskNum must be below the
 		// number of tasks for GetChild to find it.

@@ -360,6 +360,7 @@ public partial class Methods : MonoBehaviour
             if (GameSettings.Matrix[Data.Points[Inventory._CurrentPoint[0]].ControlInt, 0] > 9)
                 GameSettings.Matrix[Data.Points[Inventory._CurrentPoint[0]].ControlInt, 0] = 9;
         }
+        RescueGuideTarget();
     }
     #endregion
 

@@ -1106,6 +1106,7 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                 CharacterMotion._NextGex.Add(Data.Points[i].curGexPoint);//Первоначальная точка на которую активный персонаж тыкнул.
                 CharacterMotion._NextGex.Add(Data.Points[i].curGexPoint);
                 CharacterMotion._CurGex = Data.Points[i].curGexPoint;
+                Data.TaskAll[Inventory._TaskNum].NumberInLib = Gexa.GexLib.IndexOf(Data.Points[i].curGexPoint);
             }
         }
 
@@ -1327,8 +1328,8 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
         {
             Inventory._StateCharacter = false;
         }
-        // The target marker is placed on the task's hex through NumberInLib, independently of the
-        // route computed above.
+        // The target marker is placed on the task's hex through NumberInLib, set above to the
+        // point hex the route starts from.
         CharacterMotion._Turget.transform.position = Gexa.GexLib[Data.TaskAll[Inventory._TaskNum].NumberInLib].GexGO.transform.position;
         CharacterMotion._TurgetGexName = Gexa.GexLib[Data.TaskAll[Inventory._TaskNum].NumberInLib].GexGO.name;
         CharacterMotion.TargetGex = Gexa.GexLib[Data.TaskAll[Inventory._TaskNum].NumberInLib];

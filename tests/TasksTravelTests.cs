@@ -22,19 +22,54 @@ public class TasksTravelTests : GameTest
     /// <summary>At Деревня новичков: the tasks button lists the offers, the highlighted one is taken.</summary>
     string TakeFirstOffer() { OpenPoint("-9x-10y"); return Run("tap IconGUI/Use", "screen", "tap CurTaskIcon"); }
 
+    /// <summary>Tapping the second offer moves the marker to it; it, not the first, is taken (once).</summary>
     [Fact]
-    public void OffersAtAPointAndTheTakenOneJoinsTheTaskList()
+    public void OffersAtAPointAndTheTappedOneJoinsTheTaskList()
     {
         Begin();
-        string offers = TakeFirstOffer();
+        OpenPoint("-9x-10y");
+        string offers = Run("tap IconGUI/Use", "screen");
         Assert.Contains("\"Работа:\"", offers);
         Assert.Contains("\"Спасти новичка\"", offers);
         Assert.Contains("\"Достать артефакт\"", offers);
-        ConstructorTasks taken = Data.TaskAll.Last();
-        Assert.Equal(("Спасти новичка", "Kordon"), (taken.NameTask, taken.MapName));
-        Run("tap CurTaskIcon");
-        Assert.Single(Data.TaskAll, t => t.NameTask == "Спасти новичка");
+        ConstructorTasks first = Data.TaskCurrentCharacter[0], second = Data.TaskCurrentCharacter[1];
+        Run("click Canvas/TaskPanel/Scroll/List/1");
+        Assert.Equal("1", Inventory.CurTaskIcon.transform.parent.parent.name);
+        Run("tap CurTaskIcon", "tap CurTaskIcon");
+        Assert.Equal((second, "Kordon"), (Data.TaskAll.Last(), Data.TaskAll.Last().MapName));
+        Assert.Single(Data.TaskAll, t => t.NameTask == second.NameTask);
+        Assert.DoesNotContain(first, Data.TaskAll);
         Assert.Contains("IconGUI/Use", Run("tap Close", "screen"));
+        NoErrors();
+    }
+
+    /// <summary>Test-only setup: the loners trust the hero enough to offer a guide task.</summary>
+    [Fact]
+    public void TakingAGuideOfferPutsItsCustomerUnderPlayerControl()
+    {
+        Begin();
+        GameSettings.Matrix[1, 0] = 3;
+        OpenPoint("-9x-10y");
+        Run("tap IconGUI/Use");
+        int n = Data.TaskCurrentCharacter.FindIndex(t => t.GuideQuest);
+        Character customer = Data.CharacterD[Data.TaskCurrentCharacter[n].NumberTurgetInData];
+        Assert.False(customer.ControlGamer);
+        Run("click Canvas/TaskPanel/Scroll/List/" + n, "tap CurTaskIcon");
+        Assert.True(Data.TaskAll.Last().GuideQuest);
+        Assert.True(customer.ControlGamer);
+        NoErrors();
+    }
+
+    /// <summary>The PDA's task list shows the marker, but only the offer list takes offers.</summary>
+    [Fact]
+    public void TheTaskListsMarkerTakesNoOffer()
+    {
+        Begin();
+        int count = Data.TaskAll.Count;
+        Run("tap pdaButton", "tap Tasks", "click CurTaskIcon", "tap Close", "tap PDAClose");
+        OpenPoint("-9x-10y");
+        Run("tap IconGUI/Use", "tap Close", "tap IconGUI/Quit1", "tap pdaButton", "tap Tasks", "click CurTaskIcon");
+        Assert.Equal(count, Data.TaskAll.Count);
         NoErrors();
     }
 
@@ -104,6 +139,7 @@ public class TasksTravelTests : GameTest
         Assert.Contains("Проложить маршрут", Run("tap Добраться до точки: Деревня новичков", "screen"));
         Run("tap Проложить маршрут");
         Assert.Equal(new[] { "2x-13y", "2x-12y", "2x-11y" }, CharacterMotion._NextGex.Select(g => g.NameGex));
+        Assert.Equal(("2x-13y", GameObject.Find("2x-13y").transform.position), (CharacterMotion.TargetGex.NameGex, CharacterMotion._Turget.transform.position));
         Assert.Equal(new Color(0f, 1, 1, 0.8f), GameObject.Find("2x-12y").GetComponent<SpriteRenderer>().color);
         NoErrors();
     }
