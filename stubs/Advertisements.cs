@@ -1,5 +1,5 @@
 // Stand-in for the Unity Ads plugin (UnityEngine.Advertisements): supported, initialises and is
-// ready, and shows nothing.
+// ready, and shows nothing: Show calls back Finished once initialised, Failed before.
 namespace UnityEngine.Advertisements
 {
     public enum ShowResult { Failed, Skipped, Finished }
@@ -12,6 +12,6 @@ namespace UnityEngine.Advertisements
         public static bool IsReady() { return isInitialized; }
         public static bool IsReady(string placementId) { return isInitialized; }
         public static void Show() { }
-        public static void Show(string placementId, ShowOptions options) { }
+        public static void Show(string placementId, ShowOptions options) { options.resultCallback(isInitialized ? ShowResult.Finished : ShowResult.Failed); }
     }
 }

@@ -104,6 +104,21 @@ public class MapTurnTests : GameTest
     }
 
     [Fact]
+    public void WatchingTheAdvertBringsTheDeadHeroBackWithTheHudAndTheTurnGoesOn()
+    {
+        Begin();
+        WalkToLoner();
+        Run("tap Weapon/pmFire", "wait 1", "tap CompleteMove", "wait 3");
+        Assert.False(Hero.Life);
+        string s = Run("tap Close", "screen");
+        Assert.True(Hero.Life && Hero.CurHealth == 50 && Hero.TextureChar != Inventory._textureDethChar);
+        Assert.Contains("image Sprites/IconGUI/CompleteMove", s);
+        Run("click -9x-9y", "tap Идти", "wait 3");
+        Assert.Equal("-9x-9y", Hero.CurGexChar.NameGex);
+        NoErrors();
+    }
+
+    [Fact]
     public void AnAttackedLonerOutOfRangeChasesTheHeroAndShoots()
     {
         Begin();

@@ -2,7 +2,7 @@ using System.Linq;
 using Xunit;
 
 /// <summary>Trade and the factions: NPC trade and looting, dealers, stashes and anomalies, repair and upgrade,
-/// encyclopedia, diplomacy, joining, hiring, capture and the gift offer.</summary>
+/// encyclopedia, diplomacy, joining, hiring, capture and the gift offer with its advert.</summary>
 public class TradeTests : GameTest
 {
     static Character Hero { get { return Data.CharacterD[0]; } }
@@ -330,6 +330,38 @@ public class TradeTests : GameTest
         Assert.DoesNotContain("AdvertisePanel", s);
         Assert.Contains("image Sprites/IconGUI/pdaButton", s);
         Assert.Equal(1800, Hero.Cash);
+        Assert.Empty(Game.Errors);
+    }
+
+    [Fact]
+    public void WatchedGiftAdvertPutsTheRewardForTheHerosSkillInTheBackpack()
+    {
+        Start();
+        PointScreen("Деревня новичков");
+        int clips = Inventory._QuantityClipsOfAdvertising, slot = System.Array.FindIndex(Hero.CharBackpack, i => i.NameSubject == "None");
+        Assert.Contains("Получен предмет: ", Run("tap Present", "tap WatchVideo", "screen"));
+        Run("tap Close", "tap QuitGG");
+        Assert.Equal(clips + 1, Inventory._QuantityClipsOfAdvertising);
+        Inventory.AssignRewardByCharacterSkill();
+        Assert.NotEqual("None", Hero.CharBackpack[slot].NameSubject);
+        Assert.Equal(Inventory._RewardAdvertisingSubject.NameSubject, Hero.CharBackpack[slot].NameSubject);
+        Assert.Empty(Game.Errors);
+    }
+
+    /// <summary>The stand-in advert always finishes once the menu has initialised it, so the failure comes as the callback's result.</summary>
+    [Fact]
+    public void FailedGiftAdvertGivesNothingAndTheHudReturns()
+    {
+        Start();
+        PointScreen("Деревня новичков");
+        Run("tap Present");
+        int clips = Inventory._QuantityClipsOfAdvertising;
+        string[] backpack = Hero.CharBackpack.Select(i => i.NameSubject).ToArray();
+        UnityEngine.GameObject.Find("WatchVideo").GetComponent<WatchVideo>().HandleShowResult(UnityEngine.Advertisements.ShowResult.Failed);
+        Assert.Contains("image Sprites/IconGUI/pdaButton", Run("wait 0.1", "screen"));
+        Assert.Equal(clips, Inventory._QuantityClipsOfAdvertising);
+        Assert.False(CharacterMotion.RewardPanel);
+        Assert.Equal(backpack, Hero.CharBackpack.Select(i => i.NameSubject));
         Assert.Empty(Game.Errors);
     }
 }
