@@ -43,8 +43,11 @@ public class StartTests : GameTest
         Assert.True(hero.ControlGamer && hero.Life);
         bool extras = level >= 1f;
         Assert.Equal(extras, hero.CharBackpack[8].NameSubject == "Аптечка армейская");
-        Assert.Equal(extras, Data.CharacterD.Any(c => c is LonerCharacter));
+        Assert.Equal(extras ? 4 : 3, Data.CharacterD.Count(c => c is LonerCharacter));
         Assert.Equal(!extras, Data.CharacterD.Any(c => c.NameU == "Капитан Пулин, Военный"));
+        Assert.Equal(!extras, GameObject.Find("Капитан Пулин, Военный") != null);
+        // Each point that a faction, mutants or zombies hold has its holders on it.
+        Assert.All(Data.Points.Where(p => p.ControlInt > 0), p => Assert.Contains(Data.CharacterD, c => c.CurGexChar == p.curGexPoint && c.TypeChInt == p.ControlInt && c.Life));
         Assert.Equal(level >= 1.1f ? 2500 : 1800, hero.Cash);
         Assert.True(File.Exists(Path.Combine(DataPath, "CipherAutoSave.json")));
         string screen = Run("tap 640 360", "tap 640 360", "screen");

@@ -19,15 +19,18 @@ public class TasksTravelTests : GameTest
 
     string OpenPoint(string hex) { return Run("click " + hex, "click PointInfChild(Clone)", "tap Осмотреть", "tap 640 360", "screen"); }
 
+    /// <summary>The village's screen, opened again after the first visit's text (which brings back the HUD, whose unit list covers the screen's buttons).</summary>
+    string OpenVillage() { OpenPoint("-9x-10y"); return Run("click -9x-10y", "click PointInfChild(Clone)", "tap Осмотреть", "screen"); }
+
     /// <summary>At Деревня новичков: the tasks button lists the offers, the highlighted one is taken.</summary>
-    string TakeFirstOffer() { OpenPoint("-9x-10y"); return Run("tap IconGUI/Use", "screen", "tap CurTaskIcon"); }
+    string TakeFirstOffer() { OpenVillage(); return Run("tap IconGUI/Use", "screen", "tap CurTaskIcon"); }
 
     /// <summary>Tapping the second offer moves the marker to it; it, not the first, is taken (once).</summary>
     [Fact]
     public void OffersAtAPointAndTheTappedOneJoinsTheTaskList()
     {
         Begin();
-        OpenPoint("-9x-10y");
+        OpenVillage();
         string offers = Run("tap IconGUI/Use", "screen");
         Assert.Contains("\"Работа:\"", offers);
         Assert.Contains("\"Спасти новичка\"", offers);
@@ -49,7 +52,7 @@ public class TasksTravelTests : GameTest
     {
         Begin();
         GameSettings.Matrix[1, 0] = 3;
-        OpenPoint("-9x-10y");
+        OpenVillage();
         Run("tap IconGUI/Use");
         int n = Data.TaskCurrentCharacter.FindIndex(t => t.GuideQuest);
         Character customer = Data.CharacterD[Data.TaskCurrentCharacter[n].NumberTurgetInData];
@@ -67,9 +70,21 @@ public class TasksTravelTests : GameTest
         Begin();
         int count = Data.TaskAll.Count;
         Run("tap pdaButton", "tap Tasks", "click CurTaskIcon", "tap Close", "tap PDAClose");
-        OpenPoint("-9x-10y");
+        OpenVillage();
         Run("tap IconGUI/Use", "tap Close", "tap IconGUI/Quit1", "tap pdaButton", "tap Tasks", "click CurTaskIcon");
         Assert.Equal(count, Data.TaskAll.Count);
+        NoErrors();
+    }
+
+    /// <summary>The village's balance offer stands while more than one of the loners' enemies, the bandits, live on the map.</summary>
+    [Fact]
+    public void TheBalanceOfferCountsTheOwnersEnemiesOnTheMap()
+    {
+        Begin();
+        OpenVillage();
+        Assert.Contains("\"Помощь группировке\"", Run("tap IconGUI/Use", "screen"));
+        foreach (Character bandit in Data.CharacterD.Where(c => c is BanditCharacter)) bandit.Life = false;
+        Assert.DoesNotContain("\"Помощь группировке\"", Run("tap Close", "tap IconGUI/Use", "screen"));
         NoErrors();
     }
 
@@ -144,28 +159,25 @@ public class TasksTravelTests : GameTest
         NoErrors();
     }
 
-    /// <summary>
-    /// Test-only setup: twelve extra loners on Kordon (the ally button needs more than 13 units) and
-    /// the hero among the loners, so the hired one keeps his control on the next map.
-    /// </summary>
+    /// <summary>A village loner goes along under the player's control (the hero joined the loners, so the ally stays his on the next map).</summary>
     [Fact]
     public void AllyTravelsWithTheHeroAndTheFirstMapStaysAsLeft()
     {
-        for (int i = 0; i < 12; i++)
-            SaveMapProvider.SharedSaveMap.charactersAndPionts.Add(new CharacterAndPoint { _curMap = "Kordon", _nameU = "Одиночка " + i, _nameCharac = "Одиночки", _life = true, _curGexCharName = i == 0 ? "1x15y" : (i - 12) + "x" + (i % 5) + "y" });
         Begin();
-        Character ally = Data.CharacterD.Single(c => c.NameU == "Одиночка 0");
+        Character ally = Data.CharacterD.First(c => c is LonerCharacter && c.CurGexChar.NameGex == "-9x-10y");
+        int units = Data.CharacterD.Count;
         Hero.TypeChInt = ally.TypeChInt;
         ally.ControlGamer = true;
+        Put(ally, "1x15y");
         Put(Hero, "1x15y");
         Assert.Contains("Перейти с союзником на Свалку", OpenPoint("1x15y"));
         Assert.Contains("Scene: Dump", Run("tap Перейти с союзником", "wait 2", "screen"));
-        Assert.All(new[] { Hero, Data.CharacterD.Single(c => c.NameU == "Одиночка 0") }, c => Assert.True(c.ControlGamer && c.CurGexChar.NameGex == "2x-13y"));
+        Assert.All(new[] { Hero, Data.CharacterD.Single(c => c.NameU == ally.NameU) }, c => Assert.True(c.ControlGamer && c.CurGexChar.NameGex == "2x-13y"));
         OpenPoint("2x-13y");
         Assert.Contains("Scene: Kordon", Run("tap Перейти на Кордон", "wait 2", "screen"));
-        Assert.Equal(13, Data.CharacterD.Count);
-        Assert.DoesNotContain(Data.CharacterD, c => c.NameU == "Одиночка 0");
-        Assert.Contains(Data.CharacterD, c => c.NameU == "Одиночка 7" && c.CurGexChar.NameGex == "-5x2y");
+        Assert.Equal(units - 1, Data.CharacterD.Count);
+        Assert.DoesNotContain(Data.CharacterD, c => c.NameU == ally.NameU);
+        Assert.Contains(Data.CharacterD, c => c is BanditCharacter && c.CurGexChar.NameGex == "0x-1y");
         NoErrors();
     }
 
@@ -178,6 +190,8 @@ public class TasksTravelTests : GameTest
         Assert.Contains("Scene: Dump", Run("tap Перейти на Свалку", "wait 2", "screen"));
         Assert.Equal("Dump", PlayerPrefs.GetString("AutoSaveCurrentScene"));
         Assert.Equal("2x-13y", Hero.CurGexChar.NameGex);
+        Assert.Single(Data.CharacterD, c => c.NameU == "Странник");
+        Assert.True(Data.CharacterD.Count(c => c.Life && !c.ControlGamer) >= 14);
         Assert.Contains(Data.Points, p => p.namePoint == "Блок-пост приемник");
         Assert.DoesNotContain(Data.CharacterD, c => c.NameU.StartsWith("Вован"));
         Assert.Contains("Перейти на Кордон", OpenPoint("2x-13y"));
@@ -187,10 +201,12 @@ public class TasksTravelTests : GameTest
         NoErrors();
     }
 
+    /// <summary>Test-only setup: all but 13 units are taken off the map.</summary>
     [Fact]
     public void AllyTravelIsRefusedWhileFewUnitsAreLeftOnTheMap()
     {
         Begin();
+        Data.CharacterD.RemoveRange(13, Data.CharacterD.Count - 13);
         Data.CharacterD[1].ControlGamer = true;
         Put(Data.CharacterD[1], "1x15y");
         Put(Hero, "1x15y");

@@ -293,8 +293,10 @@ public class TradeTests : GameTest
         ConstructorPoints atp = Data.Points[0];
         Hero.CurGexChar = atp.curGexPoint;
         int relation = GameSettings.Matrix[2, 1];
-        PointScreen("0x-1y", false);
-        string s = Run("tap Capture96", "screen");
+        // Capture is offered only on the point of a faction hostile to the hero.
+        Assert.DoesNotContain("Capture96", PointScreen("0x-1y", false));
+        GameSettings.Matrix[0, 2] = 0;
+        string s = Run("tap Quit1", "click 0x-1y", "tap Star", "tap Capture96", "screen");
         Assert.Contains("Захватить точку под контроль: Одиночки", s);
         s = Run("tap Захватить точку", "screen");
         Assert.Equal(1, atp.ControlInt);
