@@ -88,6 +88,8 @@ public class MapTurnTests : GameTest
         Assert.Equal(0, CharacterMotion._curCharacter);
         Assert.Equal(7, CharacterMotion._PointsMove);
         Assert.Equal(50, Hero.CurHealth);
+        // Kordon's factions fight each other on their own turns: the bandits fall to the zombies.
+        Assert.Contains(Data.CharacterD, c => c is BanditCharacter && !c.Life);
         Run("click -9x-10y"); EndTurn("tap Завершить ход");
         Assert.Equal(7, CharacterMotion._PointsMove);
         Assert.Equal(-9, Hero.CurGexChar.GexX);
