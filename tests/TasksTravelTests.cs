@@ -139,6 +139,22 @@ public class TasksTravelTests : GameTest
         Assert.All(Game.Errors, e => Assert.Contains("ContragentInstanse.Start", e));
     }
 
+    /// <summary>The crate that task asks for lies in the Freedom stash at the military warehouses' HQ (the hero is sent there as an exit sends him).</summary>
+    [Fact]
+    public void TheWeaponCrateIsTakenFromItsStashAtTheMilitaryWarehouses()
+    {
+        Begin();
+        SaveLoad.SaveSceneTransition("Military", "3x-12y", null);
+        GameObject.Find("Main Camera").GetComponent<LoadingCircleScript>().StartLoadingScene("Military", "AutoSave");
+        Run("wait 2", "tap 640 360");
+        Assert.Equal("3x-12y", Hero.CurGexChar.NameGex);
+        string s = Run("click 3x-12y", "tap Star", "tap 640 360", "tap Star", "tap Cache96", "click CAEquipmentBackpack0", "screen");
+        Assert.Contains("\"Ящик с оружием\"", s);
+        Run("tap Забрать");
+        Assert.Contains(Hero.CharBackpack, i => i is WeaponCrate);
+        NoErrors();
+    }
+
     /// <summary>On Dump the current task (on Kordon) is reached through the exit toward Kordon.</summary>
     [Fact]
     public void OnAnotherMapTheArrowAndRouteLeadToTheExitTowardTheTask()
