@@ -19,6 +19,9 @@ public abstract class GameTest : IDisposable
         DataPath = Path.Combine(Path.GetTempPath(), "gametest-" + Guid.NewGuid().ToString("N"));
         Environment.SetEnvironmentVariable("PERSISTENT_DATA_PATH", DataPath);
         UnityEngine.Random.InitState(1);
+        // A fresh start of the program: the emission's statics outlive a scene, so an earlier test's emission must not carry over.
+        EjectTimeSc.Ejection = 25;
+        CharacterMotion.EjectIsActive = false;
         Game = new Session(Out);
         Game.Start();
     }
@@ -33,11 +36,12 @@ public abstract class GameTest : IDisposable
 
     protected string Screen() { return Run("screen"); }
 
-    /// <summary>Taps the end of turn (or TAP) and runs frames until every NPC has had its turn.</summary>
+    /// <summary>Taps the end of turn (or TAP) and runs frames until every NPC has had its turn (the emission countdown steps once a round).</summary>
     protected string EndTurn(string tap = "tap CompleteMove")
     {
-        string printed = Run(tap, "wait 0.5");
-        for (int i = 0; i < 120 && CharacterMotion._curCharacter != 0; i++) printed += Run("wait 0.5");
+        int round = EjectTimeSc.Ejection;
+        string printed = Run(tap);
+        for (int i = 0; i < 120 && (EjectTimeSc.Ejection == round || CharacterMotion._curCharacter != 0); i++) printed += Run("wait 0.5");
         return printed + Run("wait 0.5");
     }
 

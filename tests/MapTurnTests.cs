@@ -206,7 +206,6 @@ public class MapTurnTests : GameTest
     [Fact]
     public void AMonolithFighterOnTheLonersVillageCapturesItOnItsTurn()
     {
-        EjectTimeSc.Ejection = 25;
         Begin();
         Quiet();
         Place(new MonolithCharacter(), "-9x-10y");
@@ -223,7 +222,6 @@ public class MapTurnTests : GameTest
     [InlineData("-9x-10y", 2, 1)]
     public void AnNpcCapturesANeutralPointButNotAFriendlyOne(string hex, int point, int owner)
     {
-        EjectTimeSc.Ejection = 25;
         Begin();
         Place(new MercenaryCharacter(), hex);
         Assert.DoesNotContain("Ухудшились", EndTurn() + Screen());
@@ -240,14 +238,12 @@ public class MapTurnTests : GameTest
         Assert.Contains("выбрал укрытие", Run("tap Close") + EndTurn());
         Assert.Equal("-9x-10y", Npc.TaskGexChar.NameGex);
         Assert.Equal("-9x-10y", Npc.CurGexChar.NameGex);
-        EjectTimeSc.Ejection = 25;
         NoErrors();
     }
 
     [Fact]
     public void ABlindDogNextToTheHeroRunsOntoItsHexAndBitesOnItsOwnTurn()
     {
-        EjectTimeSc.Ejection = 25;
         Begin();
         Quiet();
         Character dog = Place(new BlindDogMutant(), "-9x-9y");
@@ -262,7 +258,6 @@ public class MapTurnTests : GameTest
     [Fact]
     public void AControllerKillingTheLonerTurnsHimIntoAZombieWithHisGun()
     {
-        EjectTimeSc.Ejection = 25;
         Begin();
         Quiet();
         Npc.CurHealth = 5;
