@@ -97,7 +97,7 @@ public class MapTurnTests : GameTest
     }
 
     [Fact]
-    public void FiringSpendsARoundHurtsTheTargetAndTheLonerShootsBackUntilTheHeroDies()
+    public void FiringSpendsARoundHurtsTheTargetAndTheLonerShootsBackUntilTheHeroDiesAndAWatchedAdvertBringsHimBack()
     {
         Begin();
         Assert.Contains("\"Атаковать\"", WalkToLoner());
@@ -107,18 +107,9 @@ public class MapTurnTests : GameTest
         string dead = EndTurn() + Screen();
         Assert.False(Hero.Life);
         Assert.Contains("Странник серьезно ранен!", dead);
-        Assert.DoesNotContain("AdvertisePanel", Run("tap Close", "screen"));
-        NoErrors();
-    }
-
-    [Fact]
-    public void WatchingTheAdvertBringsTheDeadHeroBackWithTheHudAndTheTurnGoesOn()
-    {
-        Begin();
-        WalkToLoner();
-        Run("tap Weapon/pmFire", "wait 1", "tap CompleteMove", "wait 3");
-        Assert.False(Hero.Life);
+        // The panel's watch button shows the advert: the hero comes back with the HUD, and the turn goes on.
         string s = Run("tap Close", "screen");
+        Assert.DoesNotContain("AdvertisePanel", s);
         Assert.True(Hero.Life && Hero.CurHealth == 50 && Hero.TextureChar != Inventory._textureDethChar);
         Assert.Contains("image Sprites/IconGUI/CompleteMove", s);
         Run("click -9x-9y", "tap Идти", "wait 3");
