@@ -280,7 +280,7 @@ public class ChangeCaracter : MonoBehaviour
 				}
 			}
 			Debug.Log(list.Count + " _teleportPoint");
-			int index = Random.Range(0, list.Count - 1);
+			int index = Random.Range(0, list.Count);
 			Data.CharacterD[CharacterMotion._curCharacter].CurGexChar = list[index].curGexPoint;
 			Data.CharacterD[CharacterMotion._curCharacter].CharUnits.transform.position = list[index].curGexPoint.GexGO.transform.position;
 			// The task hex is set to the spawn hex here, so the unit has no destination elsewhere.
@@ -395,45 +395,44 @@ public class ChangeCaracter : MonoBehaviour
 			}
 			if (Data.CharacterD[i].TypeChInt == 1)
 			{
-				// Each new name is also written to Data._character's object name, not to the
-				// renamed entry's own object.
+				// Each new name is also written to the renamed entry's own object name.
 				Data.CharacterD[i].NameU = NameCharacter.NameCharLib[Random.Range(0, NameCharacter.NameCharLib.Length - 1)] + " " + NameCharacter.NickCharLib[Random.Range(0, NameCharacter.NickCharLib.Length - 1)] + ", \u041E\u0434\u0438\u043D\u043E\u0447\u043A\u0438";
-				Data._character.CharUnits.name = Data.CharacterD[i].NameU;
+				Data.CharacterD[i].CharUnits.name = Data.CharacterD[i].NameU;
 			}
 			if (Data.CharacterD[i].TypeChInt == 2)
 			{
 				Data.CharacterD[i].NameU = NameCharacter.NameCharLib[Random.Range(0, NameCharacter.NameCharLib.Length - 1)] + " " + NameCharacter.NickCharLib[Random.Range(0, NameCharacter.NickCharLib.Length - 1)] + ", \u0411\u0430\u043D\u0434\u0438\u0442";
-				Data._character.CharUnits.name = Data.CharacterD[i].NameU;
+				Data.CharacterD[i].CharUnits.name = Data.CharacterD[i].NameU;
 			}
 			if (Data.CharacterD[i].TypeChInt == 3)
 			{
 				Data.CharacterD[i].NameU = NameCharacter.RankLib[Random.Range(0, NameCharacter.RankLib.Length - 1)] + " " + NameCharacter.SurnameCharLib[Random.Range(0, NameCharacter.SurnameCharLib.Length - 1)] + ", \u0412\u043E\u0435\u043D\u043D\u044B\u0439";
-				Data._character.CharUnits.name = Data.CharacterD[i].NameU;
+				Data.CharacterD[i].CharUnits.name = Data.CharacterD[i].NameU;
 			}
 			if (Data.CharacterD[i].TypeChInt == 4)
 			{
 				Data.CharacterD[i].NameU = NameCharacter.NameCharLib[Random.Range(0, NameCharacter.NameCharLib.Length - 1)] + " " + NameCharacter.NickCharLib[Random.Range(0, NameCharacter.NickCharLib.Length - 1)] + ", \u0414\u043E\u043B\u0433";
-				Data._character.CharUnits.name = Data.CharacterD[i].NameU;
+				Data.CharacterD[i].CharUnits.name = Data.CharacterD[i].NameU;
 			}
 			if (Data.CharacterD[i].TypeChInt == 5)
 			{
 				Data.CharacterD[i].NameU = NameCharacter.NameCharLib[Random.Range(0, NameCharacter.NameCharLib.Length - 1)] + " " + NameCharacter.NickCharLib[Random.Range(0, NameCharacter.NickCharLib.Length - 1)] + ", \u041D\u0430\u0435\u043C\u043D\u0438\u043A";
-				Data._character.CharUnits.name = Data.CharacterD[i].NameU;
+				Data.CharacterD[i].CharUnits.name = Data.CharacterD[i].NameU;
 			}
 			if (Data.CharacterD[i].TypeChInt == 6)
 			{
 				Data.CharacterD[i].NameU = NameCharacter.NameCharLib[Random.Range(0, NameCharacter.NameCharLib.Length - 1)] + " " + NameCharacter.NickCharLib[Random.Range(0, NameCharacter.NickCharLib.Length - 1)] + ", \u0421\u0432\u043E\u0431\u043E\u0434\u0430";
-				Data._character.CharUnits.name = Data.CharacterD[i].NameU;
+				Data.CharacterD[i].CharUnits.name = Data.CharacterD[i].NameU;
 			}
 			if (Data.CharacterD[i].TypeChInt == 7)
 			{
 				Data.CharacterD[i].NameU = NameCharacter.NameCharLib[Random.Range(0, NameCharacter.NameCharLib.Length - 1)] + " " + NameCharacter.NickCharLib[Random.Range(0, NameCharacter.NickCharLib.Length - 1)] + ", \u0427\u0438\u0441\u0442\u043E\u0435 \u043D\u0435\u0431\u043E";
-				Data._character.CharUnits.name = Data.CharacterD[i].NameU;
+				Data.CharacterD[i].CharUnits.name = Data.CharacterD[i].NameU;
 			}
 			if (Data.CharacterD[i].TypeChInt == 8)
 			{
 				Data.CharacterD[i].NameU = NameCharacter.NameCharLib[Random.Range(0, NameCharacter.NameCharLib.Length - 1)] + " " + NameCharacter.NickCharLib[Random.Range(0, NameCharacter.NickCharLib.Length - 1)] + ", \u041C\u043E\u043D\u043E\u043B\u0438\u0442";
-				Data._character.CharUnits.name = Data.CharacterD[i].NameU;
+				Data.CharacterD[i].CharUnits.name = Data.CharacterD[i].NameU;
 			}
 			// For these two codes the mutant species decides the prefix and which name list is
 			// used. A TypeChar with no branch keeps its old name.
@@ -442,53 +441,53 @@ public class ChangeCaracter : MonoBehaviour
 				if (Data.CharacterD[i].TypeChar == Character.TypeCharacter.\u041F\u043B\u043E\u0442\u044C)
 				{
 					Data.CharacterD[i].NameU = "\u041F\u043B\u043E\u0442\u044C, " + NameCharacter.NameMutantFemenineLib[Random.Range(0, NameCharacter.NameMutantFemenineLib.Length - 1)] + ", " + NameCharacter.NameMutantFemenineLib[Random.Range(0, NameCharacter.NameMutantFemenineLib.Length - 1)];
-					Data._character.CharUnits.name = Data.CharacterD[i].NameU;
+					Data.CharacterD[i].CharUnits.name = Data.CharacterD[i].NameU;
 				}
 				if (Data.CharacterD[i].TypeChar == Character.TypeCharacter.\u041A\u0430\u0431\u0430\u043D)
 				{
 					Data.CharacterD[i].NameU = "\u041A\u0430\u0431\u0430\u043D, " + NameCharacter.NameMutantLib[Random.Range(0, NameCharacter.NameMutantLib.Length - 1)] + ", " + NameCharacter.NameMutantLib[Random.Range(0, NameCharacter.NameMutantLib.Length - 1)];
-					Data._character.CharUnits.name = Data.CharacterD[i].NameU;
+					Data.CharacterD[i].CharUnits.name = Data.CharacterD[i].NameU;
 				}
 				if (Data.CharacterD[i].TypeChar == Character.TypeCharacter.\u041F\u0435\u0441)
 				{
 					Data.CharacterD[i].NameU = "\u0421\u043B\u0435\u043F\u043E\u0439 \u043F\u0435\u0441, " + NameCharacter.NameMutantLib[Random.Range(0, NameCharacter.NameMutantLib.Length - 1)] + ", " + NameCharacter.NameMutantLib[Random.Range(0, NameCharacter.NameMutantLib.Length - 1)];
-					Data._character.CharUnits.name = Data.CharacterD[i].NameU;
+					Data.CharacterD[i].CharUnits.name = Data.CharacterD[i].NameU;
 				}
 				if (Data.CharacterD[i].TypeChar == Character.TypeCharacter.\u041F\u0441\u0435\u0432\u0434\u043E\u0441\u043E\u0431\u0430\u043A\u0430)
 				{
 					Data.CharacterD[i].NameU = "\u041F\u0441\u0435\u0432\u0434\u043E\u0441\u043E\u0431\u0430\u043A\u0430, " + NameCharacter.NameMutantFemenineLib[Random.Range(0, NameCharacter.NameMutantFemenineLib.Length - 1)] + ", " + NameCharacter.NameMutantFemenineLib[Random.Range(0, NameCharacter.NameMutantFemenineLib.Length - 1)];
-					Data._character.CharUnits.name = Data.CharacterD[i].NameU;
+					Data.CharacterD[i].CharUnits.name = Data.CharacterD[i].NameU;
 				}
 				if (Data.CharacterD[i].TypeChar == Character.TypeCharacter.\u0421\u043D\u043E\u0440\u043A)
 				{
 					Data.CharacterD[i].NameU = "\u0421\u043D\u043E\u0440\u043A, " + NameCharacter.NameMutantLib[Random.Range(0, NameCharacter.NameMutantLib.Length - 1)] + ", " + NameCharacter.NameMutantLib[Random.Range(0, NameCharacter.NameMutantLib.Length - 1)];
-					Data._character.CharUnits.name = Data.CharacterD[i].NameU;
+					Data.CharacterD[i].CharUnits.name = Data.CharacterD[i].NameU;
 				}
 				if (Data.CharacterD[i].TypeChar == Character.TypeCharacter.\u0417\u043E\u043C\u0431\u0438)
 				{
 					Data.CharacterD[i].NameU = "\u0417\u043E\u043C\u0431\u0438, " + NameCharacter.NameCharLib[Random.Range(0, NameCharacter.NameCharLib.Length - 1)] + " " + NameCharacter.NickCharLib[Random.Range(0, NameCharacter.NickCharLib.Length - 1)];
-					Data._character.CharUnits.name = Data.CharacterD[i].NameU;
+					Data.CharacterD[i].CharUnits.name = Data.CharacterD[i].NameU;
 				}
 				if (Data.CharacterD[i].TypeChar == Character.TypeCharacter.\u041A\u0440\u043E\u0432\u043E\u0441\u043E\u0441)
 				{
 					Data.CharacterD[i].NameU = "\u041A\u0440\u043E\u0432\u043E\u0441\u043E\u0441, " + NameCharacter.NameMutantLib[Random.Range(0, NameCharacter.NameMutantLib.Length - 1)];
-					Data._character.CharUnits.name = Data.CharacterD[i].NameU;
+					Data.CharacterD[i].CharUnits.name = Data.CharacterD[i].NameU;
 				}
 				if (Data.CharacterD[i].TypeChar == Character.TypeCharacter.\u041A\u043E\u043D\u0442\u0440\u043E\u043B\u0435\u0440)
 				{
 					Data.CharacterD[i].NameU = "\u041A\u043E\u043D\u0442\u0440\u043E\u043B\u0435\u0440, " + NameCharacter.NameMutantLib[Random.Range(0, NameCharacter.NameMutantLib.Length - 1)];
-					Data._character.CharUnits.name = Data.CharacterD[i].NameU;
+					Data.CharacterD[i].CharUnits.name = Data.CharacterD[i].NameU;
 				}
 			}
 			if (Data.CharacterD[i].TypeChInt == 11)
 			{
 				Data.CharacterD[i].NameU = NameCharacter.SurnameCharLib[Random.Range(0, NameCharacter.SurnameCharLib.Length - 1)] + ", \u0423\u0447\u0435\u043D\u044B\u0435";
-				Data._character.CharUnits.name = Data.CharacterD[i].NameU;
+				Data.CharacterD[i].CharUnits.name = Data.CharacterD[i].NameU;
 			}
 			if (Data.CharacterD[i].TypeChInt == 12)
 			{
 				Data.CharacterD[i].NameU = NameCharacter.NameCharLib[Random.Range(0, NameCharacter.NameCharLib.Length - 1)] + " " + NameCharacter.NickCharLib[Random.Range(0, NameCharacter.NickCharLib.Length - 1)] + ", \u0420\u0435\u043D\u0435\u0433\u0430\u0442";
-				Data._character.CharUnits.name = Data.CharacterD[i].NameU;
+				Data.CharacterD[i].CharUnits.name = Data.CharacterD[i].NameU;
 			}
 			// Logged once for every duplicate handled.
 			Debug.Log("!!!" + Data._character.CharUnits.name + "!!!");
