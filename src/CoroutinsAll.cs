@@ -176,6 +176,8 @@ public class CoroutinsAll : MonoBehaviour
                 Inventory.CheckCharacterDeaths();
                 Inventory.CountLivingCharactersByType();
                 Methods.ProcessTaskTriggers();
+                Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[19];
+                Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[19] = new EmptySlotItem();
                 // The bot keeps acting while it has action points left; otherwise the turn passes.
                 if (CharacterMotion._PointsMove > 0) // Продолжается ход 
                     yield return EnemyTargeting.RunEnemyTurn();
@@ -184,8 +186,8 @@ public class CoroutinsAll : MonoBehaviour
                 // Ends here so the ranged branch below cannot also fire in the same action.
                 yield break;
             }
-            Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[20];
-            Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[20] = new EmptySlotItem();
+            Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[19];
+            Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[19] = new EmptySlotItem();
 
         }
         #endregion
@@ -284,6 +286,10 @@ public class CoroutinsAll : MonoBehaviour
                 else if (CharacterMotion._PointsMove <= 0) // Если закончились очки ход передается 
                     yield return RefreshInventory();
             }
+            else if (CharacterMotion._PointsMove > 0) // Продолжается ход
+                yield return EnemyTargeting.RunEnemyTurn();
+            else // Если закончились очки ход передается
+                yield return RefreshInventory();
         }
     }
 
