@@ -108,6 +108,7 @@ public class Diplomacy : MonoBehaviour
 	/// </summary>
 	public void ImproveRelationships()
 	{
+		if (GameSettings.Matrix[Data.CharacterD[CharacterMotion._curCharacter].TypeChInt, IDGroup] >= 9 && GameSettings.Matrix[IDGroup, Data.CharacterD[CharacterMotion._curCharacter].TypeChInt] >= 9) return;
 		if (Data.CharacterD[CharacterMotion._curCharacter].Cash >= ImproveRelat)
 		{
 			// The message is chosen from the level before the increment, so its tiers match the

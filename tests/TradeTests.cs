@@ -263,6 +263,11 @@ public class TradeTests : GameTest
         Assert.Equal(0, Hero.TypeChInt);
         Assert.Equal(3, GameSettings.Matrix[0, 1]);
         Assert.Contains("покинул группировку: Одиночки", s);
+        // At the cap of 9 both ways the button takes no money.
+        GameSettings.Matrix[0, 3] = GameSettings.Matrix[3, 0] = 9;
+        Hero.Cash = 50000;
+        Run("click Close", "tap Faction3", "tap ImproveRelationships");
+        Assert.Equal(50000, Hero.Cash);
         Assert.Empty(Game.Errors);
     }
 
