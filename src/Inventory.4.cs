@@ -642,8 +642,8 @@ public partial class Inventory : MonoBehaviour
                 {
                     // Joining needs a relation above 2 between the point's faction and the current
                     // character, and a faction other than the character's own. Note the matrix
-                    // column here is the character index, not its type.
-                    if (GameSettings.Matrix[Data.Points[_CurrentPoint[0]].ControlInt, CharacterMotion._curCharacter] > 2 && Data.Points[_CurrentPoint[0]].ControlInt != Data.CharacterD[CharacterMotion._curCharacter].TypeChInt)
+                    // column here is the character's type.
+                    if (GameSettings.Matrix[Data.Points[_CurrentPoint[0]].ControlInt, Data.CharacterD[CharacterMotion._curCharacter].TypeChInt] > 2 && Data.Points[_CurrentPoint[0]].ControlInt != Data.CharacterD[CharacterMotion._curCharacter].TypeChInt)
                     {
                         if (Data.CharacterD[CharacterMotion._curCharacter].CurGexChar == Data.Points[_CurrentPoint[0]].curGexPoint)
                         {
