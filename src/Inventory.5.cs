@@ -64,7 +64,7 @@ public partial class Inventory : MonoBehaviour
 			{
 				// Artefact rewards are taken from the shared Data.Artefacts list instead of being
 				// created with new. If that list is empty, the index call throws.
-				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 			}
 		}
 		if (Data.CharacterD[CharacterMotion._curCharacter].Skill >= 3 && Data.CharacterD[CharacterMotion._curCharacter].Skill < 6)
@@ -109,10 +109,10 @@ public partial class Inventory : MonoBehaviour
 			}
 			if (Inventory._QuantityClipsOfAdvertising == 10)
 			{
-				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 			}
 		}
-		if (Data.CharacterD[CharacterMotion._curCharacter].Skill >= 6 && Data.CharacterD[CharacterMotion._curCharacter].Skill < 9)
+		if (Data.CharacterD[CharacterMotion._curCharacter].Skill >= 6 && Data.CharacterD[CharacterMotion._curCharacter].Skill < 10)
 		{
 			Inventory._RewardAdvertisingSubject = new ScientificFirstAidKitItem();
 			if (Inventory._QuantityClipsOfAdvertising == 1)
@@ -146,7 +146,7 @@ public partial class Inventory : MonoBehaviour
 			}
 			if (Inventory._QuantityClipsOfAdvertising == 8)
 			{
-				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 			}
 			if (Inventory._QuantityClipsOfAdvertising == 9)
 			{
@@ -154,10 +154,10 @@ public partial class Inventory : MonoBehaviour
 			}
 			if (Inventory._QuantityClipsOfAdvertising == 10)
 			{
-				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 			}
 		}
-		if (Data.CharacterD[CharacterMotion._curCharacter].Skill >= 10 && Data.CharacterD[CharacterMotion._curCharacter].Skill < 13)
+		if (Data.CharacterD[CharacterMotion._curCharacter].Skill >= 10 && Data.CharacterD[CharacterMotion._curCharacter].Skill < 14)
 		{
 			Inventory._RewardAdvertisingSubject = new BerylSuit();
 			if (Inventory._QuantityClipsOfAdvertising == 1)
@@ -178,7 +178,7 @@ public partial class Inventory : MonoBehaviour
 			}
 			if (Inventory._QuantityClipsOfAdvertising == 5)
 			{
-				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 			}
 			if (Inventory._QuantityClipsOfAdvertising == 6)
 			{
@@ -199,7 +199,7 @@ public partial class Inventory : MonoBehaviour
 			}
 			if (Inventory._QuantityClipsOfAdvertising == 10)
 			{
-				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 			}
 		}
 		if (Data.CharacterD[CharacterMotion._curCharacter].Skill >= 14 && Data.CharacterD[CharacterMotion._curCharacter].Skill < 16)
@@ -244,7 +244,7 @@ public partial class Inventory : MonoBehaviour
 			}
 			if (Inventory._QuantityClipsOfAdvertising == 10)
 			{
-				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 			}
 		}
 		if (Data.CharacterD[CharacterMotion._curCharacter].Skill >= 16 && Data.CharacterD[CharacterMotion._curCharacter].Skill < 19)
@@ -288,7 +288,7 @@ public partial class Inventory : MonoBehaviour
 			}
 			if (Inventory._QuantityClipsOfAdvertising == 10)
 			{
-				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 			}
 		}
 		if (Data.CharacterD[CharacterMotion._curCharacter].Skill >= 19 && Data.CharacterD[CharacterMotion._curCharacter].Skill < 22)
@@ -333,7 +333,7 @@ public partial class Inventory : MonoBehaviour
 			}
 			if (Inventory._QuantityClipsOfAdvertising == 10)
 			{
-				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 			}
 		}
 		if (Data.CharacterD[CharacterMotion._curCharacter].Skill >= 22 && Data.CharacterD[CharacterMotion._curCharacter].Skill < 25)
@@ -358,7 +358,7 @@ public partial class Inventory : MonoBehaviour
 			}
 			if (Inventory._QuantityClipsOfAdvertising == 5)
 			{
-				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 			}
 			if (Inventory._QuantityClipsOfAdvertising == 6)
 			{
@@ -378,7 +378,7 @@ public partial class Inventory : MonoBehaviour
 			}
 			if (Inventory._QuantityClipsOfAdvertising == 10)
 			{
-				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 			}
 		}
 		if (Data.CharacterD[CharacterMotion._curCharacter].Skill >= 25 && Data.CharacterD[CharacterMotion._curCharacter].Skill < 28)
@@ -390,7 +390,7 @@ public partial class Inventory : MonoBehaviour
 			}
 			if (Inventory._QuantityClipsOfAdvertising == 2)
 			{
-				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 			}
 			if (Inventory._QuantityClipsOfAdvertising == 3)
 			{
@@ -423,7 +423,7 @@ public partial class Inventory : MonoBehaviour
 			}
 			if (Inventory._QuantityClipsOfAdvertising == 10)
 			{
-				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 			}
 		}
 		if (Data.CharacterD[CharacterMotion._curCharacter].Skill >= 28 && Data.CharacterD[CharacterMotion._curCharacter].Skill < 32)
@@ -473,13 +473,13 @@ public partial class Inventory : MonoBehaviour
 			}
 			if (Inventory._QuantityClipsOfAdvertising == 10)
 			{
-				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+				Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 			}
 		}
 		// From Skill 32 up, the advert count is ignored and only a random artefact is given.
 		if (Data.CharacterD[CharacterMotion._curCharacter].Skill >= 32)
 		{
-			Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+			Inventory._RewardAdvertisingSubject = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 		}
 	}
 

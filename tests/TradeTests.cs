@@ -352,6 +352,10 @@ public class TradeTests : GameTest
         Inventory.AssignRewardByCharacterSkill();
         Assert.NotEqual("None", Hero.CharBackpack[slot].NameSubject);
         Assert.Equal(Inventory._RewardAdvertisingSubject.NameSubject, Hero.CharBackpack[slot].NameSubject);
+        // Skill 9 lies in the tier from 6 up, whose first clip gives a Winchester.
+        Hero.Skill = 9;
+        Inventory._QuantityClipsOfAdvertising = 0;
+        Assert.Contains("Получен предмет: Винчестер 1300", Run("tap Close", "tap QuitGG", "tap Present", "tap WatchVideo", "screen"));
         Assert.Empty(Game.Errors);
     }
 
