@@ -42,7 +42,7 @@ public partial class Inventory:MonoBehaviour
 		{
 			if (Data.Points[Index].pointTypes == ConstructorPoints.PointTypes.Anomaly)
 			{
-				Data.Points[Index].Cache[0] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count-1)];
+				Data.Points[Index].Cache[0] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 			}
 		}
 	}
