@@ -2194,6 +2194,14 @@ public static class InventoryRefresher
         {
             CharacterMotion.SlotSubject = new EcologGreenSuit();
         }
+        if (Inventory._currentSubject.NameSubject == "Тряпье зомби")
+        {
+            CharacterMotion.SlotSubject = new ZombieRagsSuit();
+        }
+        if (Inventory._currentSubject.NameSubject == "Тряпье снорка")
+        {
+            CharacterMotion.SlotSubject = new SnorkRagsSuit();
+        }
         if (Inventory._currentSubject.NameSubject == "Кожанная куртка" || Inventory._currentSubject.NameSubject == "Кожаная куртка")
         {
             CharacterMotion.SlotSubject = new LeatherJacket();
