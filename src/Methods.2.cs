@@ -541,7 +541,7 @@ public partial class Methods : MonoBehaviour {
 						Data.TaskCurrentCharacter[Data.TaskCurrentCharacter.Count - 1].ImageTask =
 							Data.Dealers[Data.Points[Inventory._CurrentPoint[0]].ControlInt].ImageChar;
 						Data.TaskCurrentCharacter[Data.TaskCurrentCharacter.Count - 1].QuestSubject =
-							Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+							Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 						Data.TaskCurrentCharacter[Data.TaskCurrentCharacter.Count - 1].NamePointTask =
 							Data.Points[Inventory._CurrentPoint[0]].namePoint;
 						// If the player already carries the chosen item, it is re-rolled once. The
@@ -553,7 +553,7 @@ public partial class Methods : MonoBehaviour {
 								    .NameSubject)
 							{
 								Data.TaskCurrentCharacter[Data.TaskCurrentCharacter.Count - 1].QuestSubject =
-									Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+									Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 								break;
 							}
 						}
@@ -578,7 +578,7 @@ public partial class Methods : MonoBehaviour {
 										.QuestSubject.NameSubject);
 									Data.Dealers[Data.Points[Inventory._CurrentPoint[0]].ControlInt].Product[
 											GameSettings.Matrix[0, Data.Points[Inventory._CurrentPoint[0]].ControlInt], cc] =
-										Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+										Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
 								}
 							}
 						}
@@ -620,7 +620,7 @@ public partial class Methods : MonoBehaviour {
 								{
 									Data.Dealers[Data.Points[Inventory._CurrentPoint[0]].ControlInt].Product[
 											GameSettings.Matrix[0, Data.Points[Inventory._CurrentPoint[0]].ControlInt], cc] =
-										Data.Weapons[UnityEngine.Random.Range(0, Data.Weapons.Count - 1)];
+										Data.Weapons[UnityEngine.Random.Range(0, Data.Weapons.Count)];
 								}
 							}
 						}
@@ -723,7 +723,7 @@ public partial class Methods : MonoBehaviour {
 							Data.TaskCurrentCharacter[Data.TaskCurrentCharacter.Count - 1].ImageTask =
 								Data.Dealers[Data.Points[Inventory._CurrentPoint[0]].ControlInt].ImageChar;
 							Data.TaskCurrentCharacter[Data.TaskCurrentCharacter.Count - 1].QuestSubject =
-								Data.PartsOfMutants[UnityEngine.Random.Range(0, Data.PartsOfMutants.Count - 1)];
+								Data.PartsOfMutants[UnityEngine.Random.Range(0, Data.PartsOfMutants.Count)];
 							Data.TaskCurrentCharacter[Data.TaskCurrentCharacter.Count - 1].NamePointTask =
 								Data.Points[Inventory._CurrentPoint[0]].namePoint;
 						}
@@ -735,7 +735,7 @@ public partial class Methods : MonoBehaviour {
 						Data.TaskCurrentCharacter[Data.TaskCurrentCharacter.Count - 1].ImageTask =
 							Data.Dealers[Data.Points[Inventory._CurrentPoint[0]].ControlInt].ImageChar;
 						Data.TaskCurrentCharacter[Data.TaskCurrentCharacter.Count - 1].QuestSubject =
-							Data.Suits[UnityEngine.Random.Range(0, Data.Suits.Count - 1)];
+							Data.Suits[UnityEngine.Random.Range(0, Data.Suits.Count)];
 						Data.TaskCurrentCharacter[Data.TaskCurrentCharacter.Count - 1].NamePointTask =
 							Data.Points[Inventory._CurrentPoint[0]].namePoint;
 						for (int cc = 0; cc < 20; cc++)
@@ -744,7 +744,7 @@ public partial class Methods : MonoBehaviour {
 							    Data.TaskCurrentCharacter[Data.TaskCurrentCharacter.Count - 1].QuestSubject.NameSubject)
 							{
 								Data.TaskCurrentCharacter[Data.TaskCurrentCharacter.Count - 1].QuestSubject =
-									Data.Suits[UnityEngine.Random.Range(0, Data.Suits.Count - 1)];
+									Data.Suits[UnityEngine.Random.Range(0, Data.Suits.Count)];
 								break;
 							}
 						}
@@ -765,7 +765,7 @@ public partial class Methods : MonoBehaviour {
 										.QuestSubject.NameSubject);
 									Data.Dealers[Data.Points[Inventory._CurrentPoint[0]].ControlInt].Product[
 											GameSettings.Matrix[0, Data.Points[Inventory._CurrentPoint[0]].ControlInt], i] =
-										Data.Suits[UnityEngine.Random.Range(0, Data.Suits.Count - 1)];
+										Data.Suits[UnityEngine.Random.Range(0, Data.Suits.Count)];
 								}
 							}
 						}
