@@ -184,6 +184,7 @@ public partial class Methods : MonoBehaviour
 						{
                             Inventory.SoundMenu.clip = Inventory.effectNews;
                             Inventory.SoundMenu.Play();
+                            var isBodyPart = Data.TaskAll[i].NameTask == "Принести часть тела мутанта";
                             Data.TaskAll[i] = new TaskAdditionalEmptySubj2();
 							Data.TaskAll[i].ImageTask = Data.Dealers[Data.Points[Inventory._CurrentPoint[0]].ControlInt].ImageChar;
 							// The reward is 1.5 times the item cost in integer division, so an
@@ -192,7 +193,7 @@ public partial class Methods : MonoBehaviour
 							Data.TaskAll[i].RewardMoney = (Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[a].CostSubject * 3) / 2;
 							// Body-part deliveries at points controlled by faction 11 pay double
 							// instead. For example, a cost of 1000 pays 2000 rather than 1500.
-							if (Data.Points[Inventory._CurrentPoint[0]].ControlInt == 11 && Data.TaskAll[i].NameTask == "Принести часть тела мутанта")
+							if (Data.Points[Inventory._CurrentPoint[0]].ControlInt == 11 && isBodyPart)
 							{
 								Data.TaskAll[i].RewardMoney = (Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[a].CostSubject * 2);
 
