@@ -9,6 +9,7 @@ public partial class Methods : MonoBehaviour
         // Задание "Бывай , ЧН"
         Inventory._QuestSubject = new EmptySlotItem(); for (int a = 0; a < Data.TaskAll.Count; a++)
         {
+            int countBefore = Data.TaskAll.Count;
             // After RemoveAt the index a points at the entry that slid down, and the next checks
             // in this same pass read Data.TaskAll[a] again. The clamp keeps a inside the list so
             // those reads stay in range. With three entries and a = 2, removal leaves Count 2 and
@@ -56,6 +57,7 @@ public partial class Methods : MonoBehaviour
             // cleared. This is the last check in the pass, so when an earlier check clamps a, this
             // line still reads a valid entry.
             if (Data.TaskAll[a].NameTask == "Потерянная цель" || Data.TaskAll[a].NameTask == "Потеряная цель") { Inventory.SoundMenu.clip = Inventory.effectObjective; Inventory.SoundMenu.Play(); Inventory._TaskNum = 0; Data.TaskAll.RemoveAt(a); break; }
+            if (Data.TaskAll.Count < countBefore) { a--; }
         }
     }
 }
