@@ -1362,17 +1362,20 @@ public partial class Methods : MonoBehaviour
 							messageItem.transform.localScale = itemScale;
 							itemTransform.localScale = itemScale;
 							// Reputation rises with the group that controls the current point,
-							// capped at 9. This indexes _CurrentPoint[0], so the branch assumes
+							// capped at 9. This indexes _CurrentPoint[0], so it only runs while
 							// the hero is on a point.
-							GameSettings.Matrix[0, Data.Points[Inventory._CurrentPoint[0]].ControlInt]++;
-							GameSettings.Matrix[Data.Points[Inventory._CurrentPoint[0]].ControlInt, 0]++;
-							if (GameSettings.Matrix[0, Data.Points[Inventory._CurrentPoint[0]].ControlInt] > 9)
+							if (Inventory._CurrentPoint.Count > 0)
 							{
-								GameSettings.Matrix[0, Data.Points[Inventory._CurrentPoint[0]].ControlInt] = 9;
-							}
-							if (GameSettings.Matrix[Data.Points[Inventory._CurrentPoint[0]].ControlInt, 0] > 9)
-							{
-								GameSettings.Matrix[Data.Points[Inventory._CurrentPoint[0]].ControlInt, 0] = 9;
+								GameSettings.Matrix[0, Data.Points[Inventory._CurrentPoint[0]].ControlInt]++;
+								GameSettings.Matrix[Data.Points[Inventory._CurrentPoint[0]].ControlInt, 0]++;
+								if (GameSettings.Matrix[0, Data.Points[Inventory._CurrentPoint[0]].ControlInt] > 9)
+								{
+									GameSettings.Matrix[0, Data.Points[Inventory._CurrentPoint[0]].ControlInt] = 9;
+								}
+								if (GameSettings.Matrix[Data.Points[Inventory._CurrentPoint[0]].ControlInt, 0] > 9)
+								{
+									GameSettings.Matrix[Data.Points[Inventory._CurrentPoint[0]].ControlInt, 0] = 9;
+								}
 							}
 							Inventory._TaskNum = taskIndex;
 						}

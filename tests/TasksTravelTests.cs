@@ -85,6 +85,13 @@ public class TasksTravelTests : GameTest
         Assert.Contains("\"Помощь группировке\"", Run("tap IconGUI/Use", "screen"));
         foreach (Character bandit in Data.CharacterD.Where(c => c is BanditCharacter)) bandit.Life = false;
         Assert.DoesNotContain("\"Помощь группировке\"", Run("tap Close", "tap IconGUI/Use", "screen"));
+        // Once taken, the task is also done while the hero stands off any point.
+        foreach (Character bandit in Data.CharacterD.Where(c => c is BanditCharacter)) bandit.Life = true;
+        Run("tap Close", "tap IconGUI/Use", "click Canvas/TaskPanel/Scroll/List/2", "tap CurTaskIcon", "tap Close");
+        Run("tap IconGUI/Quit1", "click -9x-9y", "tap Идти", "wait 2");
+        Assert.Contains(Data.TaskAll, t => t.NameTask == "Помощь группировке");
+        foreach (Character bandit in Data.CharacterD.Where(c => c is BanditCharacter)) bandit.Life = false;
+        Assert.Contains("Выполнено задание: Помощь группировке", Run("click -9x-8y", "screen"));
         NoErrors();
     }
 
