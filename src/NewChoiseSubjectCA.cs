@@ -71,7 +71,7 @@ public class NewChoiseSubjectCA : MonoBehaviour
                 // Card layout by child index: child 1 is the picture; child 2 holds the texts (0
                 // name, 1 description, 2 main stats, 3 upgrades and drawbacks); child 3 is the
                 // button row. Changing the prefab order breaks every branch below.
-                GameObject InventoryInformation;
+                GameObject InventoryInformation = null;
                 string description;
                 // NPC branch. Picture, name, description and weight come from
                 // CharacterMotion.SlotSubject, while the stat lines and price come from
@@ -1014,9 +1014,9 @@ public class NewChoiseSubjectCA : MonoBehaviour
                 // panel's own buttons.
                 if (Inventory._currentSubject.TextOfDocument != null)
                 {
-                    // The card is looked up by name here instead of using the local variable,
-                    // which is only assigned inside a panel branch.
-                    GameObject InformationPanel = GameObject.Find("InventoryInformation");
+                    // The local variable is used when a panel branch assigned it; otherwise the
+                    // card is looked up by name.
+                    GameObject InformationPanel = InventoryInformation != null ? InventoryInformation : GameObject.Find("InventoryInformation");
                     GameObject _DescriptionButton = Instantiate(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
                     _DescriptionButton.transform.SetParent(InformationPanel.transform.GetChild(3).transform);
                     _DescriptionButton.GetComponentInChildren<Text>().text = "Открыть";
@@ -1033,7 +1033,7 @@ public class NewChoiseSubjectCA : MonoBehaviour
                 // becomes 0.
                 float _newSize = Screen.width;
                 _newSize /= 920f;
-                GameObject.Find("InventoryInformation").transform.localScale = new Vector3(_newSize, _newSize);
+                (InventoryInformation != null ? InventoryInformation : GameObject.Find("InventoryInformation")).transform.localScale = new Vector3(_newSize, _newSize);
             }
         }
     }
