@@ -358,9 +358,9 @@ public class Point : MonoBehaviour, IPointerClickHandler, IDragHandler, IBeginDr
                         CharacterMotion._NextGex[i].GexGO.GetComponent<SpriteRenderer>().color = new Color(0.65f, 0.65f, 0.5f, 0.8f);
                     }
 
-                    // Moving is allowed only when the distance is strictly below PointsMove; a
-                    // distance equal to it is refused.
-                    if (CharacterMotion._DistansMove < CharacterMotion._PointsMove)
+                    // Moving is allowed only when the distance does not exceed PointsMove; a
+                    // distance equal to it is allowed.
+                    if (CharacterMotion._DistansMove <= CharacterMotion._PointsMove)
                         Inventory._StateCharacter = true;
                     else
                         Inventory._StateCharacter = false;

@@ -60,6 +60,10 @@ public class MapTurnTests : GameTest
         Run("click -9x-9y", "tap Идти", "wait 2");
         Assert.Equal("-9x-9y", Hero.CurGexChar.NameGex);
         Assert.Equal(4, CharacterMotion._PointsMove);
+        // A hex exactly four steps away is still in reach.
+        string s = Run("click -9x-5y", "screen");
+        Assert.Contains("image Sprites/IconGUI/Stay2", s);
+        Assert.DoesNotContain("Недостаточно очков хода", s);
         Run("click 5x5y", "tap Идти", "wait 6");
         Assert.Equal(0, CharacterMotion._PointsMove);
         Assert.NotEqual("5x5y", Hero.CurGexChar.NameGex);
