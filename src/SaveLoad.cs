@@ -1611,7 +1611,7 @@ public class SaveLoad
 				{
 					Data.point = new OldRoad();
 				}
-				if (charactersAndPiont._nameU == "Привал нейтралов" || charactersAndPiont._nameU == "Привал нейтралов")
+				if (charactersAndPiont._nameU == "Привал нетралов" || charactersAndPiont._nameU == "Привал нейтралов")
 				{
 					Data.point = new HaltNetrals();
 				}
@@ -2451,7 +2451,7 @@ public class SaveLoad
 			{
 				characterAndPoint3._ArtContainer[t] = character.ArtContainers[t].NameSubject;
 			}
-			characterAndPoint3._detectorCharName = character.DetectorChar.NameSubject;
+			characterAndPoint3._detectorCharName = (character.DetectorChar != null ? character.DetectorChar.NameSubject : "None");
 			characterAndPoint3._skill = character.Skill;
 			characterAndPoint3._bonus = character.Bonus;
 			characterAndPoint3._bleeding = character.Bleeding;
