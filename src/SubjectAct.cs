@@ -1221,8 +1221,8 @@ public class SubjectAct : MonoBehaviour, IPointerDownHandler
 
                                 if (CharacterMotion.SlotEquipment >= 0)
                                 {
-                                    // This path removes one unit, while the stack-merge path above
-                                    // removes the selected amount.
+                                    // This path removes the selected amount, like the stack-merge
+                                    // path above.
                                     Data.CharacterD[CharacterMotion._curCharacter]
                                         .CharBackpack[CharacterMotion.SlotEquipment].Stack = Data
                                                                                              .CharacterD[
@@ -1231,7 +1231,7 @@ public class SubjectAct : MonoBehaviour, IPointerDownHandler
                                                                                              .CharBackpack[
                                                                                                  CharacterMotion
                                                                                                      .SlotEquipment]
-                                                                                             .Stack - 1;
+                                                                                             .Stack - CharacterMotion.SlotSubject.Stack;
                                     if (Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[
                                             CharacterMotion
                                                 .SlotEquipment].Stack <
@@ -2008,7 +2008,7 @@ public class SubjectAct : MonoBehaviour, IPointerDownHandler
                 }
             }
 
-            // A reward is taken one unit at a time when merging, and _RewardSubject is cleared so
+            // A reward's whole stack is taken when merging, and _RewardSubject is cleared so
             // it cannot be claimed twice.
             if (CharacterMotion.RewardPanel)
             {
@@ -2023,7 +2023,7 @@ public class SubjectAct : MonoBehaviour, IPointerDownHandler
                             Inventory._currentSubject.State)
                         {
                             Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[i].Stack =
-                                Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[i].Stack + 1;
+                                Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[i].Stack + CharacterMotion.SlotSubject.Stack;
 
                             Inventory.SoundMenu.clip = (AudioClip)Resources.Load("Sound/Suit/inv_belt");
                             Inventory.SoundMenu.Play();
@@ -2462,7 +2462,7 @@ public class SubjectAct : MonoBehaviour, IPointerDownHandler
                 if ((CharacterMotion.SlotEquipment) >= 0)
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[CharacterMotion.SlotEquipment]
-                        .UpGrade = 10;
+                        .UpGrade = 8;
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[CharacterMotion.SlotEquipment]
                         .SingModification = true;
                 }

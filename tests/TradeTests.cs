@@ -49,6 +49,10 @@ public class TradeTests : GameTest
         Assert.Contains("CashGG \"1705 Ru\"", s);
         Assert.Contains("GroupCA \"1895 Ru\"", s);
         Assert.Equal("Хлеб", Vovan.CharBackpack.First(i => i.NameSubject == "Хлеб").NameSubject);
+        // A stack of cartridges sold into a free slot leaves the hero's backpack whole.
+        Run("click EquipmentBackpack10", "tap Продать");
+        Assert.Equal("None", Hero.CharBackpack[10].NameSubject);
+        Assert.Equal(30, Vovan.CharBackpack.First(i => i.NameSubject == "9х18 мм").Stack);
         Run("click QuitGG");
         Assert.Empty(Game.Errors);
     }
