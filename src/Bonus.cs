@@ -105,11 +105,9 @@ public class Bonus : MonoBehaviour {
                 if (Data.CharacterD[CharacterMotion._curCharacter].Skill == 5)
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
-                    // Unity's integer Random.Range excludes its max, so the index here runs from 0
-                    // to Count - 2. For example, with 5 artefacts the index is 0 to 3. With
-                    // exactly one artefact, Range(0, 0) returns 0. If the list is empty there is
-                    // no valid index.
-                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+                    // Unity's integer Random.Range excludes its max, so any artefact in the list
+                    // can be given. If the list is empty there is no valid index.
+                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
                     // The AK74 limit here is 2500, not 2100 as in the lower skills. A weapon
                     // costing 2100 to 2499 is still replaced at this level.
                     if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CostSubject < 2500)
@@ -131,7 +129,7 @@ public class Bonus : MonoBehaviour {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     // The artefact goes to slot 8, so CharBackpack must have at least 9 entries.
                     // Slots 5 to 7 are not touched.
-                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[8] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[8] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new FirstAidKitItem();
@@ -437,7 +435,7 @@ public class Bonus : MonoBehaviour {
                     // The artefact takes slot 1, so the medicine shifts to slots 2 to 4. The
                     // artefact index follows the same exclusive-max rule as the other Random.Range
                     // calls.
-                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[4] = new FirstAidKitItem();
@@ -558,7 +556,7 @@ public class Bonus : MonoBehaviour {
                     Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new AK74();
                     // The artefact takes slot 1, so medicine fills slots 2 to 4 and the sausage
                     // goes to slot 5.
-                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[4] = new FirstAidKitItem();
@@ -628,7 +626,7 @@ public class Bonus : MonoBehaviour {
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
                     Data.CharacterD[CharacterMotion._curCharacter].WeaponChar = new EnfieldSa80Rifle();
                     // The artefact takes slot 1, and the medicine is in slots 2 to 4.
-                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[4] = new FirstAidKitItem();
@@ -740,7 +738,7 @@ public class Bonus : MonoBehaviour {
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
                     // This level gives no weapon. It gives an artefact in slot 1, medicine in
                     // slots 2 to 4 and the grenade launcher in slot 5.
-                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[4] = new FirstAidKitItem();
@@ -825,7 +823,7 @@ public class Bonus : MonoBehaviour {
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
                     // This level gives no equipment, only an artefact in slot 1 and medicine in
                     // slots 2 to 4.
-                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[4] = new FirstAidKitItem();
@@ -969,7 +967,7 @@ public class Bonus : MonoBehaviour {
                 {
                     // The artefact goes to slot 8, so CharBackpack needs at least 9 entries. Slots
                     // 1 to 4 are filled below with medicine and food.
-                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[8] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[8] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
                     Data.CharacterD[CharacterMotion._curCharacter].CurHealth += 5;
                     Data.CharacterD[CharacterMotion._curCharacter].Bleeding -= 2;
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = new AntiRadiationPillsItem();
@@ -984,7 +982,7 @@ public class Bonus : MonoBehaviour {
                     Data.CharacterD[CharacterMotion._curCharacter].Bleeding -= 2;
                     // From skill 2 on, the artefact moves to slot 1 and the medicine to slots 2 to
                     // 4.
-                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[4] = new FirstAidKitItem();
@@ -994,7 +992,7 @@ public class Bonus : MonoBehaviour {
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].CurHealth += 5;
                     Data.CharacterD[CharacterMotion._curCharacter].Bleeding -= 2;
-                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[4] = new FirstAidKitItem();
@@ -1007,7 +1005,7 @@ public class Bonus : MonoBehaviour {
                     // This level heals and fills slots 1 to 4, but has no Cash line.
                     Data.CharacterD[CharacterMotion._curCharacter].CurHealth += 5;
                     Data.CharacterD[CharacterMotion._curCharacter].Bleeding -= 2;
-                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[4] = new FirstAidKitItem();
@@ -1016,7 +1014,7 @@ public class Bonus : MonoBehaviour {
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].CurHealth += 5;
                     Data.CharacterD[CharacterMotion._curCharacter].Bleeding -= 2;
-                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[4] = new FirstAidKitItem();
@@ -1028,7 +1026,7 @@ public class Bonus : MonoBehaviour {
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].CurHealth += 5;
                     Data.CharacterD[CharacterMotion._curCharacter].Bleeding -= 2;
-                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[4] = new FirstAidKitItem();
@@ -1065,7 +1063,7 @@ public class Bonus : MonoBehaviour {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
                     // The artefact takes slot 1, the medicine slots 2 to 4 and the sausage slot 5.
-                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count - 1)];
+                    Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[1] = Data.Artefacts[UnityEngine.Random.Range(0, Data.Artefacts.Count)];
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[2] = new AntiRadiationPillsItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[3] = new BandageItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[4] = new FirstAidKitItem();
