@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issue 7: tapping the map, moving, ending a turn, the NPCs' turns, fighting, death.</summary>
+/// <summary>Tapping the map, moving, ending a turn, the NPCs' turns, fighting, death.</summary>
 public class MapTurnTests : GameTest
 {
     const string Loner = "Вован Барыга, Одиночки";

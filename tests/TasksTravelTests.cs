@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issue 8: task offers and the task list, task stages, travel between maps, the emission, the PDA.</summary>
+/// <summary>Task offers and the task list, task stages, travel between maps, the emission, the PDA.</summary>
 public class TasksTravelTests : GameTest
 {
     Character Hero => Data.CharacterD[0];
