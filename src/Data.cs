@@ -161,7 +161,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 16] = new Cartridge12x70();
             dealer.Product[3, 17] = new Cartridge_5_45x39();
             dealer.Product[3, 18] = new Cartridge_5_56x45();
-            dealer.Product[3, 19] = new Cartridge45АСР();
+            dealer.Product[3, 19] = new Cartridge45ACP();
             // Row 4 is the first row of this dealer with no EmptySlotItem. All 20 slots, 0..19,
             // are real items.
             dealer.Product[4, 0] = new StewItem();
@@ -177,7 +177,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 10] = new RGD5();
             dealer.Product[4, 11] = new VOG25();
             dealer.Product[4, 12] = new WaterBottleItem();
-            dealer.Product[4, 13] = new Cartridge45АСР();
+            dealer.Product[4, 13] = new Cartridge45ACP();
             dealer.Product[4, 14] = new Cartridge9x18();
             dealer.Product[4, 15] = new Cartridge9x19();
             dealer.Product[4, 16] = new Cartridge12x70();
@@ -201,7 +201,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 10] = new VOG25();
             dealer.Product[5, 11] = new RGD5();
             dealer.Product[5, 12] = new VodkaItem();
-            dealer.Product[5, 13] = new Cartridge45АСР();
+            dealer.Product[5, 13] = new Cartridge45ACP();
             dealer.Product[5, 14] = new WaterBottleItem();
             dealer.Product[5, 15] = new Cartridge9x19();
             dealer.Product[5, 16] = new Cartridge12x70();
@@ -225,7 +225,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 11] = new VodkaItem();
             dealer.Product[6, 12] = new VOG25();
             dealer.Product[6, 13] = new WaterBottleItem();
-            dealer.Product[6, 14] = new Cartridge45АСР();
+            dealer.Product[6, 14] = new Cartridge45ACP();
             dealer.Product[6, 15] = new Cartridge9x19();
             dealer.Product[6, 16] = new Cartridge12x70();
             dealer.Product[6, 17] = new Cartridge_5_45x39();
@@ -241,7 +241,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 6] = new AK74();
             dealer.Product[7, 7] = new Cartridge_9x39_sp5();
             dealer.Product[7, 8] = new F1();
-            dealer.Product[7, 9] = new Cartridge45АСР();
+            dealer.Product[7, 9] = new Cartridge45ACP();
             dealer.Product[7, 10] = new VOG25();
             dealer.Product[7, 11] = new BreadItem();
             dealer.Product[7, 12] = new AntiRadiationPillsItem();
@@ -265,7 +265,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[8, 8] = new Sig550Rifle();
             dealer.Product[8, 9] = new FirstAidKitItem();
             dealer.Product[8, 10] = new AntiRadiationPillsItem();
-            dealer.Product[8, 11] = new Cartridge45АСР();
+            dealer.Product[8, 11] = new Cartridge45ACP();
             dealer.Product[8, 12] = new AnabioticItem();
             dealer.Product[8, 13] = new VodkaItem();
             dealer.Product[8, 14] = new Cartridge_9x39_sp5();
@@ -289,7 +289,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 8] = new EnergyDrinkItem();
             dealer.Product[9, 9] = new VelesDetector();
             dealer.Product[9, 10] = new AntiRadiationPillsItem();
-            dealer.Product[9, 11] = new Cartridge45АСР();
+            dealer.Product[9, 11] = new Cartridge45ACP();
             dealer.Product[9, 12] = new Cartridge_9x39_sp5();
             dealer.Product[9, 13] = new VOG25();
             dealer.Product[9, 14] = new OC14Storm();
@@ -404,7 +404,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 14] = new Cartridge12x70();
             dealer.Product[3, 15] = new Cartridge_5_45x39();
             dealer.Product[3, 16] = new Cartridge_5_56x45();
-            dealer.Product[3, 17] = new Cartridge45АСР();
+            dealer.Product[3, 17] = new Cartridge45ACP();
             dealer.Product[3, 18] = new EmptySlotItem();
             dealer.Product[3, 19] = new EmptySlotItem();
             // Row 4 has items in slots 0..18 and a single trailing empty at slot 19.
@@ -426,7 +426,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 15] = new Cartridge_5_45x39();
             dealer.Product[4, 16] = new Cartridge_5_56x45();
             dealer.Product[4, 17] = new Cartridge_9x39_sp5();
-            dealer.Product[4, 18] = new Cartridge45АСР();
+            dealer.Product[4, 18] = new Cartridge45ACP();
             dealer.Product[4, 19] = new EmptySlotItem();
             // Row 5 fills all 20 slots, 0..19, with real items.
             dealer.Product[5, 0] = new StewItem();
@@ -448,7 +448,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 16] = new Cartridge12x70();
             dealer.Product[5, 17] = new Cartridge_5_45x39();
             dealer.Product[5, 18] = new Cartridge_5_56x45();
-            dealer.Product[5, 19] = new Cartridge45АСР();
+            dealer.Product[5, 19] = new Cartridge45ACP();
             dealer.Product[6, 0] = new BanditJacket();
             dealer.Product[6, 1] = new ArmyFirstAidKitItem();
             dealer.Product[6, 2] = new MercenarySuit();
@@ -456,7 +456,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 4] = new AnabioticItem();
             dealer.Product[6, 5] = new BanditVeteranSuit();
             dealer.Product[6, 6] = new Lr300mlRifle();
-            dealer.Product[6, 7] = new Cartridge45АСР();
+            dealer.Product[6, 7] = new Cartridge45ACP();
             dealer.Product[6, 8] = new VodkaItem();
             dealer.Product[6, 9] = new FirstAidKitItem();
             dealer.Product[6, 10] = new AntiRadiationPillsItem();
@@ -475,7 +475,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 3] = new BanditVeteranSuit();
             dealer.Product[7, 4] = new AKSy();
             dealer.Product[7, 5] = new EnergyDrinkItem();
-            dealer.Product[7, 6] = new Cartridge45АСР();
+            dealer.Product[7, 6] = new Cartridge45ACP();
             dealer.Product[7, 7] = new ArmySuit();
             dealer.Product[7, 8] = new MP5();
             dealer.Product[7, 9] = new MercenarySuit();
@@ -496,7 +496,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[8, 0] = new Lr300mlRifle();
             dealer.Product[8, 1] = new LeatherCloak();
             dealer.Product[8, 2] = new BandageItem();
-            dealer.Product[8, 3] = new Cartridge45АСР();
+            dealer.Product[8, 3] = new Cartridge45ACP();
             dealer.Product[8, 4] = new MercenarySuit();
             dealer.Product[8, 5] = new BanditVeteranSuit();
             dealer.Product[8, 6] = new AK74();
@@ -527,7 +527,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 7] = new AnabioticItem();
             dealer.Product[9, 8] = new EnergyDrinkItem();
             dealer.Product[9, 9] = new Cartridge_7_62x54();
-            dealer.Product[9, 10] = new Cartridge45АСР();
+            dealer.Product[9, 10] = new Cartridge45ACP();
             dealer.Product[9, 11] = new AntiRadiationPillsItem();
             dealer.Product[9, 12] = new RGD5();
             dealer.Product[9, 13] = new VOG25();
@@ -639,7 +639,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 15] = new Cartridge_7_62x54();
             dealer.Product[3, 16] = new Cartridge12x70();
             dealer.Product[3, 16] = new Cartridge_9x39_sp5();
-            dealer.Product[3, 17] = new Cartridge45АСР();
+            dealer.Product[3, 17] = new Cartridge45ACP();
             dealer.Product[3, 18] = new EmptySlotItem();
             dealer.Product[3, 19] = new EmptySlotItem();
             // Row 4 has items in slots 0..18 and an empty slot 19.
@@ -661,13 +661,13 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 15] = new Cartridge_7_62x54();
             dealer.Product[4, 16] = new Cartridge12x70();
             dealer.Product[4, 17] = new Cartridge_9x39_sp5();
-            dealer.Product[4, 18] = new Cartridge45АСР();
+            dealer.Product[4, 18] = new Cartridge45ACP();
             dealer.Product[4, 19] = new EmptySlotItem();
             // Row 5 fills all of slots 0..19.
             dealer.Product[5, 0] = new SausageItem();
             dealer.Product[5, 1] = new F1();
             dealer.Product[5, 2] = new BandageItem();
-            dealer.Product[5, 3] = new Cartridge45АСР();
+            dealer.Product[5, 3] = new Cartridge45ACP();
             dealer.Product[5, 4] = new AKSy();
             dealer.Product[5, 5] = new BerylSuit();
             dealer.Product[5, 6] = new AK74();
@@ -698,7 +698,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 11] = new BreadItem();
             dealer.Product[6, 12] = new VodkaItem();
             dealer.Product[6, 13] = new VOG25();
-            dealer.Product[6, 14] = new Cartridge45АСР();
+            dealer.Product[6, 14] = new Cartridge45ACP();
             dealer.Product[6, 15] = new Cartridge9x18();
             dealer.Product[6, 16] = new Cartridge_5_45x39();
             dealer.Product[6, 17] = new Cartridge_7_62x54();
@@ -718,7 +718,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 10] = new RGD5();
             dealer.Product[7, 11] = new WaterBottleItem();
             dealer.Product[7, 12] = new BreadItem();
-            dealer.Product[7, 13] = new Cartridge45АСР();
+            dealer.Product[7, 13] = new Cartridge45ACP();
             dealer.Product[7, 14] = new Cartridge_5_56x45();
             dealer.Product[7, 15] = new Cartridge9x18();
             dealer.Product[7, 16] = new Cartridge_5_45x39();
@@ -740,7 +740,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[8, 9] = new FirstAidKitItem();
             dealer.Product[8, 10] = new RGD5();
             dealer.Product[8, 11] = new BreadItem();
-            dealer.Product[8, 12] = new Cartridge45АСР();
+            dealer.Product[8, 12] = new Cartridge45ACP();
             dealer.Product[8, 13] = new GausAccumulator();
             dealer.Product[8, 14] = new Cartridge_5_56x45();
             dealer.Product[8, 15] = new Cartridge9x18();
@@ -764,7 +764,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 10] = new RGD5();
             dealer.Product[9, 11] = new BreadItem();
             dealer.Product[9, 12] = new WaterBottleItem();
-            dealer.Product[9, 13] = new Cartridge45АСР();
+            dealer.Product[9, 13] = new Cartridge45ACP();
             dealer.Product[9, 14] = new ScientificFirstAidKitItem();
             dealer.Product[9, 15] = new Cartridge9x18();
             dealer.Product[9, 16] = new Cartridge_5_45x39();
@@ -872,7 +872,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 14] = new Cartridge12x70();
             dealer.Product[3, 15] = new Cartridge_5_45x39();
             dealer.Product[3, 16] = new Cartridge_5_56x45();
-            dealer.Product[3, 17] = new Cartridge45АСР();
+            dealer.Product[3, 17] = new Cartridge45ACP();
             dealer.Product[3, 18] = new SPAS12();
             dealer.Product[3, 19] = new EmptySlotItem();
             // Row 4 fills all of slots 0..19.
@@ -894,7 +894,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 15] = new Cartridge_5_45x39();
             dealer.Product[4, 16] = new Cartridge_5_56x45();
             dealer.Product[4, 17] = new Cartridge_9x39_sp5();
-            dealer.Product[4, 18] = new Cartridge45АСР();
+            dealer.Product[4, 18] = new Cartridge45ACP();
             dealer.Product[4, 19] = new SPAS12();
             // Row 5 reaches slot 20, giving 21 slots. Rows 6 and 7 keep that width.
             dealer.Product[5, 0] = new StewItem();
@@ -916,7 +916,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 16] = new Cartridge_5_45x39();
             dealer.Product[5, 17] = new Cartridge_5_56x45();
             dealer.Product[5, 18] = new Cartridge_9x39_sp5();
-            dealer.Product[5, 19] = new Cartridge45АСР();
+            dealer.Product[5, 19] = new Cartridge45ACP();
             dealer.Product[5, 20] = new GausAccumulator();
             dealer.Product[6, 0] = new ArmorSuitOne();
             dealer.Product[6, 1] = new ArmyFirstAidKitItem();
@@ -937,7 +937,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 16] = new Cartridge_5_45x39();
             dealer.Product[6, 17] = new Cartridge_5_56x45();
             dealer.Product[6, 18] = new Cartridge_9x39_sp5();
-            dealer.Product[6, 19] = new Cartridge45АСР();
+            dealer.Product[6, 19] = new Cartridge45ACP();
             dealer.Product[6, 20] = new SPAS12();
             dealer.Product[7, 0] = new ArmorSuitOne();
             dealer.Product[7, 1] = new ArmyFirstAidKitItem();
@@ -958,7 +958,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 16] = new Cartridge_5_45x39();
             dealer.Product[7, 17] = new Cartridge_5_56x45();
             dealer.Product[7, 18] = new Cartridge_9x39_sp5();
-            dealer.Product[7, 19] = new Cartridge45АСР();
+            dealer.Product[7, 19] = new Cartridge45ACP();
             dealer.Product[7, 20] = new SPAS12();
             // Row 8 writes slots 0..22, giving 23 slots.
             dealer.Product[8, 0] = new ArmorSuitOne();
@@ -980,7 +980,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[8, 16] = new Cartridge_5_45x39();
             dealer.Product[8, 17] = new Cartridge_5_56x45();
             dealer.Product[8, 18] = new Cartridge_9x39_sp5();
-            dealer.Product[8, 19] = new Cartridge45АСР();
+            dealer.Product[8, 19] = new Cartridge45ACP();
             dealer.Product[8, 20] = new GausAccumulator();
             dealer.Product[8, 21] = new DutyExoskeletonSuit();
             dealer.Product[8, 22] = new WaltherP99();
@@ -1000,7 +1000,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 12] = new EnergyDrinkItem();
             dealer.Product[9, 13] = new Val();
             dealer.Product[9, 14] = new WaterBottleItem();
-            dealer.Product[9, 15] = new Cartridge45АСР();
+            dealer.Product[9, 15] = new Cartridge45ACP();
             dealer.Product[9, 16] = new Cartridge9x18();
             dealer.Product[9, 17] = new Cartridge9x19();
             dealer.Product[9, 18] = new Cartridge12x70();
@@ -1107,7 +1107,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 13] = new Cartridge9x19();
             dealer.Product[3, 14] = new Cartridge_5_45x39();
             dealer.Product[3, 15] = new Cartridge_5_56x45();
-            dealer.Product[3, 16] = new Cartridge45АСР();
+            dealer.Product[3, 16] = new Cartridge45ACP();
             dealer.Product[3, 17] = new EmptySlotItem();
             dealer.Product[3, 18] = new EmptySlotItem();
             dealer.Product[3, 19] = new EmptySlotItem();
@@ -1130,7 +1130,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 15] = new Cartridge_5_45x39();
             dealer.Product[4, 16] = new Cartridge_5_56x45();
             dealer.Product[4, 17] = new Cartridge_9x39_sp5();
-            dealer.Product[4, 18] = new Cartridge45АСР();
+            dealer.Product[4, 18] = new Cartridge45ACP();
             dealer.Product[4, 19] = new EmptySlotItem();
             // Row 5 reaches slot 20, giving 21 slots.
             dealer.Product[5, 0] = new StewItem();
@@ -1152,7 +1152,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 16] = new Cartridge_5_45x39();
             dealer.Product[5, 17] = new Cartridge_5_56x45();
             dealer.Product[5, 18] = new Cartridge_9x39_sp5();
-            dealer.Product[5, 19] = new Cartridge45АСР();
+            dealer.Product[5, 19] = new Cartridge45ACP();
             dealer.Product[5, 20] = new GausAccumulator();
             // Row 6 also ends at slot 20.
             dealer.Product[6, 0] = new ArmorSuitOne();
@@ -1163,7 +1163,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 5] = new MercenarySuit();
             dealer.Product[6, 6] = new SunsetSuit();
             dealer.Product[6, 7] = new MedvedDetector();
-            dealer.Product[6, 8] = new Cartridge45АСР();
+            dealer.Product[6, 8] = new Cartridge45ACP();
             dealer.Product[6, 9] = new ScientificFirstAidKitItem();
             dealer.Product[6, 10] = new RGD5();
             dealer.Product[6, 11] = new BreadItem();
@@ -1177,7 +1177,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 19] = new Cartridge_7_62x54();
             dealer.Product[6, 20] = new M1911A1();
             // Row 7 reaches slot 21, giving 22 slots.
-            dealer.Product[7, 0] = new Cartridge45АСР();
+            dealer.Product[7, 0] = new Cartridge45ACP();
             dealer.Product[7, 1] = new ArmyFirstAidKitItem();
             dealer.Product[7, 2] = new BandageItem();
             dealer.Product[7, 3] = new BerylSuit();
@@ -1200,7 +1200,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 20] = new GausAccumulator();
             dealer.Product[7, 21] = new M1911A1();
             // Row 8 ends at slot 21 but leaves slots 11 and 12 empty in the middle.
-            dealer.Product[8, 0] = new Cartridge45АСР();
+            dealer.Product[8, 0] = new Cartridge45ACP();
             dealer.Product[8, 1] = new EnergyDrinkItem();
             dealer.Product[8, 2] = new BandageItem();
             dealer.Product[8, 3] = new MercenaryExoskeletonSuit();
@@ -1225,7 +1225,7 @@ public partial class Data : MonoBehaviour
             // Row 9 writes slots 0..23, giving 24 slots.
             dealer.Product[9, 0] = new F1();
             dealer.Product[9, 1] = new BandageItem();
-            dealer.Product[9, 2] = new Cartridge45АСР();
+            dealer.Product[9, 2] = new Cartridge45ACP();
             dealer.Product[9, 3] = new AK74();
             dealer.Product[9, 4] = new MercenaryExoskeletonSuit();
             dealer.Product[9, 5] = new ScientificFirstAidKitItem();
@@ -1345,7 +1345,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 12] = new Cartridge9x19();
             dealer.Product[3, 13] = new Cartridge12x70();
             dealer.Product[3, 14] = new Cartridge_5_45x39();
-            dealer.Product[3, 15] = new Cartridge45АСР();
+            dealer.Product[3, 15] = new Cartridge45ACP();
             dealer.Product[3, 16] = new EmptySlotItem();
             dealer.Product[3, 17] = new EmptySlotItem();
             dealer.Product[3, 18] = new EmptySlotItem();
@@ -1367,7 +1367,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 13] = new Cartridge_5_45x39();
             dealer.Product[4, 14] = new Cartridge_5_56x45();
             dealer.Product[4, 15] = new Cartridge_9x39_sp5();
-            dealer.Product[4, 16] = new Cartridge45АСР();
+            dealer.Product[4, 16] = new Cartridge45ACP();
             dealer.Product[4, 17] = new M1911A1();
             dealer.Product[4, 18] = new EmptySlotItem();
             dealer.Product[4, 19] = new EmptySlotItem();
@@ -1383,7 +1383,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 8] = new EnergyDrinkItem();
             dealer.Product[5, 9] = new FirstAidKitItem();
             dealer.Product[5, 10] = new RGD5();
-            dealer.Product[5, 11] = new Cartridge45АСР();
+            dealer.Product[5, 11] = new Cartridge45ACP();
             dealer.Product[5, 12] = new AntiRadiationPillsItem();
             dealer.Product[5, 13] = new WaterBottleItem();
             dealer.Product[5, 14] = new Cartridge9x18();
@@ -1406,7 +1406,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 10] = new RGD5();
             dealer.Product[6, 11] = new BreadItem();
             dealer.Product[6, 12] = new SevaFreedomSuit();
-            dealer.Product[6, 13] = new Cartridge45АСР();
+            dealer.Product[6, 13] = new Cartridge45ACP();
             dealer.Product[6, 14] = new Cartridge9x18();
             dealer.Product[6, 15] = new Cartridge9x19();
             dealer.Product[6, 16] = new Cartridge12x70();
@@ -1428,7 +1428,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 9] = new FirstAidKitItem();
             dealer.Product[7, 10] = new VOG25();
             dealer.Product[7, 11] = new WaterBottleItem();
-            dealer.Product[7, 12] = new Cartridge45АСР();
+            dealer.Product[7, 12] = new Cartridge45ACP();
             dealer.Product[7, 13] = new GausAccumulator();
             dealer.Product[7, 14] = new Cartridge9x18();
             dealer.Product[7, 15] = new Cartridge9x19();
@@ -1450,7 +1450,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[8, 9] = new FirstAidKitItem();
             dealer.Product[8, 10] = new AntiRadiationPillsItem();
             dealer.Product[8, 11] = new WaterBottleItem();
-            dealer.Product[8, 12] = new Cartridge45АСР();
+            dealer.Product[8, 12] = new Cartridge45ACP();
             dealer.Product[8, 13] = new G36ERifle();
             dealer.Product[8, 14] = new Cartridge9x18();
             dealer.Product[8, 15] = new Cartridge9x19();
@@ -1485,7 +1485,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 19] = new Cartridge_9x39_sp5();
             dealer.Product[9, 20] = new GausAccumulator();
             dealer.Product[9, 21] = new FreedomExoskeletonSuit();
-            dealer.Product[9, 22] = new Cartridge45АСР();
+            dealer.Product[9, 22] = new Cartridge45ACP();
             dealer.Product[9, 23] = new G36ERifle();
             dealer.Product[9, 24] = new USP45Compact();
             // This Add places Свобода at position 6.
@@ -1583,7 +1583,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 11] = new Cartridge12x70();
             dealer.Product[3, 12] = new Cartridge9x18();
             dealer.Product[3, 13] = new Cartridge_5_45x39();
-            dealer.Product[3, 14] = new Cartridge45АСР();
+            dealer.Product[3, 14] = new Cartridge45ACP();
             dealer.Product[3, 15] = new SPAS12();
             dealer.Product[3, 16] = new EmptySlotItem();
             dealer.Product[3, 17] = new EmptySlotItem();
@@ -1605,7 +1605,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 13] = new Cartridge_5_45x39();
             dealer.Product[4, 14] = new Cartridge_5_45x39();
             dealer.Product[4, 15] = new Cartridge_9x39_sp5();
-            dealer.Product[4, 16] = new Cartridge45АСР();
+            dealer.Product[4, 16] = new Cartridge45ACP();
             dealer.Product[4, 17] = new M1911A1();
             dealer.Product[4, 18] = new WaltherP99();
             dealer.Product[4, 19] = new SPAS12();
@@ -1628,7 +1628,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 15] = new Cartridge_5_45x39();
             dealer.Product[5, 16] = new Cartridge_5_56x45();
             dealer.Product[5, 17] = new Cartridge_9x39_sp5();
-            dealer.Product[5, 18] = new Cartridge45АСР();
+            dealer.Product[5, 18] = new Cartridge45ACP();
             dealer.Product[5, 19] = new M1911A1();
             dealer.Product[5, 20] = new GausAccumulator();
             dealer.Product[5, 21] = new SPAS12();
@@ -1652,7 +1652,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 16] = new Cartridge_5_56x45();
             dealer.Product[6, 17] = new Cartridge_9x39_sp5();
             dealer.Product[6, 18] = new FirstAidKitItem();
-            dealer.Product[6, 19] = new Cartridge45АСР();
+            dealer.Product[6, 19] = new Cartridge45ACP();
             dealer.Product[6, 20] = new M1911A1();
             dealer.Product[6, 21] = new SPAS12();
             // Row 7 writes slots 0..23, giving 24 slots, with slot 11 empty.
@@ -1677,7 +1677,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 18] = new EnergyDrinkItem();
             dealer.Product[7, 19] = new BandageItem();
             dealer.Product[7, 20] = new GausAccumulator();
-            dealer.Product[7, 21] = new Cartridge45АСР();
+            dealer.Product[7, 21] = new Cartridge45ACP();
             dealer.Product[7, 22] = new M1911A1();
             dealer.Product[7, 23] = new SPAS12();
             // Row 8 ends at slot 21 and leaves slots 10 and 11 empty.
@@ -1700,7 +1700,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[8, 16] = new Cartridge_5_56x45();
             dealer.Product[8, 17] = new Cartridge_9x39_sp5();
             dealer.Product[8, 18] = new Cartridge_7_62x54();
-            dealer.Product[8, 19] = new Cartridge45АСР();
+            dealer.Product[8, 19] = new Cartridge45ACP();
             dealer.Product[8, 20] = new M1911A1();
             dealer.Product[8, 21] = new SPAS12();
             dealer.Product[9, 22] = new BandageItem();
@@ -1725,7 +1725,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 18] = new Cartridge_9x39_sp5();
             dealer.Product[9, 19] = new Cartridge_7_62x54();
             dealer.Product[9, 20] = new GausAccumulator();
-            dealer.Product[9, 21] = new Cartridge45АСР();
+            dealer.Product[9, 21] = new Cartridge45ACP();
             dealer.Product[9, 22] = new M1911A1();
             dealer.Product[9, 21] = new SPAS12();
             dealer.Product[9, 22] = new BandageItem();
@@ -1825,7 +1825,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 13] = new Cartridge_5_45x39();
             dealer.Product[3, 14] = new Cartridge9x19();
             dealer.Product[3, 15] = new GausAccumulator();
-            dealer.Product[3, 16] = new Cartridge45АСР();
+            dealer.Product[3, 16] = new Cartridge45ACP();
             dealer.Product[3, 17] = new M1911A1();
             dealer.Product[3, 18] = new EmptySlotItem();
             dealer.Product[3, 19] = new EmptySlotItem();
@@ -1846,7 +1846,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 13] = new Cartridge_5_45x39();
             dealer.Product[4, 14] = new Cartridge_9x39_sp5();
             dealer.Product[4, 15] = new GausAccumulator();
-            dealer.Product[4, 16] = new Cartridge45АСР();
+            dealer.Product[4, 16] = new Cartridge45ACP();
             dealer.Product[4, 17] = new WaltherP99();
             dealer.Product[4, 18] = new EmptySlotItem();
             dealer.Product[4, 19] = new EmptySlotItem();
@@ -1869,7 +1869,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 14] = new Cartridge12x70();
             dealer.Product[5, 15] = new Cartridge_5_45x39();
             dealer.Product[5, 16] = new Cartridge_9x39_sp5();
-            dealer.Product[5, 17] = new Cartridge45АСР();
+            dealer.Product[5, 17] = new Cartridge45ACP();
             dealer.Product[5, 18] = new M1911A1();
             dealer.Product[5, 19] = new EmptySlotItem();
             dealer.Product[5, 20] = new GausAccumulator();
@@ -1892,7 +1892,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 15] = new Cartridge_5_45x39();
             dealer.Product[6, 16] = new Cartridge_5_56x45();
             dealer.Product[6, 17] = new Cartridge_9x39_sp5();
-            dealer.Product[6, 18] = new Cartridge45АСР();
+            dealer.Product[6, 18] = new Cartridge45ACP();
             dealer.Product[6, 19] = new WaltherP99();
             dealer.Product[6, 20] = new GausAccumulator();
             // Row 7 reaches slot 21, giving 22 slots.
@@ -1915,7 +1915,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 16] = new Cartridge_5_45x39();
             dealer.Product[7, 17] = new Cartridge_5_56x45();
             dealer.Product[7, 18] = new Cartridge_9x39_sp5();
-            dealer.Product[7, 19] = new Cartridge45АСР();
+            dealer.Product[7, 19] = new Cartridge45ACP();
             dealer.Product[7, 20] = new GausAccumulator();
             dealer.Product[7, 21] = new M1911A1();
             // Row 8 writes slots 0..22 and leaves slots 10..12 empty.
@@ -1940,7 +1940,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[8, 18] = new Cartridge_9x39_sp5();
             dealer.Product[8, 19] = new Cartridge_7_62x54();
             dealer.Product[8, 20] = new GausAccumulator();
-            dealer.Product[8, 21] = new Cartridge45АСР();
+            dealer.Product[8, 21] = new Cartridge45ACP();
             dealer.Product[8, 22] = new M1911A1();
             // Row 9 writes slots 0..22, giving 23 slots. GaussGun at slot 9 is the only GaussGun
             // in any dealer's stock.
@@ -1965,7 +1965,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 18] = new Cartridge_9x39_sp5();
             dealer.Product[9, 19] = new Cartridge_7_62x54();
             dealer.Product[9, 20] = new GausAccumulator();
-            dealer.Product[9, 21] = new Cartridge45АСР();
+            dealer.Product[9, 21] = new Cartridge45ACP();
             dealer.Product[9, 22] = new M1911A1();
             // This Add places Монолит at position 8.
             Dealers.Add(dealer);
@@ -2062,7 +2062,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 12] = new Cartridge9x19();
             dealer.Product[3, 13] = new Cartridge12x70();
             dealer.Product[3, 14] = new Cartridge_5_45x39();
-            dealer.Product[3, 15] = new Cartridge45АСР();
+            dealer.Product[3, 15] = new Cartridge45ACP();
             dealer.Product[3, 16] = new EmptySlotItem();
             dealer.Product[3, 17] = new EmptySlotItem();
             dealer.Product[3, 18] = new EmptySlotItem();
@@ -2082,7 +2082,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 12] = new Cartridge9x19();
             dealer.Product[4, 13] = new Cartridge12x70();
             dealer.Product[4, 14] = new Cartridge_5_45x39();
-            dealer.Product[4, 15] = new Cartridge45АСР();
+            dealer.Product[4, 15] = new Cartridge45ACP();
             dealer.Product[4, 16] = new EmptySlotItem();
             dealer.Product[4, 17] = new EmptySlotItem();
             dealer.Product[4, 18] = new EmptySlotItem();
@@ -2102,7 +2102,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 12] = new Cartridge12x70();
             dealer.Product[5, 13] = new Cartridge_5_45x39();
             dealer.Product[5, 14] = new Cartridge_9x39_sp5();
-            dealer.Product[5, 15] = new Cartridge45АСР();
+            dealer.Product[5, 15] = new Cartridge45ACP();
             dealer.Product[5, 16] = new EmptySlotItem();
             dealer.Product[5, 17] = new EmptySlotItem();
             dealer.Product[5, 18] = new EmptySlotItem();
@@ -2126,7 +2126,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 15] = new Cartridge_5_45x39();
             dealer.Product[6, 16] = new Cartridge_5_56x45();
             dealer.Product[6, 17] = new Cartridge_9x39_sp5();
-            dealer.Product[6, 18] = new Cartridge45АСР();
+            dealer.Product[6, 18] = new Cartridge45ACP();
             dealer.Product[6, 19] = new EmptySlotItem();
             // Row 7 leaves slots 10, 11 and 19 empty, with 17 real items.
             dealer.Product[7, 0] = new SevaSuit();
@@ -2147,7 +2147,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 15] = new Cartridge_5_45x39();
             dealer.Product[7, 16] = new Cartridge_5_56x45();
             dealer.Product[7, 17] = new Cartridge_9x39_sp5();
-            dealer.Product[7, 18] = new Cartridge45АСР();
+            dealer.Product[7, 18] = new Cartridge45ACP();
             dealer.Product[7, 19] = new EmptySlotItem();
             // Row 8 stops at slot 19 with slot 11 empty.
             dealer.Product[8, 0] = new Vintores();
@@ -2169,7 +2169,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[8, 16] = new Cartridge_5_56x45();
             dealer.Product[8, 17] = new Cartridge_9x39_sp5();
             dealer.Product[8, 18] = new Cartridge_7_62x54();
-            dealer.Product[8, 19] = new Cartridge45АСР();
+            dealer.Product[8, 19] = new Cartridge45ACP();
             // Row 9 reaches only slot 20, giving 21 slots. That is narrower than the 25-slot row 9
             // of several other dealers.
             dealer.Product[9, 0] = new F1();
@@ -2192,7 +2192,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 17] = new Cartridge_9x39_sp5();
             dealer.Product[9, 18] = new Cartridge_7_62x54();
             dealer.Product[9, 19] = new OC14Storm();
-            dealer.Product[9, 20] = new Cartridge45АСР();
+            dealer.Product[9, 20] = new Cartridge45ACP();
             // This Add places Мутанты at position 9.
             Dealers.Add(dealer);
         }
@@ -2290,7 +2290,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 13] = new Cartridge12x70();
             dealer.Product[3, 14] = new Cartridge_5_45x39();
             dealer.Product[3, 15] = new GausAccumulator();
-            dealer.Product[3, 16] = new Cartridge45АСР();
+            dealer.Product[3, 16] = new Cartridge45ACP();
             dealer.Product[3, 17] = new EmptySlotItem();
             dealer.Product[3, 18] = new EmptySlotItem();
             dealer.Product[3, 19] = new EmptySlotItem();
@@ -2313,7 +2313,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 15] = new Cartridge12x70();
             dealer.Product[4, 16] = new Cartridge_5_45x39();
             dealer.Product[4, 17] = new GausAccumulator();
-            dealer.Product[4, 18] = new Cartridge45АСР();
+            dealer.Product[4, 18] = new Cartridge45ACP();
             dealer.Product[4, 19] = new EmptySlotItem();
             // Row 5 leaves slots 16..19 empty but writes slot 20. Code that treats a run of
             // empties as the end of a row would miss GausAccumulator there.
@@ -2332,7 +2332,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 12] = new Cartridge9x19();
             dealer.Product[5, 13] = new Cartridge_5_45x39();
             dealer.Product[5, 14] = new Cartridge_9x39_sp5();
-            dealer.Product[5, 15] = new Cartridge45АСР();
+            dealer.Product[5, 15] = new Cartridge45ACP();
             dealer.Product[5, 16] = new EmptySlotItem();
             dealer.Product[5, 17] = new EmptySlotItem();
             dealer.Product[5, 18] = new EmptySlotItem();
@@ -2354,7 +2354,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 12] = new Cartridge9x19();
             dealer.Product[6, 13] = new Cartridge_5_45x39();
             dealer.Product[6, 14] = new Cartridge_5_56x45();
-            dealer.Product[6, 15] = new Cartridge45АСР();
+            dealer.Product[6, 15] = new Cartridge45ACP();
             dealer.Product[6, 16] = new EmptySlotItem();
             dealer.Product[6, 17] = new EmptySlotItem();
             dealer.Product[6, 18] = new EmptySlotItem();
@@ -2378,7 +2378,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 15] = new Cartridge_5_45x39();
             dealer.Product[7, 16] = new Cartridge_5_56x45();
             dealer.Product[7, 17] = new Cartridge_9x39_sp5();
-            dealer.Product[7, 18] = new Cartridge45АСР();
+            dealer.Product[7, 18] = new Cartridge45ACP();
             dealer.Product[7, 19] = new EmptySlotItem();
             // Row 8 stops at slot 19 with slots 10 and 11 empty.
             dealer.Product[8, 0] = new Vintores();
@@ -2400,7 +2400,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[8, 16] = new Cartridge_5_56x45();
             dealer.Product[8, 17] = new Cartridge_7_62x54();
             dealer.Product[8, 18] = new Cartridge_9x39_sp5();
-            dealer.Product[8, 19] = new Cartridge45АСР();
+            dealer.Product[8, 19] = new Cartridge45ACP();
             // Row 9 writes slots 0..22, giving 23 slots.
             dealer.Product[9, 0] = new VelesDetector();
             dealer.Product[9, 1] = new BandageItem();
@@ -2424,7 +2424,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 19] = new Cartridge_7_62x54();
             dealer.Product[9, 20] = new GausAccumulator();
             dealer.Product[9, 21] = new OC14Storm();
-            dealer.Product[9, 22] = new Cartridge45АСР();
+            dealer.Product[9, 22] = new Cartridge45ACP();
             // This Add places Зомби и снорки at position 10.
             Dealers.Add(dealer);
         }
@@ -2523,7 +2523,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[3, 13] = new Cartridge12x70();
             dealer.Product[3, 14] = new Cartridge_5_45x39();
             dealer.Product[3, 15] = new Cartridge_9x39_sp5();
-            dealer.Product[3, 16] = new Cartridge45АСР();
+            dealer.Product[3, 16] = new Cartridge45ACP();
             dealer.Product[3, 17] = new WaltherP99();
             dealer.Product[3, 18] = new USP45Compact();
             dealer.Product[3, 19] = new SPAS12();
@@ -2544,7 +2544,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 12] = new Cartridge9x19();
             dealer.Product[4, 13] = new Cartridge12x70();
             dealer.Product[4, 14] = new Cartridge_5_45x39();
-            dealer.Product[4, 15] = new Cartridge45АСР();
+            dealer.Product[4, 15] = new Cartridge45ACP();
             dealer.Product[4, 16] = new WaltherP99();
             dealer.Product[4, 17] = new USP45Compact();
             dealer.Product[4, 18] = new EmptySlotItem();
@@ -2570,7 +2570,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 16] = new Cartridge_5_56x45();
             dealer.Product[5, 17] = new Cartridge_9x39_sp5();
             dealer.Product[5, 18] = new EnergyDrinkItem();
-            dealer.Product[5, 19] = new Cartridge45АСР();
+            dealer.Product[5, 19] = new Cartridge45ACP();
             dealer.Product[5, 20] = new GausAccumulator();
             dealer.Product[5, 21] = new M1911A1();
             // Row 6 writes slots 0..22 with slots 10 and 11 empty.
@@ -2592,7 +2592,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 15] = new Cartridge_5_45x39();
             dealer.Product[6, 16] = new Cartridge_5_56x45();
             dealer.Product[6, 17] = new Cartridge_9x39_sp5();
-            dealer.Product[6, 18] = new Cartridge45АСР();
+            dealer.Product[6, 18] = new Cartridge45ACP();
             dealer.Product[6, 19] = new USP45Compact();
             dealer.Product[6, 20] = new GausAccumulator();
             dealer.Product[6, 21] = new M1911A1();
@@ -2615,7 +2615,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 14] = new Cartridge12x70();
             dealer.Product[7, 15] = new Cartridge_5_45x39();
             dealer.Product[7, 16] = new Cartridge_5_56x45();
-            dealer.Product[7, 17] = new Cartridge45АСР();
+            dealer.Product[7, 17] = new Cartridge45ACP();
             dealer.Product[7, 18] = new USP45Compact();
             dealer.Product[7, 19] = new EmptySlotItem();
             dealer.Product[7, 20] = new GausAccumulator();
@@ -2642,7 +2642,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[8, 16] = new Cartridge_5_56x45();
             dealer.Product[8, 17] = new Cartridge_7_62x54();
             dealer.Product[8, 18] = new Cartridge_9x39_sp5();
-            dealer.Product[8, 19] = new Cartridge45АСР();
+            dealer.Product[8, 19] = new Cartridge45ACP();
             dealer.Product[8, 20] = new GausAccumulator();
             dealer.Product[8, 21] = new M1911A1();
             dealer.Product[8, 22] = new SPAS12();
@@ -2667,7 +2667,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 16] = new Cartridge_5_56x45();
             dealer.Product[9, 17] = new Cartridge_7_62x54();
             dealer.Product[9, 18] = new Cartridge_9x39_sp5();
-            dealer.Product[9, 19] = new Cartridge45АСР();
+            dealer.Product[9, 19] = new Cartridge45ACP();
             dealer.Product[9, 20] = new GausAccumulator();
             dealer.Product[9, 21] = new OC14Storm();
             dealer.Product[9, 22] = new M1911A1();
@@ -2792,7 +2792,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[4, 13] = new Cartridge12x70();
             dealer.Product[4, 14] = new Cartridge_5_45x39();
             dealer.Product[4, 15] = new Cartridge_9x39_sp5();
-            dealer.Product[4, 16] = new Cartridge45АСР();
+            dealer.Product[4, 16] = new Cartridge45ACP();
             dealer.Product[4, 17] = new SPAS12();
             dealer.Product[4, 18] = new EmptySlotItem();
             dealer.Product[4, 19] = new EmptySlotItem();
@@ -2816,7 +2816,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[5, 16] = new Cartridge_5_45x39();
             dealer.Product[5, 17] = new Cartridge_5_56x45();
             dealer.Product[5, 18] = new Cartridge_9x39_sp5();
-            dealer.Product[5, 19] = new Cartridge45АСР();
+            dealer.Product[5, 19] = new Cartridge45ACP();
             dealer.Product[5, 20] = new GausAccumulator();
             // Row 6 writes slots 0..22 with slot 12 empty.
             dealer.Product[6, 0] = new BanditJacket();
@@ -2838,7 +2838,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[6, 16] = new Cartridge_5_45x39();
             dealer.Product[6, 17] = new Cartridge_5_56x45();
             dealer.Product[6, 18] = new Cartridge_9x39_sp5();
-            dealer.Product[6, 19] = new Cartridge45АСР();
+            dealer.Product[6, 19] = new Cartridge45ACP();
             dealer.Product[6, 20] = new M1911A1();
             dealer.Product[6, 21] = new WaltherP99();
             dealer.Product[6, 22] = new SPAS12();
@@ -2863,7 +2863,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[7, 18] = new Cartridge12x70();
             dealer.Product[7, 19] = new Cartridge_5_45x39();
             dealer.Product[7, 20] = new Cartridge_9x39_sp5();
-            dealer.Product[7, 21] = new Cartridge45АСР();
+            dealer.Product[7, 21] = new Cartridge45ACP();
             dealer.Product[7, 22] = new M1911A1();
             dealer.Product[7, 23] = new WaltherP99();
             dealer.Product[7, 24] = new SPAS12();
@@ -2889,7 +2889,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[8, 17] = new Cartridge_5_56x45();
             dealer.Product[8, 18] = new Cartridge_9x39_sp5();
             dealer.Product[8, 19] = new Cartridge_7_62x54();
-            dealer.Product[8, 20] = new Cartridge45АСР();
+            dealer.Product[8, 20] = new Cartridge45ACP();
             dealer.Product[8, 21] = new M1911A1();
             dealer.Product[8, 22] = new WaltherP99();
             dealer.Product[8, 23] = new SPAS12();
@@ -2916,7 +2916,7 @@ public partial class Data : MonoBehaviour
             dealer.Product[9, 19] = new Cartridge12x70();
             dealer.Product[9, 20] = new GausAccumulator();
             dealer.Product[9, 21] = new OC14Storm();
-            dealer.Product[9, 22] = new Cartridge45АСР();
+            dealer.Product[9, 22] = new Cartridge45ACP();
             dealer.Product[9, 23] = new M1911A1();
             dealer.Product[9, 24] = new WaltherP99();
             // After this Add, Dealers holds 13 entries, positions 0..12.
@@ -3240,7 +3240,7 @@ public partial class Data : MonoBehaviour
             CartridgeEncyclopedia.Add(key);
         }
         {
-            ItemData key = new Cartridge45АСР();
+            ItemData key = new Cartridge45ACP();
             CartridgeEncyclopedia.Add(key);
         }
         {

@@ -563,7 +563,7 @@ public static class InventoryRefresher
                 }
                 if (Data.CharacterD[i].CharBackpack[j].NameSubject == ".45 АСР")
                 {
-                    Data.CharacterD[i].CharBackpack[j] = new Cartridge45АСР();
+                    Data.CharacterD[i].CharBackpack[j] = new Cartridge45ACP();
                 }
                 if (Data.CharacterD[i].CharBackpack[j].NameSubject == "12х70 дробь")
                 {
@@ -1284,7 +1284,7 @@ public static class InventoryRefresher
                 }
                 if (Data.Points[i].Cache[j].NameSubject == ".45 АСР")
                 {
-                    Data.Points[i].Cache[j] = new Cartridge45АСР();
+                    Data.Points[i].Cache[j] = new Cartridge45ACP();
                 }
                 if (Data.Points[i].Cache[j].NameSubject == "12х70 дробь")
                 {
@@ -1982,7 +1982,7 @@ public static class InventoryRefresher
         }
         if (Inventory._currentSubject.NameSubject == ".45 АСР")
         {
-            CharacterMotion.SlotSubject = new Cartridge45АСР();
+            CharacterMotion.SlotSubject = new Cartridge45ACP();
         }
         if (Inventory._currentSubject.NameSubject == "12х70 дробь")
         {

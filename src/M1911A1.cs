@@ -14,7 +14,7 @@ public class M1911A1 : ConstructorWeapon {
 		AudioFire = (AudioClip) Resources.Load ("Sound/weapons/colt1911_shot");
 		AudioReload = (AudioClip) Resources.Load ("Sound/weapons/colt1911_reload");
 		CostSubject = 1200;
-		// Must match the Cyrillic ".45 АСР" in Cartridge45АСР.
+		// Must match the Cyrillic ".45 АСР" in Cartridge45ACP.
 		CartridgeType = ".45 АСР";
 		DescriptionSubject = "Классический автоматический ''кольт'', с честью прошедший все вооружённые конфликты ХХ века и уверенно вошедший в новое столетие. Невысокая ёмкость магазина в определённой степени компенсируется использованием мощного патрона. Патроны: "+CartridgeType;
 		// Damage 9 offsets a small magazine of 7.

@@ -13,7 +13,7 @@ public class M1911A1unique : ConstructorWeapon {
 		AudioFire = (AudioClip) Resources.Load ("Sound/weapons/colt1911_shot");
 		AudioReload = (AudioClip) Resources.Load ("Sound/weapons/colt1911_reload");
 		CostSubject = 1500;
-		// Must match Cartridge45АСР's NameSubject.
+		// Must match Cartridge45ACP's NameSubject.
 		CartridgeType =".45 АСР";
 		DescriptionSubject = "Классический автоматический ''кольт''. Отличается высоким качеством подгонки деталей, материалы заменены на облегченные аналоги. На затворной раме, выгравирована надпись: ''Вольные сталкеры''. Уникальный экземпляр, таких днем с огнем не сыщешь. Патроны: "+CartridgeType;
 		Damage = 9;

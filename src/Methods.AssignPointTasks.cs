@@ -105,7 +105,7 @@ public partial class Methods : MonoBehaviour {
 
 					if (!dislikeLengthVar)
 					{
-						Data.TaskCurrentCharacter.Add(new TaskAdditionalВocumentation());
+						Data.TaskCurrentCharacter.Add(new TaskAdditionalDocumentation());
 						Data.TaskCurrentCharacter[Data.TaskCurrentCharacter.Count - 1].NamePointTask =
 							Data.Points[Inventory._CurrentPoint[0]].namePoint;
 						Data.TaskCurrentCharacter[Data.TaskCurrentCharacter.Count - 1].MapName =
@@ -180,7 +180,7 @@ public partial class Methods : MonoBehaviour {
 
 					if (!dislikeLengthVar && CharacterMotion._curCharacter == 0)
 					{
-						Data.TaskCurrentCharacter.Add(new TaskAdditionalDutyKillBloodsuсker());
+						Data.TaskCurrentCharacter.Add(new TaskAdditionalDutyKillBloodsucker());
 						Data.TaskCurrentCharacter[Data.TaskCurrentCharacter.Count - 1].NamePointTask =
 							Data.Points[Inventory._CurrentPoint[0]].namePoint;
 						Data.TaskCurrentCharacter[Data.TaskCurrentCharacter.Count - 1].MapName =

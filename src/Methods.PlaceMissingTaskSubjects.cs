@@ -5,7 +5,7 @@ public partial class Methods : UnityEngine.MonoBehaviour
     /// <summary>
     /// Places every extra-documentation lore item that is not yet in Data.OldTask into the first
     /// free cache slot of its fixed point, then records its name so a later call skips it. It does
-    /// nothing unless a task with the same NameTask as TaskAdditionalВocumentation0 is in
+    /// nothing unless a task with the same NameTask as TaskAdditionalDocumentation0 is in
     /// Data.TaskAll. Calling it again is harmless: an item already listed in OldTask is never
     /// placed a second time.
     /// </summary>
@@ -16,7 +16,7 @@ public partial class Methods : UnityEngine.MonoBehaviour
         // so renaming the task class's NameTask changes whether this method runs at all.
         foreach (ConstructorTasks task in Data.TaskAll)
         {
-            if (task.NameTask == new TaskAdditionalВocumentation0().NameTask)
+            if (task.NameTask == new TaskAdditionalDocumentation0().NameTask)
             {
                 hasDocumentationTask = true;
             }

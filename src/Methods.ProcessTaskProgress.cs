@@ -1132,7 +1132,7 @@ public partial class Methods : MonoBehaviour
 			{
                 Inventory.SoundMenu.clip = Inventory.effectNews;
                 Inventory.SoundMenu.Play();
-                Inventory._EmptyTask = new TaskAdditionalDutyKillBloodsuсker4();
+                Inventory._EmptyTask = new TaskAdditionalDutyKillBloodsucker4();
 				Inventory.ShowTaskMessage(Inventory._EmptyTask.ImageTask, Inventory._EmptyTask.TextTask);
 				Inventory._PointInf = false;
 				Inventory._Equipment = false;
@@ -1284,7 +1284,7 @@ public partial class Methods : MonoBehaviour
 						if (tasks < 20)
 						{
 							Debug.Log(tasks + " \\\\\\");
-							Inventory._EmptyTask = new TaskAdditionalВocumentation0();
+							Inventory._EmptyTask = new TaskAdditionalDocumentation0();
 							Data.CharacterD[CharacterMotion._curCharacter].Cash = Data.CharacterD[CharacterMotion._curCharacter].Cash + Inventory._EmptyTask.RewardMoney;
 							Inventory.ShowTaskMessage(Inventory._EmptyTask.ImageTask, Inventory._EmptyTask.TextTask);
 							Inventory._PointInf = false;
@@ -1316,7 +1316,7 @@ public partial class Methods : MonoBehaviour
 						{
 							Data.OldTask.Add("Найти информацию об экспериментах");
 							Debug.Log(tasks + " \\\\\\");
-							Inventory._EmptyTask = new TaskAdditionalВocumentation1();
+							Inventory._EmptyTask = new TaskAdditionalDocumentation1();
 							Data.CharacterD[CharacterMotion._curCharacter].Cash = Data.CharacterD[CharacterMotion._curCharacter].Cash + Inventory._EmptyTask.RewardMoney;
 							Inventory.ShowTaskMessage(Inventory._EmptyTask.ImageTask, Inventory._EmptyTask.TextTask);
 							Inventory._PointInf = false;

@@ -2821,7 +2821,7 @@ public partial class Methods : MonoBehaviour
 					Data.Points[Inventory._CurrentPoint[0]].Cache[6].State = 2f;
 					Inventory.SoundMenu.clip = Inventory.effectNews;
 					Inventory.SoundMenu.Play();
-					Inventory._EmptyTask = new TaskAdditionalDutyKillBloodsuсker1();
+					Inventory._EmptyTask = new TaskAdditionalDutyKillBloodsucker1();
 					Data.TaskAll[taskIndex] = Inventory._EmptyTask;
 					Inventory.ShowTaskMessage(Inventory._EmptyTask.ImageTask, Inventory._EmptyTask.TextTask);
 					Inventory._Equipment = false;
@@ -2848,7 +2848,7 @@ public partial class Methods : MonoBehaviour
 				Data.OldTask.Add("Разведка на насосной станции");
 				Inventory.SoundMenu.clip = Inventory.effectNews;
 				Inventory.SoundMenu.Play();
-				Inventory._EmptyTask = new TaskAdditionalDutyKillBloodsuсker2();
+				Inventory._EmptyTask = new TaskAdditionalDutyKillBloodsucker2();
 				Data.TaskAll[taskIndex] = Inventory._EmptyTask;
 				Inventory.ShowTaskMessage(Inventory._EmptyTask.ImageTask, Inventory._EmptyTask.TextTask);
 				Inventory._Equipment = false;
@@ -2889,7 +2889,7 @@ public partial class Methods : MonoBehaviour
 						{
 							Inventory.SoundMenu.clip = Inventory.effectNews;
 							Inventory.SoundMenu.Play();
-							Inventory._EmptyTask = new TaskAdditionalDutyKillBloodsuсker3();
+							Inventory._EmptyTask = new TaskAdditionalDutyKillBloodsucker3();
 							Data.TaskAll[taskIndex] = Inventory._EmptyTask;
 							Inventory.ShowTaskMessage(Inventory._EmptyTask.ImageTask, Inventory._EmptyTask.TextTask);
 							Inventory._Equipment = false;

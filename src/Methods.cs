@@ -156,7 +156,7 @@ public partial class Methods : MonoBehaviour
                 }
                 if (Data.CharacterD[Inventory._currentCharacterNumber].WeaponChar.CartridgeType == ".45 АСР")
                 {
-                    Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[10] = new Cartridge45АСР();
+                    Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[10] = new Cartridge45ACP();
                     Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[10].Stack = Random.Range(12, 50);
                 }
                 if (Data.CharacterD[Inventory._currentCharacterNumber].WeaponChar.CartridgeType == "12х70 дробь")
@@ -212,14 +212,14 @@ public partial class Methods : MonoBehaviour
                 {
                     Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[11] = new M1911A1(); // Карманное оружие
                     Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[11].State = Random.Range(12, 80);
-                    Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[12] = new Cartridge45АСР();
+                    Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[12] = new Cartridge45ACP();
                     Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[12].Stack = Random.Range(12, 30);
                 }
                 if (Data.CharacterD[Inventory._currentCharacterNumber].Skill >= 15)
                 {
                     Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[11] = new USP45Compact(); // Карманное оружие
                     Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[11].State = Random.Range(12, 80);
-                    Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[12] = new Cartridge45АСР();
+                    Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[12] = new Cartridge45ACP();
                     Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[12].Stack = Random.Range(12, 30);
                 }
             }

@@ -697,19 +697,19 @@ public class SaveLoad
 				}
 				if (_task._nameTask == "Разведка на насосной станции")
 				{
-					Data._tasks = new TaskAdditionalDutyKillBloodsuсker();
+					Data._tasks = new TaskAdditionalDutyKillBloodsucker();
 				}
 				if (_task._nameTask == "Исследовать насосную станцию")
 				{
-					Data._tasks = new TaskAdditionalDutyKillBloodsuсker1();
+					Data._tasks = new TaskAdditionalDutyKillBloodsucker1();
 				}
 				if (_task._nameTask == "Убить кровососа")
 				{
-					Data._tasks = new TaskAdditionalDutyKillBloodsuсker2();
+					Data._tasks = new TaskAdditionalDutyKillBloodsucker2();
 				}
 				if (_task._nameTask == "Кровосос убит")
 				{
-					Data._tasks = new TaskAdditionalDutyKillBloodsuсker3();
+					Data._tasks = new TaskAdditionalDutyKillBloodsucker3();
 				}
 				if (_task._nameTask == "Найти детали")
 				{
@@ -937,7 +937,7 @@ public class SaveLoad
 				}
 				if (_task._nameTask == "Найти информацию об экспериментах")
 				{
-					Data._tasks = new TaskAdditionalВocumentation();
+					Data._tasks = new TaskAdditionalDocumentation();
 				}
 				// Saved fields go onto whichever object Data._tasks holds after the name checks.
 				// QuestSubject must be non-null on it, because its NameSubject is written

@@ -3248,7 +3248,7 @@ public class SubjectAct : MonoBehaviour, IPointerDownHandler
 
         if (Inventory._currentSubject.CartridgeType == ".45 АСР")
         {
-            CharacterMotion.SlotSubject = new Cartridge45АСР();
+            CharacterMotion.SlotSubject = new Cartridge45ACP();
         }
 
         if (Inventory._currentSubject.CartridgeType == "5,45x39 мм")

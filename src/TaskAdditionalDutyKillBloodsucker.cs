@@ -6,9 +6,9 @@ using Random = UnityEngine.Random;
 /// The class name contains a Cyrillic "с" in "Bloodsuсker" and so differs from the file name.
 /// Lookups must use this exact spelling.
 /// </summary>
-public class TaskAdditionalDutyKillBloodsuсker : ConstructorTasks
+public class TaskAdditionalDutyKillBloodsucker : ConstructorTasks
 {
-    public TaskAdditionalDutyKillBloodsuсker()
+    public TaskAdditionalDutyKillBloodsucker()
     {
         NameTask = "Разведка на насосной станции"; // Название задания
         TextTask = "Здорово, сталкер!\nЮжнее бара имеется заброшенная насосная станция, окруженная аномалиями. Радиационный фон там повышенный и сталкеры туда захаживают не часто. Раньше там было тихое местечко, но в последнее время, те кто отваживался туда направиться, обратно не возвращались.\n" +

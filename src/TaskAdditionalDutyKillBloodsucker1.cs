@@ -5,9 +5,9 @@ using Random = UnityEngine.Random;
 /// <summary>
 /// The Cyrillic "с" in the class name is the same as in the first step of this chain.
 /// </summary>
-public class TaskAdditionalDutyKillBloodsuсker1 : ConstructorTasks
+public class TaskAdditionalDutyKillBloodsucker1 : ConstructorTasks
 {
-    public TaskAdditionalDutyKillBloodsuсker1()
+    public TaskAdditionalDutyKillBloodsucker1()
     {
 		NameTask = "Исследовать насосную станцию"; // Название задания
 		TextTask = "Обманчивая тишина, в районе станции.\n" +

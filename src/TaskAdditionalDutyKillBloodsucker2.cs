@@ -6,9 +6,9 @@ using Random = UnityEngine.Random;
 /// Kill step that still reuses the reach-a-point flag and waypoint. Nothing here names the creature
 /// to kill.
 /// </summary>
-public class TaskAdditionalDutyKillBloodsuсker2 : ConstructorTasks
+public class TaskAdditionalDutyKillBloodsucker2 : ConstructorTasks
 {
-    public TaskAdditionalDutyKillBloodsuсker2()
+    public TaskAdditionalDutyKillBloodsucker2()
     {
 		NameTask = "Убить кровососа"; // Название задания
 		TextTask = "Вот и хозяин станции нарисовался!\nОгроменный, как псевдогигант!\nУбежать, видимо не получится... Придется вступить в схватку.";

@@ -13,7 +13,7 @@ public class USP45Compact : ConstructorWeapon {
 		AudioFire = (AudioClip) Resources.Load ("Sound/weapons/usp_shoot");
 		AudioReload = (AudioClip) Resources.Load ("Sound/weapons/usp_reload");
 		CostSubject = 1500;
-		// Must match Cartridge45АСР's NameSubject.
+		// Must match Cartridge45ACP's NameSubject.
 		CartridgeType = ".45 АСР";
 		DescriptionSubject = "Солидный ствол. Немецкое качество и надёжность. Компактное оружие ближнего боя. Пользуется особой популярностью среди ветеранов Зоны. Патроны: "+CartridgeType;
 		// Damage 8 sits between the PM's 7 and the Colt's 9.

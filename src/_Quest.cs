@@ -1,13 +1,13 @@
 using UnityEngine;
 
 // - Месть одиночек
-public class TaskAdditionalDutyKillBloodsuсker3 : ConstructorTasks
+public class TaskAdditionalDutyKillBloodsucker3 : ConstructorTasks
 {
     /// <summary>
     /// The third bloodsucker step shows the player's own portrait and sends them to the Bar map.
     /// Only GetToPointQuest is set, so finishing it means reaching the customer.
     /// </summary>
-    public TaskAdditionalDutyKillBloodsuсker3()
+    public TaskAdditionalDutyKillBloodsucker3()
     {
         NameTask = "Кровосос убит";
         TextTask = "Думал, прикончит меня кровосос!" +
@@ -28,13 +28,13 @@ public class TaskAdditionalDutyKillBloodsuсker3 : ConstructorTasks
     }
 }
 // - Месть одиночек
-public class TaskAdditionalDutyKillBloodsuсker4 : ConstructorTasks
+public class TaskAdditionalDutyKillBloodsucker4 : ConstructorTasks
 {
 	/// <summary>
 	/// The last bloodsucker step uses the same map and flags as step 3, but shows the customer's
 	/// portrait. No money or item is given at this stage, since both rewards are zero or empty.
 	/// </summary>
-	public TaskAdditionalDutyKillBloodsuсker4()
+	public TaskAdditionalDutyKillBloodsucker4()
 	{
 		NameTask = "Награда за кровососа";
 		TextTask = "Молодчина!" +

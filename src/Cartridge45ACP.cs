@@ -4,8 +4,8 @@ using UnityEngine;
 /// The class name and NameSubject use Cyrillic letters in "АСР", so a Latin spelling will not
 /// match.
 /// </summary>
-public class Cartridge45АСР: ConstructorCartridge{
-	public Cartridge45АСР(){
+public class Cartridge45ACP: ConstructorCartridge{
+	public Cartridge45ACP(){
 		// Matches CartridgeType in the M1911A1, M1911A1unique and USP45Compact.
 		NameSubject = ".45 АСР";
 		TextureSubject =(Texture2D) Resources.Load ("Sprites/Cartridges/45ACP");

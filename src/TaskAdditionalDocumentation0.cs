@@ -1,8 +1,8 @@
 using UnityEngine;
 
-public class TaskAdditionalВocumentation0 : ConstructorTasks
+public class TaskAdditionalDocumentation0 : ConstructorTasks
 {
-    public TaskAdditionalВocumentation0()
+    public TaskAdditionalDocumentation0()
     {
         this.NameTask = "Найти информацию об экспериментах";
         this.TextTask = "Неплохо. Эти данные немного проливают свет на темные делишки ученых, но этого недостаточно. Еще не найдено все необходимые сведения. Получай заслуженную награду за найденное и снова за работу.";

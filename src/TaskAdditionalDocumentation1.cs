@@ -1,8 +1,8 @@
 using UnityEngine;
 
-public class TaskAdditionalВocumentation1 : ConstructorTasks
+public class TaskAdditionalDocumentation1 : ConstructorTasks
 {
-    public TaskAdditionalВocumentation1()
+    public TaskAdditionalDocumentation1()
     {
         this.NameTask = "Иформация об экспериментах";
         this.TextTask = "Ну что же. Теперь мы имеем представление о деятельности этих, с позволения сказать ученых.\nКак видно, их вдохновляло, отнюдь не стремление к науке, а жажда неограниченной власти и как следствие наживы. Кто знает, чем это могло закончиться, если бы эксперименты не вышли из под контроля.\nНадеюсь, обитатели научных бункеров на Янтаре и Юпитере, не последуют их примеру...";
