@@ -533,9 +533,9 @@ public partial class Inventory : MonoBehaviour
 		gameObject.transform.GetChild(2).gameObject.SetActive(true);
 		// Scales the panel to the screen width against a 1280-pixel reference. For example, a
 		// 1920-wide screen gives 1920 / 1280 = 1.5, and a 960-wide screen gives 0.75.
-		float num = (float)Screen.width;
-		num /= 1280f;
-		gameObject.transform.localScale = new Vector3(num, num);
+		float scale = Screen.width;
+		scale /= 1280f;
+		gameObject.transform.localScale = new Vector3(scale, scale);
 		// The same AudioSource is reused. Assigning a new clip and calling Play cuts off the
 		// pda_tip sound started above, so only the news effect is heard to the end.
 		Inventory.SoundMenu.clip = Inventory.effectNews;
@@ -569,9 +569,9 @@ public partial class Inventory : MonoBehaviour
 		// applied afterwards, the spot scales with the screen as well.
 		gameObject.transform.GetChild(0).localPosition = new Vector3(585f, -300f);
 		// Same 1280-pixel width scaling as the wounded-hero panel.
-		float num = (float)Screen.width;
-		num /= 1280f;
-		gameObject.transform.localScale = new Vector3(num, num);
+		float scale = Screen.width;
+		scale /= 1280f;
+		gameObject.transform.localScale = new Vector3(scale, scale);
 		Inventory.SoundMenu.clip = Inventory.effectNews;
 		Inventory.SoundMenu.Play();
 		Inventory._Equipment = false;

@@ -352,10 +352,10 @@ public partial class Inventory : MonoBehaviour
         // explicitly to the canvas centre.
         InstantMessage.transform.SetParent(GameObject.Find("Canvas").transform);
         InstantMessage.transform.localPosition = new Vector3(0f, 0f);
-        float num = (float)Screen.width;
+        float scale = Screen.width;
         // Scales relative to a 1280-pixel-wide reference using width only. At 1920 the scale is
         // 1.5; at 640 it is 0.5.
-        num /= 1280f;
-        InstantMessage.transform.localScale = new Vector3(num, num);
+        scale /= 1280f;
+        InstantMessage.transform.localScale = new Vector3(scale, scale);
     }
 }

@@ -75,28 +75,28 @@ public class NewChoiseSubject : MonoBehaviour
 			// Any previous panel is removed by name, so only one panel ever exists. This relies on
 			// the name being set again below.
 			UnityEngine.Object.Destroy(GameObject.Find("InventoryInformation"));
-			GameObject gameObject = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/InventoryInformation"));
-			gameObject.name = "InventoryInformation";
-			gameObject.transform.SetParent(GameObject.Find("NewEquipmentPanel").transform);
+			GameObject card = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/InventoryInformation"));
+			card.name = "InventoryInformation";
+			card.transform.SetParent(GameObject.Find("NewEquipmentPanel").transform);
 			// The panel is shifted left by half of _posX3, measured in the parent's local units.
-			gameObject.transform.localPosition = new Vector3((float)(-Inventory._posX3 / 2), 0f);
-			gameObject.transform.GetChild(1).GetComponent<RawImage>().texture = Inventory._currentSubject.TextureSubject;
+			card.transform.localPosition = new Vector3((float)(-Inventory._posX3 / 2), 0f);
+			card.transform.GetChild(1).GetComponent<RawImage>().texture = Inventory._currentSubject.TextureSubject;
 			if (Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.Weapon)
 			{
 				// The weapon picture is turned a further 90 degrees on top of the prefab's own
 				// rotation.
-				gameObject.transform.GetChild(1).transform.rotation *= Quaternion.Euler(0f, 0f, 90f);
+				card.transform.GetChild(1).transform.rotation *= Quaternion.Euler(0f, 0f, 90f);
 			}
 			// The native size is applied after the texture is assigned, so the picture keeps its
 			// pixel dimensions.
-			gameObject.transform.GetChild(1).GetComponent<RawImage>().SetNativeSize();
-			gameObject.transform.GetChild(2).transform.GetChild(0).GetComponent<Text>().text = Inventory._currentSubject.NameSubject;
-			gameObject.transform.GetChild(2).transform.GetChild(1).GetComponent<Text>().text = Inventory._currentSubject.DescriptionSubject;
+			card.transform.GetChild(1).GetComponent<RawImage>().SetNativeSize();
+			card.transform.GetChild(2).transform.GetChild(0).GetComponent<Text>().text = Inventory._currentSubject.NameSubject;
+			card.transform.GetChild(2).transform.GetChild(1).GetComponent<Text>().text = Inventory._currentSubject.DescriptionSubject;
 			// For a stack the weight is per unit times the count. For example, 30 rounds at 0.01
 			// each show 0.3.
 			if (CharacterMotion.SlotSubject.TypeSubj == ItemData.TypeSubject.Catridge)
 			{
-				gameObject.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>().text = string.Concat(new object[]
+				card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>().text = string.Concat(new object[]
 				{
 					"Количество: ",
 					CharacterMotion.SlotSubject.Stack,
@@ -107,13 +107,13 @@ public class NewChoiseSubject : MonoBehaviour
 			}
 			else
 			{
-				gameObject.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>().text = "Вес: " + Inventory._currentSubject.WeightSubject + " кг. ";
+				card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>().text = "Вес: " + Inventory._currentSubject.WeightSubject + " кг. ";
 			}
 			// Current protection scales with condition. For example, max 80 at State 50 shows 40.
 			// Both values are cut to integers.
 			if (Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.Suit)
 			{
-				Text component = gameObject.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+				Text component = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
 				component.text = string.Concat(new object[]
 				{
 					component.text,
@@ -134,7 +134,7 @@ public class NewChoiseSubject : MonoBehaviour
 			}
 			if (Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.Weapon || Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.Grenade)
 			{
-				Text component2 = gameObject.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+				Text component2 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
 				component2.text = string.Concat(new object[]
 				{
 					component2.text,
@@ -156,17 +156,17 @@ public class NewChoiseSubject : MonoBehaviour
 			{
 				if (Inventory._currentSubject.Sanitation > 0f)
 				{
-					Text component3 = gameObject.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
+					Text component3 = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
 					component3.text = component3.text + "Заживление ран: +" + Inventory._currentSubject.Sanitation + ". ";
 				}
 				if (Inventory._currentSubject.WeightUpGrade != 0f)
 				{
-					Text component4 = gameObject.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
+					Text component4 = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
 					component4.text = component4.text + "Вес: " + Inventory._currentSubject.WeightUpGrade + " кг. ";
 				}
 				if (Inventory._currentSubject.UpGrade != 0f)
 				{
-					Text component5 = gameObject.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
+					Text component5 = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
 					component5.text = component5.text + "Защита: + " + Inventory._currentSubject.UpGrade + ". ";
 				}
 			}
@@ -174,17 +174,17 @@ public class NewChoiseSubject : MonoBehaviour
 			{
 				if (Inventory._currentSubject.WeightUpGrade != 0f)
 				{
-					Text component6 = gameObject.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
+					Text component6 = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
 					component6.text = component6.text + "Вес: " + Inventory._currentSubject.WeightUpGrade + " кг. ";
 				}
 				if (Inventory._currentSubject.UpGrade != 0f)
 				{
-					Text component7 = gameObject.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
+					Text component7 = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
 					component7.text = component7.text + "Повреждение: + " + Inventory._currentSubject.UpGrade + ". ";
 				}
 				if (Inventory._currentSubject.SightInstallation)
 				{
-					gameObject.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>().text += "Дальность: + 1";
+					card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>().text += "Дальность: + 1";
 				}
 			}
 			// Each stat is shown only when it is nonzero. Hunger and thirst appear here only when
@@ -193,73 +193,73 @@ public class NewChoiseSubject : MonoBehaviour
 			{
 				if (Inventory._currentSubject.Protection != 0f)
 				{
-					Text component8 = gameObject.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					Text component8 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
 					component8.text = component8.text + "Защита: " + Inventory._currentSubject.Protection + ". ";
 				}
 				if (Inventory._currentSubject.Sanitation != 0f)
 				{
-					Text component9 = gameObject.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					Text component9 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
 					component9.text = component9.text + "Лечение: " + Inventory._currentSubject.Sanitation + ". ";
 				}
 				if (Inventory._currentSubject.Bleeding != 0f)
 				{
-					Text component10 = gameObject.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					Text component10 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
 					component10.text = component10.text + "Кровотечение: " + Inventory._currentSubject.Bleeding + ". ";
 				}
 				if (Inventory._currentSubject.Force != 0f)
 				{
-					Text component11 = gameObject.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					Text component11 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
 					component11.text = component11.text + "Выносливость: +" + Inventory._currentSubject.Force + " кг. ";
 				}
 				if (Inventory._currentSubject.Hunger > 0)
 				{
-					Text component12 = gameObject.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					Text component12 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
 					component12.text = component12.text + "Утоление голода: " + Inventory._currentSubject.Hunger + ". ";
 				}
 				if (Inventory._currentSubject.Thirst > 0)
 				{
-					Text component13 = gameObject.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					Text component13 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
 					component13.text = component13.text + "Утоление жажды: " + Inventory._currentSubject.Thirst + ". ";
 				}
 				if (Inventory._currentSubject.XRayProtection != 0)
 				{
-					Text component14 = gameObject.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					Text component14 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
 					component14.text = component14.text + "Защита от радиации: " + Inventory._currentSubject.XRayProtection + ". ";
 				}
 				if (Inventory._currentSubject.XRaySanitation != 0)
 				{
-					Text component15 = gameObject.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					Text component15 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
 					component15.text = component15.text + "Лечение радиации: " + Inventory._currentSubject.XRaySanitation + ". ";
 				}
 				if (Inventory._currentSubject.ProtectionFromEject != 0)
 				{
-					Text component16 = gameObject.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					Text component16 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
 					component16.text = component16.text + "Защита от выброса: " + Inventory._currentSubject.ProtectionFromEject + ". ";
 				}
 				if (Inventory._currentSubject.PsiProtection != 0)
 				{
-					Text component17 = gameObject.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					Text component17 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
 					component17.text = component17.text + "ПСИ-Защита: " + Inventory._currentSubject.PsiProtection + ". ";
 				}
 				// Penalties are shown as positive numbers and turn the whole of text child 3 dark
 				// red, including any line already written there.
 				if (Inventory._currentSubject.Hunger < 0)
 				{
-					Text component18 = gameObject.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
+					Text component18 = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
 					component18.text = component18.text + "Голод: + " + Inventory._currentSubject.Hunger * -1 + ". ";
-					gameObject.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>().color = new Color(0.5f, 0.2f, 0.2f, 1f);
+					card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>().color = new Color(0.5f, 0.2f, 0.2f, 1f);
 				}
 				if (Inventory._currentSubject.Thirst < 0)
 				{
-					Text component19 = gameObject.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
+					Text component19 = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
 					component19.text = component19.text + "Жажда: +" + Inventory._currentSubject.Thirst * -1 + ". ";
-					gameObject.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>().color = new Color(0.5f, 0.2f, 0.2f, 1f);
+					card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>().color = new Color(0.5f, 0.2f, 0.2f, 1f);
 				}
 				if (Inventory._currentSubject.XrayNegatife != 0)
 				{
-					Text component20 = gameObject.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
+					Text component20 = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
 					component20.text = component20.text + "Радиация: + " + Inventory._currentSubject.XrayNegatife + ". ";
-					gameObject.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>().color = new Color(0.5f, 0.2f, 0.2f, 1f);
+					card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>().color = new Color(0.5f, 0.2f, 0.2f, 1f);
 				}
 			}
 			// Quest items get no repair, trade, use, remove, upgrade or drop buttons. They get
@@ -275,20 +275,20 @@ public class NewChoiseSubject : MonoBehaviour
 					Inventory._TradeCost = (int)((Inventory._currentSubject.State - 100f) * -1f * (float)Inventory._currentSubject.CostSubject / 95f);
 					// The first button, with the slot background, shows the cost. The second is
 					// the action.
-					GameObject gameObject2 = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
-					gameObject2.transform.SetParent(gameObject.transform.GetChild(3).transform);
-					gameObject2.GetComponent<RawImage>().texture = (Resources.Load("Sprites/OtherSprite/Slot128") as Texture2D);
-					gameObject2.GetComponentInChildren<Text>().text = "Ремонт: " + Inventory._TradeCost + " Ru";
-					gameObject2 = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
-					gameObject2.transform.SetParent(gameObject.transform.GetChild(3).transform);
-					gameObject2.GetComponentInChildren<Text>().text = "Ремонтировать";
+					GameObject button = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
+					button.transform.SetParent(card.transform.GetChild(3).transform);
+					button.GetComponent<RawImage>().texture = (Resources.Load("Sprites/OtherSprite/Slot128") as Texture2D);
+					button.GetComponentInChildren<Text>().text = "Ремонт: " + Inventory._TradeCost + " Ru";
+					button = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
+					button.transform.SetParent(card.transform.GetChild(3).transform);
+					button.GetComponentInChildren<Text>().text = "Ремонтировать";
 				}
 				else if (CharacterMotion.RepairPanel && (Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.Suit || Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.Weapon) && Inventory._currentSubject.State >= 100f)
 				{
-					GameObject gameObject3 = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
-					gameObject3.transform.SetParent(gameObject.transform.GetChild(3).transform);
-					gameObject3.GetComponent<RawImage>().texture = (Resources.Load("Sprites/OtherSprite/Slot128") as Texture2D);
-					gameObject3.GetComponentInChildren<Text>().text = "Исправно";
+					GameObject button = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
+					button.transform.SetParent(card.transform.GetChild(3).transform);
+					button.GetComponent<RawImage>().texture = (Resources.Load("Sprites/OtherSprite/Slot128") as Texture2D);
+					button.GetComponentInChildren<Text>().text = "Исправно";
 				}
 				// A price appears when trading with a living NPC, or at a dealer.
 				if ((CharacterMotion.NPSPanel && Data.CharacterD[Inventory._currentCharacterNumber].Life) || CharacterMotion.DealerPanel)
@@ -337,35 +337,35 @@ public class NewChoiseSubject : MonoBehaviour
 					{
 						Inventory._TradeCost *= (float)CharacterMotion.SlotSubject.Stack;
 					}
-					GameObject gameObject4 = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
-					gameObject4.transform.SetParent(gameObject.transform.GetChild(3).transform);
-					gameObject4.GetComponent<RawImage>().texture = (Resources.Load("Sprites/OtherSprite/Slot128") as Texture2D);
+					GameObject button = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
+					button.transform.SetParent(card.transform.GetChild(3).transform);
+					button.GetComponent<RawImage>().texture = (Resources.Load("Sprites/OtherSprite/Slot128") as Texture2D);
 					// The shown price is truncated to an integer.
-					gameObject4.GetComponentInChildren<Text>().text = "Цена: " + (int)Inventory._TradeCost + " Ru";
+					button.GetComponentInChildren<Text>().text = "Цена: " + (int)Inventory._TradeCost + " Ru";
 				}
 				// Only backpack items can be used. Equipment slots get "Убрать" instead.
 				if (CharacterMotion.SlotEquipment >= 0)
 				{
 					if (Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.Suit || Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.Weapon || Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.Detector || Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.Artefact || Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.OtherSubject)
 					{
-						GameObject gameObject4 = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
-						gameObject4.transform.SetParent(gameObject.transform.GetChild(3).transform);
-						gameObject4.GetComponentInChildren<Text>().text = "Использовать";
+						GameObject button = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
+						button.transform.SetParent(card.transform.GetChild(3).transform);
+						button.GetComponentInChildren<Text>().text = "Использовать";
 					}
 				}
 				// Unload appears only when the weapon holds at least one cartridge.
 				if (Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.Weapon && Inventory._currentSubject.Cartridge > 0)
 				{
-					GameObject gameObject4 = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
-					gameObject4.transform.SetParent(gameObject.transform.GetChild(3).transform);
-					gameObject4.GetComponentInChildren<Text>().text = "Разрядить";
+					GameObject button = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
+					button.transform.SetParent(card.transform.GetChild(3).transform);
+					button.GetComponentInChildren<Text>().text = "Разрядить";
 				}
 				if (CharacterMotion.SlotEquipment < 0 && CharacterMotion.SlotEquipment >= -7)
 				{
 					Debug.Log("189");
-					GameObject gameObject4 = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
-					gameObject4.transform.SetParent(gameObject.transform.GetChild(3).transform);
-					gameObject4.GetComponentInChildren<Text>().text = "Убрать";
+					GameObject button = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
+					button.transform.SetParent(card.transform.GetChild(3).transform);
+					button.GetComponentInChildren<Text>().text = "Убрать";
 				}
 				// The item named "Свитер" can never be sold or left.
 				if (CharacterMotion.CApanel && Inventory._currentSubject.NameSubject != "Свитер")
@@ -374,28 +374,28 @@ public class NewChoiseSubject : MonoBehaviour
 					// current one. A dead NPC turns the sell button into "Оставить".
 					if (CharacterMotion.NPSPanel && CharacterMotion._curCharacter == 0)
 					{
-						GameObject gameObject4 = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
-						gameObject4.transform.SetParent(gameObject.transform.GetChild(3).transform);
+						GameObject button = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
+						button.transform.SetParent(card.transform.GetChild(3).transform);
 						if (Data.CharacterD[Inventory._currentCharacterNumber].Life)
 						{
-							gameObject4.GetComponentInChildren<Text>().text = "Продать";
+							button.GetComponentInChildren<Text>().text = "Продать";
 						}
 						else
 						{
-							gameObject4.GetComponentInChildren<Text>().text = "Оставить";
+							button.GetComponentInChildren<Text>().text = "Оставить";
 						}
 					}
 					if (CharacterMotion.DealerPanel)
 					{
-						GameObject gameObject4 = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
-						gameObject4.transform.SetParent(gameObject.transform.GetChild(3).transform);
-						gameObject4.GetComponentInChildren<Text>().text = "Продать";
+						GameObject button = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
+						button.transform.SetParent(card.transform.GetChild(3).transform);
+						button.GetComponentInChildren<Text>().text = "Продать";
 					}
 					if (CharacterMotion.CachePanel && CharacterMotion._curCharacter == 0)
 					{
-						GameObject gameObject4 = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
-						gameObject4.transform.SetParent(gameObject.transform.GetChild(3).transform);
-						gameObject4.GetComponentInChildren<Text>().text = "Оставить";
+						GameObject button = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
+						button.transform.SetParent(card.transform.GetChild(3).transform);
+						button.GetComponentInChildren<Text>().text = "Оставить";
 					}
 				}
 				// Upgrading and dropping exclude each other. While the repair panel is open, suits
@@ -403,31 +403,31 @@ public class NewChoiseSubject : MonoBehaviour
 				// "Выбросить" button.
 				if ((Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.Suit && CharacterMotion.RepairPanel && Inventory._currentSubject.NameSubject != "Свитер") || (Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.Weapon && CharacterMotion.RepairPanel))
 				{
-					GameObject gameObject4 = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
-					gameObject4.transform.SetParent(gameObject.transform.GetChild(3).transform);
-					gameObject4.GetComponentInChildren<Text>().text = "Улучшить";
+					GameObject button = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
+					button.transform.SetParent(card.transform.GetChild(3).transform);
+					button.GetComponentInChildren<Text>().text = "Улучшить";
 				}
 				else
 				{
-					GameObject gameObject4 = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
-					gameObject4.transform.SetParent(gameObject.transform.GetChild(3).transform);
-					gameObject4.GetComponentInChildren<Text>().text = "Выбросить";
-					gameObject4.GetComponentInChildren<Text>().color = new Color(0.5f, 0.2f, 0.2f, 1f);
+					GameObject button = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
+					button.transform.SetParent(card.transform.GetChild(3).transform);
+					button.GetComponentInChildren<Text>().text = "Выбросить";
+					button.GetComponentInChildren<Text>().color = new Color(0.5f, 0.2f, 0.2f, 1f);
 				}
 			}
 			// Quest items can only be left in a cache, and only from the backpack.
 			if (Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.QuestSubject && CharacterMotion.CachePanel && CharacterMotion.SlotEquipment >= 0)
 			{
-				GameObject gameObject5 = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
-				gameObject5.transform.SetParent(gameObject.transform.GetChild(3).transform);
-				gameObject5.GetComponentInChildren<Text>().text = "Оставить";
+				GameObject button = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
+				button.transform.SetParent(card.transform.GetChild(3).transform);
+				button.GetComponentInChildren<Text>().text = "Оставить";
 			}
 			// Any item carrying document text gets an "Открыть" button, whatever its type.
 			if (Inventory._currentSubject.TextOfDocument != null)
 			{
-				GameObject gameObject6 = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
-				gameObject6.transform.SetParent(gameObject.transform.GetChild(3).transform);
-				gameObject6.GetComponentInChildren<Text>().text = "Открыть";
+				GameObject button = UnityEngine.Object.Instantiate<GameObject>(Resources.Load<GameObject>("Prefabs/BattonOfDescriptionPanel"));
+				button.transform.SetParent(card.transform.GetChild(3).transform);
+				button.GetComponentInChildren<Text>().text = "Открыть";
 			}
 			if (Inventory._currentSubject.NameSubject != "None")
 			{
@@ -438,9 +438,9 @@ public class NewChoiseSubject : MonoBehaviour
 			}
 			// The panel is scaled with screen width against a 920-pixel reference. For example,
 			// 1840 pixels wide gives a scale of 2. Only x and y are set, so z becomes 0.
-			float num = (float)Screen.width;
-			num /= 920f;
-			gameObject.transform.localScale = new Vector3(num, num);
+			float scale = Screen.width;
+			scale /= 920f;
+			card.transform.localScale = new Vector3(scale, scale);
 		}
 	}
 }

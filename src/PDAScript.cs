@@ -105,9 +105,9 @@ public class PDAScript : MonoBehaviour
 		}
 		// The panel is scaled against a 1280-pixel reference width, so a 1920-wide screen gives a
 		// scale of 1.5.
-		float num = (float)Screen.width;
-		num /= 1280.0f;
-		DiplomacyShow.transform.localScale = new Vector3(num, num);
+		float scale = Screen.width;
+		scale /= 1280.0f;
+		DiplomacyShow.transform.localScale = new Vector3(scale, scale);
 	}
 
 	public void SettingsShow()
@@ -140,9 +140,9 @@ public class PDAScript : MonoBehaviour
 		{
 			SettingsShow.gameObject.transform.GetChild(4).GetChild(1).GetChild(0).GetComponent<RawImage>().texture = Resources.Load("Sprites/IconGUI/Help64offW") as Texture2D;
 		}
-		float num = (float)Screen.width;
-		num /= 1280.0f;
-		SettingsShow.transform.localScale = new Vector3(num, num);
+		float scale = Screen.width;
+		scale /= 1280.0f;
+		SettingsShow.transform.localScale = new Vector3(scale, scale);
 	}
 	public void ExitMenu()
 	{
@@ -169,10 +169,10 @@ public class PDAScript : MonoBehaviour
 		EncyclopediaShow.name = "PanelSaveLoad";
 		EncyclopediaShow.transform.SetParent(GameObject.Find("Canvas").transform);
 		EncyclopediaShow.transform.localPosition = new Vector3(0f, 0f);
-		float num = (float)Screen.width;
+		float scale = Screen.width;
 		// This panel is scaled against 1920 pixels, not the 1280 the other panels use.
-		num /= 1920.0f;
-		EncyclopediaShow.transform.localScale = new Vector3(num, num);
+		scale /= 1920.0f;
+		EncyclopediaShow.transform.localScale = new Vector3(scale, scale);
 	}
 
 	public void EncyclopediaPanelShow()
@@ -184,8 +184,6 @@ public class PDAScript : MonoBehaviour
 		// and keeps a scale of 1 so that it inherits the parent's scaling.
 		EncyclopediaShow.transform.SetParent(this.gameObject.transform);
 		EncyclopediaShow.transform.localPosition = new Vector3(0f, 0f);
-		float num = (float)Screen.width;
-		num /= 1280.0f;
 		EncyclopediaShow.transform.localScale = new Vector3(1, 1);
 	}
 }
