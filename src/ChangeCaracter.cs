@@ -63,26 +63,26 @@ public class ChangeCaracter : MonoBehaviour
 			{
 				Data.CharacterD[CharacterMotion._curCharacter] = new BlindDogMutant();
 			}
-			// Random.Range with int arguments excludes the upper bound, so num is 0..4. That gives
+			// Random.Range with int arguments excludes the upper bound, so roll is 0..4. That gives
 			// a 1 in 5 chance of the first class and 4 in 5 of the second.
 			if (typeDeathChar == Character.TypeCharacter.\u041F\u0435\u0441)
 			{
-				int num = Random.Range(0, 5);
-				if (num == 0)
+				int roll = Random.Range(0, 5);
+				if (roll == 0)
 				{
 					Data.CharacterD[CharacterMotion._curCharacter] = new BloodsuckerMutant();
 				}
-				if (num > 0)
+				if (roll > 0)
 				{
 					Data.CharacterD[CharacterMotion._curCharacter] = new FleshMutant();
 				}
 			}
-			// num2 is 0..4: 0 and 1 each have a 1 in 5 chance and give a faction that depends on
+			// roll is 0..4: 0 and 1 each have a 1 in 5 chance and give a faction that depends on
 			// the active scene, while 2..4 (3 in 5) give the mutant class.
 			if (typeDeathChar == Character.TypeCharacter.\u0417\u043E\u043C\u0431\u0438)
 			{
-				int num2 = Random.Range(0, 5);
-				if (num2 == 0)
+				int roll = Random.Range(0, 5);
+				if (roll == 0)
 				{
 					// Any scene other than the three named ones falls to this default. Each of the
 					// three named scenes then overrides it with its own class.
@@ -103,7 +103,7 @@ public class ChangeCaracter : MonoBehaviour
 						Data.CharacterD[CharacterMotion._curCharacter] = new ClearSkyCharacter();
 					}
 				}
-				if (num2 == 1)
+				if (roll == 1)
 				{
 					if (SceneManager.GetActiveScene().name != "Bar" && SceneManager.GetActiveScene().name != "Military" && SceneManager.GetActiveScene().name != "Marsh")
 					{
@@ -122,43 +122,43 @@ public class ChangeCaracter : MonoBehaviour
 						Data.CharacterD[CharacterMotion._curCharacter] = new RenegadeNpc();
 					}
 				}
-				if (num2 >= 2)
+				if (roll >= 2)
 				{
 					Data.CharacterD[CharacterMotion._curCharacter] = new SnorkMutant();
 				}
 			}
-			// num3 is 0..5: 0 and 1 each have a 1 in 6 chance, and 2..5 (4 in 6) give the last
+			// roll is 0..5: 0 and 1 each have a 1 in 6 chance, and 2..5 (4 in 6) give the last
 			// class.
 			if (typeDeathChar == Character.TypeCharacter.\u0421\u043D\u043E\u0440\u043A)
 			{
-				int num3 = Random.Range(0, 6);
-				if (num3 == 1)
+				int roll = Random.Range(0, 6);
+				if (roll == 1)
 				{
 					Data.CharacterD[CharacterMotion._curCharacter] = new BloodsuckerMutant();
 				}
-				if (num3 == 0)
+				if (roll == 0)
 				{
 					Data.CharacterD[CharacterMotion._curCharacter] = new ControllerMutant();
 				}
-				if (num3 > 1)
+				if (roll > 1)
 				{
 					Data.CharacterD[CharacterMotion._curCharacter] = new ZombieMutant();
 				}
 			}
-			// num4 is 0..3: 0 and 1 each have a 1 in 4 chance, and 2..3 (2 in 4) give the last
+			// roll is 0..3: 0 and 1 each have a 1 in 4 chance, and 2..3 (2 in 4) give the last
 			// class.
 			if (typeDeathChar == Character.TypeCharacter.\u0423\u0447\u0435\u043D\u044B\u0435)
 			{
-				int num4 = Random.Range(0, 4);
-				if (num4 == 0)
+				int roll = Random.Range(0, 4);
+				if (roll == 0)
 				{
 					Data.CharacterD[CharacterMotion._curCharacter] = new BloodsuckerMutant();
 				}
-				if (num4 == 1)
+				if (roll == 1)
 				{
 					Data.CharacterD[CharacterMotion._curCharacter] = new ControllerMutant();
 				}
-				if (num4 > 1)
+				if (roll > 1)
 				{
 					Data.CharacterD[CharacterMotion._curCharacter] = new SnorkMutant();
 				}
@@ -249,7 +249,7 @@ public class ChangeCaracter : MonoBehaviour
 		// matches the current sound settings.
 		Data.CharacterD[CharacterMotion._curCharacter].CharUnits.GetComponent<AudioSource>().mute = bool.Parse(PlayerPrefs.GetString("Mute"));
 		Data.CharacterD[CharacterMotion._curCharacter].CharUnits.GetComponent<AudioSource>().volume = PlayerPrefs.GetFloat("Volume");
-		bool flag = false;
+		bool spawnedOnOwnPoint = false;
 		// First choice is the first point controlled by the new unit's type, matched by ControlInt
 		// against TypeChInt. Only the first match is used, because of the break.
 		for (int j = 0; j < Data.Points.Count; j++)
@@ -262,14 +262,14 @@ public class ChangeCaracter : MonoBehaviour
 				// its task target.
 				Data.CharacterD[CharacterMotion._curCharacter].TaskGexChar = Gexa.GexLib[Random.Range(0, Gexa.GexLib.Count - 1)];
 				Debug.Log(Data.CharacterD[CharacterMotion._curCharacter].CharUnits.name + " " + Data.Points[j].namePoint);
-				flag = true;
+				spawnedOnOwnPoint = true;
 				break;
 			}
 		}
 		// No point is controlled by this type, so the unit spawns at a random teleport point
 		// instead. This needs at least one point whose Teleport is not "None"; with none,
 		// list[index] throws.
-		if (!flag)
+		if (!spawnedOnOwnPoint)
 		{
 			List<ConstructorPoints> list = new List<ConstructorPoints>();
 			for (int k = 0; k < Data.Points.Count; k++)

@@ -55,8 +55,8 @@ public class ContragentInstanse : MonoBehaviour {
 
         // Expects exactly 20 slots named CAEquipmentBackpack0 to 19; a missing name gives null and
         // throws, and the extra slots the dealer panel adds later are not resized here.
-        for (int num = 0; num < 20; num++) {
-            chCArr = GameObject.Find("CAEquipmentBackpack" + num);
+        for (int slot = 0; slot < 20; slot++) {
+            chCArr = GameObject.Find("CAEquipmentBackpack" + slot);
             chCArr.GetComponent<RectTransform>().transform.GetComponentInChildren<Text>().fontSize = Screen.height / 28;
             chCArr.GetComponent<RectTransform>().transform.GetChild(0).GetComponent<RectTransform>().transform.GetChild(0).localPosition = new Vector3(Inventory._posY10, Inventory._posY32);
         }
@@ -126,14 +126,14 @@ public class ContragentInstanse : MonoBehaviour {
         IFLCA.transform.GetChild(1).GetComponent<Text>().text = Data.Dealers[Data.Points[Inventory._CurrentPoint[0]].DealerInt].NameGroup;
 
         // Create new iteams
-        GameObject obj = GameObject.Find("CAEquipmentBackpack19"); //20 - 25
+        GameObject lastSlot = GameObject.Find("CAEquipmentBackpack19"); //20 - 25
         GameObject Cup;
         for (int i = 20; i < 25; i++) {
-            Cup = Instantiate(obj);
+            Cup = Instantiate(lastSlot);
             Cup.name = "CAEquipmentBackpack" + i;
             // Each copy goes under the original slot's parent, so the grid layout arranges it with
             // the rest.
-            Cup.transform.SetParent(obj.transform.parent);
+            Cup.transform.SetParent(lastSlot.transform.parent);
         }
         // Refreshes after the extra slots exist, so they get filled too.
         SubjectAct.ContrUpdate();
@@ -239,10 +239,10 @@ public class ContragentInstanse : MonoBehaviour {
         }
 
         // Удаление лишних ячеек
-        for (int num = 1; num < 20; num++) {
+        for (int slot = 1; slot < 20; slot++) {
             // Destroy runs at the end of the frame, so the slots are still in the scene for the
             // rest of this call.
-            Destroy(GameObject.Find("CAEquipmentBackpack" + num));
+            Destroy(GameObject.Find("CAEquipmentBackpack" + slot));
         }
         //MessageInform
         if (Inventory._RewardSubject.NameSubject != "None") {
@@ -300,8 +300,8 @@ public class ContragentInstanse : MonoBehaviour {
             IFLCA.transform.GetChild(0).transform.GetChild(1).GetComponent<RawImage>().texture = (Texture2D)Resources.Load("Sprites/OtherSprite/Slot128");
         }
         // Удаление лишних ячеек
-        for (int num = 1; num < 20; num++) {
-            Destroy(GameObject.Find("CAEquipmentBackpack" + num));
+        for (int slot = 1; slot < 20; slot++) {
+            Destroy(GameObject.Find("CAEquipmentBackpack" + slot));
         }
     }
 }

@@ -8,7 +8,7 @@ public partial class Inventory : MonoBehaviour
         // The distance is measured against the icon's position before this call moves it. It
         // therefore uses the previous frame's target, so for one call after a target change it can
         // be stale.
-        float num = Vector3.Distance(Data.CharacterD[CharacterMotion._curCharacter].CharUnits.transform.position, CharacterMotion.taskIcon.transform.position);
+        float iconDistance = Vector3.Distance(Data.CharacterD[CharacterMotion._curCharacter].CharUnits.transform.position, CharacterMotion.taskIcon.transform.position);
         // The task point is shown only when the task is on the active scene and names a point. An
         // empty name and the literal "None" both mean "no point", and both hide the icon and the
         // arrow.
@@ -341,7 +341,7 @@ public partial class Inventory : MonoBehaviour
             // This distance check runs only when the task is on another map. On the task's own
             // map, the arrow keeps its state from the first block whatever the distance. Here it
             // is shown only when the character is more than 3 units from the icon.
-            if (CharacterMotion.arrow.activeSelf && (double)num > 3.0)
+            if (CharacterMotion.arrow.activeSelf && iconDistance > 3f)
                 CharacterMotion.arrow.SetActive(true);
             else
                 CharacterMotion.arrow.SetActive(false);

@@ -25,9 +25,9 @@ public class SaveGameFileCod : MonoBehaviour
 			byte[] bytes = Encoding.UTF8.GetBytes(this.fileText);
 			// BitConverter gives pairs like "7B-22"; dropping the dashes leaves two uppercase hex
 			// digits per UTF-8 byte, so "{" becomes "7B".
-			string text = BitConverter.ToString(bytes);
+			string hex = BitConverter.ToString(bytes);
 			// The output is twice the byte count, so non-ASCII text grows fastest.
-			File.WriteAllText(this.cipherAutoSavePath, text.Replace("-", string.Empty));
+			File.WriteAllText(this.cipherAutoSavePath, hex.Replace("-", string.Empty));
 			Debug.Log("СipherAutoSave");
 		}
 		// Each slot is checked on its own, so one failing or missing slot does not stop the
@@ -35,33 +35,33 @@ public class SaveGameFileCod : MonoBehaviour
 		if (!File.Exists(this.cipherSavePath) && File.Exists(this.savePath))
 		{
 			this.fileText = File.ReadAllText(this.savePath);
-			byte[] bytes2 = Encoding.UTF8.GetBytes(this.fileText);
-			string text2 = BitConverter.ToString(bytes2);
-			File.WriteAllText(this.cipherSavePath, text2.Replace("-", string.Empty));
+			byte[] bytes = Encoding.UTF8.GetBytes(this.fileText);
+			string hex = BitConverter.ToString(bytes);
+			File.WriteAllText(this.cipherSavePath, hex.Replace("-", string.Empty));
 			Debug.Log("СipherSave");
 		}
 		if (!File.Exists(this.cipherSave1Path) && File.Exists(this.save1Path))
 		{
 			this.fileText = File.ReadAllText(this.save1Path);
-			byte[] bytes3 = Encoding.UTF8.GetBytes(this.fileText);
-			string text3 = BitConverter.ToString(bytes3);
-			File.WriteAllText(this.cipherSave1Path, text3.Replace("-", string.Empty));
+			byte[] bytes = Encoding.UTF8.GetBytes(this.fileText);
+			string hex = BitConverter.ToString(bytes);
+			File.WriteAllText(this.cipherSave1Path, hex.Replace("-", string.Empty));
 			Debug.Log("СipherSave1");
 		}
 		if (!File.Exists(this.cipherSave2Path) && File.Exists(this.save2Path))
 		{
 			this.fileText = File.ReadAllText(this.save2Path);
-			byte[] bytes4 = Encoding.UTF8.GetBytes(this.fileText);
-			string text4 = BitConverter.ToString(bytes4);
-			File.WriteAllText(this.cipherSave2Path, text4.Replace("-", string.Empty));
+			byte[] bytes = Encoding.UTF8.GetBytes(this.fileText);
+			string hex = BitConverter.ToString(bytes);
+			File.WriteAllText(this.cipherSave2Path, hex.Replace("-", string.Empty));
 			Debug.Log("СipherSave2");
 		}
 		if (!File.Exists(this.cipherSave3Path) && File.Exists(this.save3Path))
 		{
 			this.fileText = File.ReadAllText(this.save3Path);
-			byte[] bytes5 = Encoding.UTF8.GetBytes(this.fileText);
-			string text5 = BitConverter.ToString(bytes5);
-			File.WriteAllText(this.cipherSave3Path, text5.Replace("-", string.Empty));
+			byte[] bytes = Encoding.UTF8.GetBytes(this.fileText);
+			string hex = BitConverter.ToString(bytes);
+			File.WriteAllText(this.cipherSave3Path, hex.Replace("-", string.Empty));
 			Debug.Log("СipherSave3");
 		}
 	}

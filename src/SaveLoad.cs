@@ -440,19 +440,19 @@ public class SaveLoad
 			EjectTimeSc.Ejection = saveOneMap.Status._ejectTime;
 			if (saveOneMap.Status.statusG.Length == 13)
 			{
-				// flag becomes true when any value in statusGroups is positive. If none is,
+				// anyGroupStatus becomes true when any value in statusGroups is positive. If none is,
 				// including when the list is empty, the matrix is rebuilt from statusG alone.
-				bool flag = false;
+				bool anyGroupStatus = false;
 				foreach (int statusGroup in saveOneMap.Status.statusGroups)
 				{
 					if (statusGroup <= 0)
 					{
 						continue;
 					}
-					flag = true;
+					anyGroupStatus = true;
 					break;
 				}
-				if (!flag)
+				if (!anyGroupStatus)
 				{
 					// Fallback: statusG is mirrored into both row 0 and column 0, each value
 					// capped at 9. For example, statusG[4] = 12 gives Matrix[4,0] = Matrix[0,4] =
@@ -2112,16 +2112,16 @@ public class SaveLoad
 		}
 		// Counts the records already stored for the target map. Zero means the map has never been
 		// visited.
-		int num = 0;
+		int recordsOnMap = 0;
 		foreach (CharacterAndPoint charactersAndPiont in saveOneMap.charactersAndPionts)
 		{
 			if (charactersAndPiont._curMap != sceneName)
 			{
 				continue;
 			}
-			num++;
+			recordsOnMap++;
 		}
-		if (num == 0)
+		if (recordsOnMap == 0)
 		{
 			// On a first visit, the target map is seeded from the shared default map. Those
 			// characters get 50 health, no bleeding, thirst and satiety of 50, and gear and
