@@ -38,17 +38,17 @@ public class Diplomacy : MonoBehaviour
 		IDGroup = _IDGroup;
 		Inventory.SoundMenu.clip = (AudioClip)Resources.Load("Sound/Suit/contact_1");
 		Inventory.SoundMenu.Play();
-		GameObject QQ = this.gameObject;
-		QQ.transform.GetChild(3).transform.GetChild(0).GetComponent<RawImage>().texture = Data.Dealers[_IDGroup].IconGroup;
-		QQ.transform.GetChild(3).transform.GetChild(1).GetComponent<Text>().text = Data.Dealers[_IDGroup].NameGroup + "\n" + Data.Dealers[_IDGroup].DescriptionGroup;
+		GameObject panel = this.gameObject;
+		panel.transform.GetChild(3).transform.GetChild(0).GetComponent<RawImage>().texture = Data.Dealers[_IDGroup].IconGroup;
+		panel.transform.GetChild(3).transform.GetChild(1).GetComponent<Text>().text = Data.Dealers[_IDGroup].NameGroup + "\n" + Data.Dealers[_IDGroup].DescriptionGroup;
 		// Index 0 is the player's own slot and shows the stored hero name instead of a faction
 		// name.
-		if (_IDGroup == 0) QQ.transform.GetChild(3).transform.GetChild(1).GetComponent<Text>().text = PlayerPrefs.GetString("HeroName") + "\n" + Data.Dealers[_IDGroup].DescriptionGroup;
+		if (_IDGroup == 0) panel.transform.GetChild(3).transform.GetChild(1).GetComponent<Text>().text = PlayerPrefs.GetString("HeroName") + "\n" + Data.Dealers[_IDGroup].DescriptionGroup;
 		for (int i = 0; i < 13; i++)
 		{
-			QQ.transform.GetChild(1).transform.GetChild(0).transform.GetChild(i).transform.GetChild(0).GetComponent<RawImage>().texture = Data.Dealers[i].IconGroup;
-			QQ.transform.GetChild(1).transform.GetChild(0).transform.GetChild(i).transform.GetChild(1).GetComponent<Text>().text = Data.Dealers[i].NameGroup + "\n" + Data.Dealers[i].DescriptionGroup;
-			if (i == 0) QQ.transform.GetChild(1).transform.GetChild(0).transform.GetChild(i).transform.GetChild(1).GetComponent<Text>().text = PlayerPrefs.GetString("HeroName") + "\n" + Data.Dealers[i].DescriptionGroup;
+			panel.transform.GetChild(1).transform.GetChild(0).transform.GetChild(i).transform.GetChild(0).GetComponent<RawImage>().texture = Data.Dealers[i].IconGroup;
+			panel.transform.GetChild(1).transform.GetChild(0).transform.GetChild(i).transform.GetChild(1).GetComponent<Text>().text = Data.Dealers[i].NameGroup + "\n" + Data.Dealers[i].DescriptionGroup;
+			if (i == 0) panel.transform.GetChild(1).transform.GetChild(0).transform.GetChild(i).transform.GetChild(1).GetComponent<Text>().text = PlayerPrefs.GetString("HeroName") + "\n" + Data.Dealers[i].DescriptionGroup;
 			// Each row has 10 bar cells, indices 0 to 9, which is why relation values are capped
 			// at 9.
 			for (int j = 0; j < 10; j++)
@@ -58,38 +58,38 @@ public class Diplomacy : MonoBehaviour
 				// values match no branch and leave the previous colours.
 				if (GameSettings.Matrix[_IDGroup, i] == 0)
 				{
-					if (j <= 0) QQ.transform.GetChild(3).transform.GetChild(2).transform.GetChild(i).transform.GetChild(1).GetChild(j).GetComponent<RawImage>().color = new Color(0.9f, 0.2f, 0.2f, 1f);
-					else QQ.transform.GetChild(3).transform.GetChild(2).transform.GetChild(i).transform.GetChild(1).GetChild(j).GetComponent<RawImage>().color = new Color(0.75f, 0.75f, 0.75f, 0.6f);
+					if (j <= 0) panel.transform.GetChild(3).transform.GetChild(2).transform.GetChild(i).transform.GetChild(1).GetChild(j).GetComponent<RawImage>().color = new Color(0.9f, 0.2f, 0.2f, 1f);
+					else panel.transform.GetChild(3).transform.GetChild(2).transform.GetChild(i).transform.GetChild(1).GetChild(j).GetComponent<RawImage>().color = new Color(0.75f, 0.75f, 0.75f, 0.6f);
 				}
 				if (GameSettings.Matrix[_IDGroup, i] == 1)
 				{
-					if (j <= 1) QQ.transform.GetChild(3).transform.GetChild(2).transform.GetChild(i).transform.GetChild(1).GetChild(j).GetComponent<RawImage>().color = new Color(0.9f, 0.8f, 0.2f, 1f);
-					else QQ.transform.GetChild(3).transform.GetChild(2).transform.GetChild(i).transform.GetChild(1).GetChild(j).GetComponent<RawImage>().color = new Color(0.75f, 0.75f, 0.75f, 0.6f);
+					if (j <= 1) panel.transform.GetChild(3).transform.GetChild(2).transform.GetChild(i).transform.GetChild(1).GetChild(j).GetComponent<RawImage>().color = new Color(0.9f, 0.8f, 0.2f, 1f);
+					else panel.transform.GetChild(3).transform.GetChild(2).transform.GetChild(i).transform.GetChild(1).GetChild(j).GetComponent<RawImage>().color = new Color(0.75f, 0.75f, 0.75f, 0.6f);
 				}
 				if (GameSettings.Matrix[_IDGroup, i] > 1)
 				{
-					if (j <= GameSettings.Matrix[_IDGroup, i]) QQ.transform.GetChild(3).transform.GetChild(2).transform.GetChild(i).transform.GetChild(1).GetChild(j).GetComponent<RawImage>().color = new Color(0.2f, 0.94f, 0.1f, 1f);
-					else QQ.transform.GetChild(3).transform.GetChild(2).transform.GetChild(i).transform.GetChild(1).GetChild(j).GetComponent<RawImage>().color = new Color(0.75f, 0.75f, 0.75f, 0.6f);
+					if (j <= GameSettings.Matrix[_IDGroup, i]) panel.transform.GetChild(3).transform.GetChild(2).transform.GetChild(i).transform.GetChild(1).GetChild(j).GetComponent<RawImage>().color = new Color(0.2f, 0.94f, 0.1f, 1f);
+					else panel.transform.GetChild(3).transform.GetChild(2).transform.GetChild(i).transform.GetChild(1).GetChild(j).GetComponent<RawImage>().color = new Color(0.75f, 0.75f, 0.75f, 0.6f);
 				}
 			}
 			// No improve button for your own faction or for slot 0. The single | evaluates both
 			// sides, which has no effect here because both are plain comparisons.
-			if ((_IDGroup == Data.CharacterD[CharacterMotion._curCharacter].TypeChInt) | (_IDGroup == 0)) { QQ.transform.GetChild(3).transform.GetChild(3).gameObject.SetActive(false); } else
+			if ((_IDGroup == Data.CharacterD[CharacterMotion._curCharacter].TypeChInt) | (_IDGroup == 0)) { panel.transform.GetChild(3).transform.GetChild(3).gameObject.SetActive(false); } else
 			{
-				QQ.transform.GetChild(3).transform.GetChild(3).gameObject.SetActive(true);
+				panel.transform.GetChild(3).transform.GetChild(3).gameObject.SetActive(true);
 				// Price drops as relations rise: 150000 at 0 or below, 100000 at 1, and 50000
 				// above 1. This reads the current character's row, not the row of the faction on
 				// display.
 				if (GameSettings.Matrix[Data.CharacterD[CharacterMotion._curCharacter].TypeChInt, _IDGroup] <= 0){
-					QQ.transform.GetChild(3).transform.GetChild(3).GetChild(0).GetComponent<Text>().text = "Улучшить отношения за " + 150000 + "ru";
+					panel.transform.GetChild(3).transform.GetChild(3).GetChild(0).GetComponent<Text>().text = "Улучшить отношения за " + 150000 + "ru";
 					ImproveRelat = 150000;
 				}
 				if (GameSettings.Matrix[Data.CharacterD[CharacterMotion._curCharacter].TypeChInt, _IDGroup] == 1){
-					QQ.transform.GetChild(3).transform.GetChild(3).GetChild(0).GetComponent<Text>().text = "Улучшить отношения за " + 100000 + "ru";
+					panel.transform.GetChild(3).transform.GetChild(3).GetChild(0).GetComponent<Text>().text = "Улучшить отношения за " + 100000 + "ru";
 					ImproveRelat = 100000;
 				}
 				if (GameSettings.Matrix[Data.CharacterD[CharacterMotion._curCharacter].TypeChInt, _IDGroup] > 1){
-					QQ.transform.GetChild(3).transform.GetChild(3).GetChild(0).GetComponent<Text>().text = "Улучшить отношения за " + 50000 + "ru";
+					panel.transform.GetChild(3).transform.GetChild(3).GetChild(0).GetComponent<Text>().text = "Улучшить отношения за " + 50000 + "ru";
 					ImproveRelat = 50000;
 				}
 			}
@@ -97,9 +97,9 @@ public class Diplomacy : MonoBehaviour
 			// 0.
 			if (Data.CharacterD[CharacterMotion._curCharacter].TypeChInt != 0 && CharacterMotion._curCharacter == 0)
 			{
-				QQ.transform.GetChild(3).transform.GetChild(4).gameObject.SetActive(true);
-				QQ.transform.GetChild(3).transform.GetChild(4).GetChild(0).GetComponent<Text>().text = "Покинуть группировку: " + Data.CharacterD[CharacterMotion._curCharacter].TypeChar;
-			} else QQ.transform.GetChild(3).transform.GetChild(4).gameObject.SetActive(false);
+				panel.transform.GetChild(3).transform.GetChild(4).gameObject.SetActive(true);
+				panel.transform.GetChild(3).transform.GetChild(4).GetChild(0).GetComponent<Text>().text = "Покинуть группировку: " + Data.CharacterD[CharacterMotion._curCharacter].TypeChar;
+			} else panel.transform.GetChild(3).transform.GetChild(4).gameObject.SetActive(false);
 		}
 	}
 	/// <summary>

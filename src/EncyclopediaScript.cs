@@ -26,15 +26,15 @@ public class EncyclopediaScript : MonoBehaviour
 		ItemPanel.transform.localPosition = new Vector3(0, 0);
 		for (int i = 0; i < Data.Artefacts.Count; i++)
 		{
-			GameObject QQ = (GameObject)Instantiate(Resources.Load("Prefabs/Encyclopedia/Itam"));
-			QQ.transform.SetParent(ItemPanel.transform.GetChild(0));
-			QQ.transform.GetChild(0).GetComponent<RawImage>().texture = Data.Artefacts[i].TextureSubject;
+			GameObject entry = (GameObject)Instantiate(Resources.Load("Prefabs/Encyclopedia/Itam"));
+			entry.transform.SetParent(ItemPanel.transform.GetChild(0));
+			entry.transform.GetChild(0).GetComponent<RawImage>().texture = Data.Artefacts[i].TextureSubject;
 			// SetNativeSize is skipped for suits and mutants, so their images keep the prefab
 			// size.
-			QQ.transform.GetChild(0).GetComponent<RawImage>().SetNativeSize();
-			QQ.transform.GetChild(1).GetComponent<Text>().text = Data.Artefacts[i].NameSubject + "\n" + Data.Artefacts[i].DescriptionSubject;
+			entry.transform.GetChild(0).GetComponent<RawImage>().SetNativeSize();
+			entry.transform.GetChild(1).GetComponent<Text>().text = Data.Artefacts[i].NameSubject + "\n" + Data.Artefacts[i].DescriptionSubject;
 			// Passes the item to the entry so that its detail script can show it.
-			QQ.GetComponent<SpecificationItemScript>().Item = Data.Artefacts[i];
+			entry.GetComponent<SpecificationItemScript>().Item = Data.Artefacts[i];
 		}
 		// Scales the panel to the current screen width, with 1280 pixels as the reference width.
 		// For example, a 1920-pixel-wide screen gives a scale of 1.5.
@@ -50,11 +50,11 @@ public class EncyclopediaScript : MonoBehaviour
 		ItemPanel.transform.localPosition = new Vector3(0, 0);
 		for (int i = 0; i < Data.SuitsEncyclopedia.Count; i++)
 		{
-			GameObject QQ = (GameObject)Instantiate(Resources.Load("Prefabs/Encyclopedia/Itam"));
-			QQ.transform.SetParent(ItemPanel.transform.GetChild(0));
-			QQ.transform.GetChild(0).GetComponent<RawImage>().texture = Data.SuitsEncyclopedia[i].TextureSubject;
-			QQ.transform.GetChild(1).GetComponent<Text>().text = Data.SuitsEncyclopedia[i].NameSubject + "\n" + Data.SuitsEncyclopedia[i].DescriptionSubject;
-			QQ.GetComponent<SpecificationItemScript>().Item = Data.SuitsEncyclopedia[i];
+			GameObject entry = (GameObject)Instantiate(Resources.Load("Prefabs/Encyclopedia/Itam"));
+			entry.transform.SetParent(ItemPanel.transform.GetChild(0));
+			entry.transform.GetChild(0).GetComponent<RawImage>().texture = Data.SuitsEncyclopedia[i].TextureSubject;
+			entry.transform.GetChild(1).GetComponent<Text>().text = Data.SuitsEncyclopedia[i].NameSubject + "\n" + Data.SuitsEncyclopedia[i].DescriptionSubject;
+			entry.GetComponent<SpecificationItemScript>().Item = Data.SuitsEncyclopedia[i];
 		}
 		float QQ1 = Screen.width; QQ1 = QQ1 / 1280;
 		ItemPanel.transform.localScale = new Vector3(QQ1, QQ1);
@@ -70,12 +70,12 @@ public class EncyclopediaScript : MonoBehaviour
 		{
 			// Weapons use their own entry prefab. The code expects it to have the same child
 			// layout and a SpecificationItemScript.
-			GameObject QQ = (GameObject)Instantiate(Resources.Load("Prefabs/Encyclopedia/WeaponItam"));
-			QQ.transform.SetParent(ItemPanel.transform.GetChild(0));
-			QQ.transform.GetChild(0).GetComponent<RawImage>().texture = Data.WeaponsEncyclopedia[i].TextureSubject;
-			QQ.transform.GetChild(0).GetComponent<RawImage>().SetNativeSize();
-			QQ.transform.GetChild(1).GetComponent<Text>().text = Data.WeaponsEncyclopedia[i].NameSubject + "\n" + Data.WeaponsEncyclopedia[i].DescriptionSubject;
-			QQ.GetComponent<SpecificationItemScript>().Item = Data.WeaponsEncyclopedia[i];
+			GameObject entry = (GameObject)Instantiate(Resources.Load("Prefabs/Encyclopedia/WeaponItam"));
+			entry.transform.SetParent(ItemPanel.transform.GetChild(0));
+			entry.transform.GetChild(0).GetComponent<RawImage>().texture = Data.WeaponsEncyclopedia[i].TextureSubject;
+			entry.transform.GetChild(0).GetComponent<RawImage>().SetNativeSize();
+			entry.transform.GetChild(1).GetComponent<Text>().text = Data.WeaponsEncyclopedia[i].NameSubject + "\n" + Data.WeaponsEncyclopedia[i].DescriptionSubject;
+			entry.GetComponent<SpecificationItemScript>().Item = Data.WeaponsEncyclopedia[i];
 		}
 		float QQ1 = Screen.width; QQ1 = QQ1 / 1280;
 		ItemPanel.transform.localScale = new Vector3(QQ1, QQ1);
@@ -89,12 +89,12 @@ public class EncyclopediaScript : MonoBehaviour
 		ItemPanel.transform.localPosition = new Vector3(0, 0);
 		for (int i = 0; i < Data.CartridgeEncyclopedia.Count; i++)
 		{
-			GameObject QQ = (GameObject)Instantiate(Resources.Load("Prefabs/Encyclopedia/Itam"));
-			QQ.transform.SetParent(ItemPanel.transform.GetChild(0));
-			QQ.transform.GetChild(0).GetComponent<RawImage>().texture = Data.CartridgeEncyclopedia[i].TextureSubject;
-			QQ.transform.GetChild(0).GetComponent<RawImage>().SetNativeSize();
-			QQ.transform.GetChild(1).GetComponent<Text>().text = Data.CartridgeEncyclopedia[i].NameSubject + "\n" + Data.CartridgeEncyclopedia[i].DescriptionSubject;
-			QQ.GetComponent<SpecificationItemScript>().Item = Data.CartridgeEncyclopedia[i];
+			GameObject entry = (GameObject)Instantiate(Resources.Load("Prefabs/Encyclopedia/Itam"));
+			entry.transform.SetParent(ItemPanel.transform.GetChild(0));
+			entry.transform.GetChild(0).GetComponent<RawImage>().texture = Data.CartridgeEncyclopedia[i].TextureSubject;
+			entry.transform.GetChild(0).GetComponent<RawImage>().SetNativeSize();
+			entry.transform.GetChild(1).GetComponent<Text>().text = Data.CartridgeEncyclopedia[i].NameSubject + "\n" + Data.CartridgeEncyclopedia[i].DescriptionSubject;
+			entry.GetComponent<SpecificationItemScript>().Item = Data.CartridgeEncyclopedia[i];
 		}
 		float QQ1 = Screen.width; QQ1 = QQ1 / 1280;
 		ItemPanel.transform.localScale = new Vector3(QQ1, QQ1);
@@ -109,12 +109,12 @@ public class EncyclopediaScript : MonoBehaviour
 		ItemPanel.transform.localPosition = new Vector3(0, 0);
 		for (int i = 0; i < Data.MedicalEncyclopedia.Count; i++)
 		{
-			GameObject QQ = (GameObject)Instantiate(Resources.Load("Prefabs/Encyclopedia/Itam"));
-			QQ.transform.SetParent(ItemPanel.transform.GetChild(0));
-			QQ.transform.GetChild(0).GetComponent<RawImage>().texture = Data.MedicalEncyclopedia[i].TextureSubject;
-			QQ.transform.GetChild(0).GetComponent<RawImage>().SetNativeSize();
-			QQ.transform.GetChild(1).GetComponent<Text>().text = Data.MedicalEncyclopedia[i].NameSubject + "\n" + Data.MedicalEncyclopedia[i].DescriptionSubject;
-			QQ.GetComponent<SpecificationItemScript>().Item = Data.MedicalEncyclopedia[i];
+			GameObject entry = (GameObject)Instantiate(Resources.Load("Prefabs/Encyclopedia/Itam"));
+			entry.transform.SetParent(ItemPanel.transform.GetChild(0));
+			entry.transform.GetChild(0).GetComponent<RawImage>().texture = Data.MedicalEncyclopedia[i].TextureSubject;
+			entry.transform.GetChild(0).GetComponent<RawImage>().SetNativeSize();
+			entry.transform.GetChild(1).GetComponent<Text>().text = Data.MedicalEncyclopedia[i].NameSubject + "\n" + Data.MedicalEncyclopedia[i].DescriptionSubject;
+			entry.GetComponent<SpecificationItemScript>().Item = Data.MedicalEncyclopedia[i];
 		}
 		float QQ1 = Screen.width; QQ1 = QQ1 / 1280;
 		ItemPanel.transform.localScale = new Vector3(QQ1, QQ1);
@@ -128,12 +128,12 @@ public class EncyclopediaScript : MonoBehaviour
 		ItemPanel.transform.localPosition = new Vector3(0, 0);
 		for (int i = 0; i < Data.ProductsEncyclopedia.Count; i++)
 		{
-			GameObject QQ = (GameObject)Instantiate(Resources.Load("Prefabs/Encyclopedia/Itam"));
-			QQ.transform.SetParent(ItemPanel.transform.GetChild(0));
-			QQ.transform.GetChild(0).GetComponent<RawImage>().texture = Data.ProductsEncyclopedia[i].TextureSubject;
-			QQ.transform.GetChild(0).GetComponent<RawImage>().SetNativeSize();
-			QQ.transform.GetChild(1).GetComponent<Text>().text = Data.ProductsEncyclopedia[i].NameSubject + "\n" + Data.ProductsEncyclopedia[i].DescriptionSubject;
-			QQ.GetComponent<SpecificationItemScript>().Item = Data.ProductsEncyclopedia[i];
+			GameObject entry = (GameObject)Instantiate(Resources.Load("Prefabs/Encyclopedia/Itam"));
+			entry.transform.SetParent(ItemPanel.transform.GetChild(0));
+			entry.transform.GetChild(0).GetComponent<RawImage>().texture = Data.ProductsEncyclopedia[i].TextureSubject;
+			entry.transform.GetChild(0).GetComponent<RawImage>().SetNativeSize();
+			entry.transform.GetChild(1).GetComponent<Text>().text = Data.ProductsEncyclopedia[i].NameSubject + "\n" + Data.ProductsEncyclopedia[i].DescriptionSubject;
+			entry.GetComponent<SpecificationItemScript>().Item = Data.ProductsEncyclopedia[i];
 		}
 		float QQ1 = Screen.width; QQ1 = QQ1 / 1280;
 		ItemPanel.transform.localScale = new Vector3(QQ1, QQ1);
@@ -147,12 +147,12 @@ public class EncyclopediaScript : MonoBehaviour
 		ItemPanel.transform.localPosition = new Vector3(0, 0);
 		for (int i = 0; i < Data.EmptyEncyclopedia.Count; i++)
 		{
-			GameObject QQ = (GameObject)Instantiate(Resources.Load("Prefabs/Encyclopedia/Itam"));
-			QQ.transform.SetParent(ItemPanel.transform.GetChild(0));
-			QQ.transform.GetChild(0).GetComponent<RawImage>().texture = Data.EmptyEncyclopedia[i].TextureSubject;
-			QQ.transform.GetChild(0).GetComponent<RawImage>().SetNativeSize();
-			QQ.transform.GetChild(1).GetComponent<Text>().text = Data.EmptyEncyclopedia[i].NameSubject + "\n" + Data.EmptyEncyclopedia[i].DescriptionSubject;
-			QQ.GetComponent<SpecificationItemScript>().Item = Data.EmptyEncyclopedia[i];
+			GameObject entry = (GameObject)Instantiate(Resources.Load("Prefabs/Encyclopedia/Itam"));
+			entry.transform.SetParent(ItemPanel.transform.GetChild(0));
+			entry.transform.GetChild(0).GetComponent<RawImage>().texture = Data.EmptyEncyclopedia[i].TextureSubject;
+			entry.transform.GetChild(0).GetComponent<RawImage>().SetNativeSize();
+			entry.transform.GetChild(1).GetComponent<Text>().text = Data.EmptyEncyclopedia[i].NameSubject + "\n" + Data.EmptyEncyclopedia[i].DescriptionSubject;
+			entry.GetComponent<SpecificationItemScript>().Item = Data.EmptyEncyclopedia[i];
 		}
 		float QQ1 = Screen.width; QQ1 = QQ1 / 1280;
 		ItemPanel.transform.localScale = new Vector3(QQ1, QQ1);
@@ -166,11 +166,11 @@ public class EncyclopediaScript : MonoBehaviour
 		ItemPanel.transform.localPosition = new Vector3(0, 0);
 		for (int i = 0; i < Data.MutantsEncyclopedia.Count; i++)
 		{
-			GameObject QQ = (GameObject)Instantiate(Resources.Load("Prefabs/Encyclopedia/Itam"));
-			QQ.transform.SetParent(ItemPanel.transform.GetChild(0));
-			QQ.transform.GetChild(0).GetComponent<RawImage>().texture = Data.MutantsEncyclopedia[i].TextureSubject;
-			QQ.transform.GetChild(1).GetComponent<Text>().text = Data.MutantsEncyclopedia[i].NameSubject + "\n" + Data.MutantsEncyclopedia[i].DescriptionSubject;
-			QQ.GetComponent<SpecificationItemScript>().Item = Data.MutantsEncyclopedia[i];
+			GameObject entry = (GameObject)Instantiate(Resources.Load("Prefabs/Encyclopedia/Itam"));
+			entry.transform.SetParent(ItemPanel.transform.GetChild(0));
+			entry.transform.GetChild(0).GetComponent<RawImage>().texture = Data.MutantsEncyclopedia[i].TextureSubject;
+			entry.transform.GetChild(1).GetComponent<Text>().text = Data.MutantsEncyclopedia[i].NameSubject + "\n" + Data.MutantsEncyclopedia[i].DescriptionSubject;
+			entry.GetComponent<SpecificationItemScript>().Item = Data.MutantsEncyclopedia[i];
 		}
 		float QQ1 = Screen.width; QQ1 = QQ1 / 1280;
 		ItemPanel.transform.localScale = new Vector3(QQ1, QQ1);

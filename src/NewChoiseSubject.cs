@@ -113,10 +113,10 @@ public class NewChoiseSubject : MonoBehaviour
 			// Both values are cut to integers.
 			if (Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.Suit)
 			{
-				Text component = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
-				component.text = string.Concat(new object[]
+				Text statsText = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+				statsText.text = string.Concat(new object[]
 				{
-					component.text,
+					statsText.text,
 					"Защита: max - ",
 					(int)Inventory._currentSubject.Protection,
 					", текущая - ",
@@ -134,10 +134,10 @@ public class NewChoiseSubject : MonoBehaviour
 			}
 			if (Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.Weapon || Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.Grenade)
 			{
-				Text component2 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
-				component2.text = string.Concat(new object[]
+				Text statsText = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+				statsText.text = string.Concat(new object[]
 				{
-					component2.text,
+					statsText.text,
 					"Повреждение: ",
 					Inventory._currentSubject.Damage,
 					" Дальность: ",
@@ -156,31 +156,31 @@ public class NewChoiseSubject : MonoBehaviour
 			{
 				if (Inventory._currentSubject.Sanitation > 0f)
 				{
-					Text component3 = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
-					component3.text = component3.text + "Заживление ран: +" + Inventory._currentSubject.Sanitation + ". ";
+					Text upgradesText = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
+					upgradesText.text = upgradesText.text + "Заживление ран: +" + Inventory._currentSubject.Sanitation + ". ";
 				}
 				if (Inventory._currentSubject.WeightUpGrade != 0f)
 				{
-					Text component4 = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
-					component4.text = component4.text + "Вес: " + Inventory._currentSubject.WeightUpGrade + " кг. ";
+					Text upgradesText = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
+					upgradesText.text = upgradesText.text + "Вес: " + Inventory._currentSubject.WeightUpGrade + " кг. ";
 				}
 				if (Inventory._currentSubject.UpGrade != 0f)
 				{
-					Text component5 = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
-					component5.text = component5.text + "Защита: + " + Inventory._currentSubject.UpGrade + ". ";
+					Text upgradesText = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
+					upgradesText.text = upgradesText.text + "Защита: + " + Inventory._currentSubject.UpGrade + ". ";
 				}
 			}
 			if (Inventory._currentSubject.TypeSubj == ItemData.TypeSubject.Weapon)
 			{
 				if (Inventory._currentSubject.WeightUpGrade != 0f)
 				{
-					Text component6 = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
-					component6.text = component6.text + "Вес: " + Inventory._currentSubject.WeightUpGrade + " кг. ";
+					Text upgradesText = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
+					upgradesText.text = upgradesText.text + "Вес: " + Inventory._currentSubject.WeightUpGrade + " кг. ";
 				}
 				if (Inventory._currentSubject.UpGrade != 0f)
 				{
-					Text component7 = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
-					component7.text = component7.text + "Повреждение: + " + Inventory._currentSubject.UpGrade + ". ";
+					Text upgradesText = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
+					upgradesText.text = upgradesText.text + "Повреждение: + " + Inventory._currentSubject.UpGrade + ". ";
 				}
 				if (Inventory._currentSubject.SightInstallation)
 				{
@@ -193,72 +193,72 @@ public class NewChoiseSubject : MonoBehaviour
 			{
 				if (Inventory._currentSubject.Protection != 0f)
 				{
-					Text component8 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
-					component8.text = component8.text + "Защита: " + Inventory._currentSubject.Protection + ". ";
+					Text statsText = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					statsText.text = statsText.text + "Защита: " + Inventory._currentSubject.Protection + ". ";
 				}
 				if (Inventory._currentSubject.Sanitation != 0f)
 				{
-					Text component9 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
-					component9.text = component9.text + "Лечение: " + Inventory._currentSubject.Sanitation + ". ";
+					Text statsText = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					statsText.text = statsText.text + "Лечение: " + Inventory._currentSubject.Sanitation + ". ";
 				}
 				if (Inventory._currentSubject.Bleeding != 0f)
 				{
-					Text component10 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
-					component10.text = component10.text + "Кровотечение: " + Inventory._currentSubject.Bleeding + ". ";
+					Text statsText = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					statsText.text = statsText.text + "Кровотечение: " + Inventory._currentSubject.Bleeding + ". ";
 				}
 				if (Inventory._currentSubject.Force != 0f)
 				{
-					Text component11 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
-					component11.text = component11.text + "Выносливость: +" + Inventory._currentSubject.Force + " кг. ";
+					Text statsText = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					statsText.text = statsText.text + "Выносливость: +" + Inventory._currentSubject.Force + " кг. ";
 				}
 				if (Inventory._currentSubject.Hunger > 0)
 				{
-					Text component12 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
-					component12.text = component12.text + "Утоление голода: " + Inventory._currentSubject.Hunger + ". ";
+					Text statsText = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					statsText.text = statsText.text + "Утоление голода: " + Inventory._currentSubject.Hunger + ". ";
 				}
 				if (Inventory._currentSubject.Thirst > 0)
 				{
-					Text component13 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
-					component13.text = component13.text + "Утоление жажды: " + Inventory._currentSubject.Thirst + ". ";
+					Text statsText = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					statsText.text = statsText.text + "Утоление жажды: " + Inventory._currentSubject.Thirst + ". ";
 				}
 				if (Inventory._currentSubject.XRayProtection != 0)
 				{
-					Text component14 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
-					component14.text = component14.text + "Защита от радиации: " + Inventory._currentSubject.XRayProtection + ". ";
+					Text statsText = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					statsText.text = statsText.text + "Защита от радиации: " + Inventory._currentSubject.XRayProtection + ". ";
 				}
 				if (Inventory._currentSubject.XRaySanitation != 0)
 				{
-					Text component15 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
-					component15.text = component15.text + "Лечение радиации: " + Inventory._currentSubject.XRaySanitation + ". ";
+					Text statsText = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					statsText.text = statsText.text + "Лечение радиации: " + Inventory._currentSubject.XRaySanitation + ". ";
 				}
 				if (Inventory._currentSubject.ProtectionFromEject != 0)
 				{
-					Text component16 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
-					component16.text = component16.text + "Защита от выброса: " + Inventory._currentSubject.ProtectionFromEject + ". ";
+					Text statsText = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					statsText.text = statsText.text + "Защита от выброса: " + Inventory._currentSubject.ProtectionFromEject + ". ";
 				}
 				if (Inventory._currentSubject.PsiProtection != 0)
 				{
-					Text component17 = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
-					component17.text = component17.text + "ПСИ-Защита: " + Inventory._currentSubject.PsiProtection + ". ";
+					Text statsText = card.transform.GetChild(2).transform.GetChild(2).GetComponent<Text>();
+					statsText.text = statsText.text + "ПСИ-Защита: " + Inventory._currentSubject.PsiProtection + ". ";
 				}
 				// Penalties are shown as positive numbers and turn the whole of text child 3 dark
 				// red, including any line already written there.
 				if (Inventory._currentSubject.Hunger < 0)
 				{
-					Text component18 = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
-					component18.text = component18.text + "Голод: + " + Inventory._currentSubject.Hunger * -1 + ". ";
+					Text upgradesText = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
+					upgradesText.text = upgradesText.text + "Голод: + " + Inventory._currentSubject.Hunger * -1 + ". ";
 					card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>().color = new Color(0.5f, 0.2f, 0.2f, 1f);
 				}
 				if (Inventory._currentSubject.Thirst < 0)
 				{
-					Text component19 = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
-					component19.text = component19.text + "Жажда: +" + Inventory._currentSubject.Thirst * -1 + ". ";
+					Text upgradesText = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
+					upgradesText.text = upgradesText.text + "Жажда: +" + Inventory._currentSubject.Thirst * -1 + ". ";
 					card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>().color = new Color(0.5f, 0.2f, 0.2f, 1f);
 				}
 				if (Inventory._currentSubject.XrayNegatife != 0)
 				{
-					Text component20 = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
-					component20.text = component20.text + "Радиация: + " + Inventory._currentSubject.XrayNegatife + ". ";
+					Text upgradesText = card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>();
+					upgradesText.text = upgradesText.text + "Радиация: + " + Inventory._currentSubject.XrayNegatife + ". ";
 					card.transform.GetChild(2).transform.GetChild(3).GetComponent<Text>().color = new Color(0.5f, 0.2f, 0.2f, 1f);
 				}
 			}
