@@ -214,28 +214,14 @@ public partial class Inventory : MonoBehaviour
         // points, task subjects and the message panel are still set up.
         if (Data.CharacterD.Count > 0)
         {
-            IEnumerator enumerator = Data.CharacterD.GetEnumerator();
-            try
+            foreach (Character character in Data.CharacterD)
             {
-                while (enumerator.MoveNext())
+                // Dead characters get the death sprite at sorting order 5 so their map unit
+                // shows as dead instead of the live sprite.
+                if (!character.Life)
                 {
-                    object obj = enumerator.Current;
-                    Character character = (Character)obj;
-                    // Dead characters get the death sprite at sorting order 5 so their map unit
-                    // shows as dead instead of the live sprite.
-                    if (!character.Life)
-                    {
-                        character.CharUnits.GetComponent <SpriteRenderer>().sprite = _spriteDethChar;
-                        character.CharUnits.GetComponent <SpriteRenderer>().sortingOrder = 5;
-                    }
-                }
-            }
-            finally
-            {
-                IDisposable disposable;
-                if ((disposable = (enumerator as IDisposable)) != null)
-                {
-                    disposable.Dispose();
+                    character.CharUnits.GetComponent <SpriteRenderer>().sprite = _spriteDethChar;
+                    character.CharUnits.GetComponent <SpriteRenderer>().sortingOrder = 5;
                 }
             }
 
@@ -244,25 +230,12 @@ public partial class Inventory : MonoBehaviour
             if (Data.TaskAll.Count > 1)
             {
                 _TaskNum = 0;
-                IEnumerator enumerator2 = Data.TaskAll.GetEnumerator();
-                try
+                foreach (ConstructorTasks task in Data.TaskAll)
                 {
-                    while (enumerator2.MoveNext())
+                    if (task.NameTask == "Найти Механика")
                     {
-                        object obj2 = enumerator2.Current;
-                        if (((ConstructorTasks)obj2).NameTask == "Найти Механика")
-                        {
-                            _TaskNum = 1;
-                            break;
-                        }
-                    }
-                }
-                finally
-                {
-                    IDisposable disposable2;
-                    if ((disposable2 = (enumerator2 as IDisposable)) != null)
-                    {
-                        disposable2.Dispose();
+                        _TaskNum = 1;
+                        break;
                     }
                 }
             }
@@ -288,28 +261,14 @@ public partial class Inventory : MonoBehaviour
             // This placeholder stays in place when no task has GuideQuest set. Any character whose
             // NameU equals the literal then keeps control.
             string questCharNmae = "nameQuestCharacter";
-            IEnumerator enumerator3 = Data.TaskAll.GetEnumerator();
-            try
+            foreach (ConstructorTasks constructorTasks in Data.TaskAll)
             {
-                while (enumerator3.MoveNext())
+                if (constructorTasks.GuideQuest)
                 {
-                    object obj3 = enumerator3.Current;
-                    ConstructorTasks constructorTasks = (ConstructorTasks)obj3;
-                    if (constructorTasks.GuideQuest)
-                    {
-                        // Only the first GuideQuest task counts; its target keeps player control
-                        // in the loop below.
-                        questCharNmae = constructorTasks.KillCharacterName;
-                        break;
-                    }
-                }
-            }
-            finally
-            {
-                IDisposable disposable3;
-                if ((disposable3 = (enumerator3 as IDisposable)) != null)
-                {
-                    disposable3.Dispose();
+                    // Only the first GuideQuest task counts; its target keeps player control
+                    // in the loop below.
+                    questCharNmae = constructorTasks.KillCharacterName;
+                    break;
                 }
             }
             // Starts at 1 because CharacterD[0] is the reference for the player's type and is
