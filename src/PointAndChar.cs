@@ -232,9 +232,9 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
 
             CharacterMotion.ActPointAndChar = Instantiate(Resources.Load("Prefabs/PointInformation")) as GameObject;
             CharacterMotion.ActPointAndChar.transform.SetParent(this.gameObject.transform, false);
-            CharacterMotion.ActPointAndChar.transform.localPosition = new Vector2((int)Screen.height / 10, 0);
-            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<GridLayoutGroup>().cellSize = new Vector2((int)Screen.height / 3, (int)Screen.height / 10);
-            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 3);
+            CharacterMotion.ActPointAndChar.transform.localPosition = new Vector2(Screen.height / 10, 0);
+            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<GridLayoutGroup>().cellSize = new Vector2(Screen.height / 3, Screen.height / 10);
+            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 3);
 
             AddInspectButtons();
             Methods.ProcessTaskTriggers();
@@ -249,9 +249,9 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
 
             CharacterMotion.ActPointAndChar = Instantiate(Resources.Load("Prefabs/PointInformation")) as GameObject;
             CharacterMotion.ActPointAndChar.transform.SetParent(this.gameObject.transform, false);
-            CharacterMotion.ActPointAndChar.transform.localPosition = new Vector2((int)Screen.height / 10, 0);
-            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<GridLayoutGroup>().cellSize = new Vector2((int)Screen.height / 3, (int)Screen.height / 10);
-            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 3);
+            CharacterMotion.ActPointAndChar.transform.localPosition = new Vector2(Screen.height / 10, 0);
+            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<GridLayoutGroup>().cellSize = new Vector2(Screen.height / 3, Screen.height / 10);
+            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 3);
 
             // The character is found by matching the unit object's name against the button's first
             // grandchild Text. If no name matches, _currentCharacterNumber keeps its previous
@@ -284,9 +284,9 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
 
             CharacterMotion.ActPointAndChar = Instantiate(Resources.Load("Prefabs/PointInformation")) as GameObject;
             CharacterMotion.ActPointAndChar.transform.SetParent(this.gameObject.transform, false);
-            CharacterMotion.ActPointAndChar.transform.localPosition = new Vector2((int)Screen.height / 10, 0);
-            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<GridLayoutGroup>().cellSize = new Vector2((int)Screen.height / 3, (int)Screen.height / 10);
-            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 3);
+            CharacterMotion.ActPointAndChar.transform.localPosition = new Vector2(Screen.height / 10, 0);
+            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<GridLayoutGroup>().cellSize = new Vector2(Screen.height / 3, Screen.height / 10);
+            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 3);
             AddRouteButton();
         }
         // Reloading destroys only this button. The rest of the popup stays open.
@@ -325,14 +325,14 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
             // two are expected to match. On a 1080-pixel screen, for example, the image is 120 by
             // 120 and the label is offset by 216.
             CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
             CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
             CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
             CharacterMotion.NameChild.GetComponent<Text>().text = "Идти";
-            CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 6);
+            CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 6);
         }
     }
     /// <summary>
@@ -347,8 +347,8 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
             CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.PointInform.transform.GetChild(0));
             CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CartridgesImage;
             CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
             // SetNativeSize runs after the explicit sizing, so the cartridge texture's own pixel
             // size wins over Screen.height / 9.
             CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().SetNativeSize();
@@ -362,8 +362,8 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
             {
                 CharacterMotion.NameChild.GetComponent<Text>().text = "Нет оружия";
             }
-            CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 6);
+            CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 6);
         }
     }
     /// <summary>
@@ -376,8 +376,8 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
         CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.PointInform.transform.GetChild(0));
         CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Inventory._CompleteMove;
         CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-        CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-        CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+        CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+        CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
         CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
         CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
@@ -392,9 +392,9 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
             CharacterMotion.NameChild.GetComponent<Text>().color = new Color(0.85f, 0, 0, 0.9f);
             CharacterMotion.NameChild.GetComponent<Text>().text = "Очки хода закончились. Завершите ход.";
         }
-        CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-        CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 6);
-        CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 12);
+        CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+        CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 6);
+        CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 12);
     }
     /// <summary>
     /// Attack entries go into ActPointAndChar, the submenu of the tapped character. They are shown
@@ -417,8 +417,8 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                 CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.FireButton;
             }
             CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
             CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
             CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
@@ -452,10 +452,10 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                 CharacterMotion.NameChild.GetComponent<Text>().text = "Дружественный персонаж, атаковать нельзя";
                 CharacterMotion.NameChild.GetComponent<Text>().color = new Color(0.85f, 0, 0, 0.9f);
             }
-            CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 6);
+            CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 6);
 
-            CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2((int)Screen.height / 3, (int)Screen.height / 10);
+            CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Screen.height / 3, Screen.height / 10);
             CharacterMotion.ActPointAndChar.transform.GetChild(0).GetComponent<GridLayoutGroup>().padding.left = Inventory._posX32;
 
             // Knife and grenade entries are added only when the attack entry itself was allowed.
@@ -478,14 +478,14 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
             CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.ActPointAndChar.transform.GetChild(0).transform);
             CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Resources.Load("Sprites/IconGUI/Join96") as Texture2D;
             CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
             CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
             CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
             CharacterMotion.NameChild.GetComponent<Text>().text = "Осмотреть";
-            CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 5);
+            CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 5);
 
             //Аномалия - исследование детектором.
             if (Data.Points[Inventory._CurrentPoint[0]].pointTypes == ConstructorPoints.PointTypes.Anomaly && Data.CharacterD[CharacterMotion._curCharacter].DetectorChar.NameSubject != "None")
@@ -494,14 +494,14 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                 CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.ActPointAndChar.transform.GetChild(0).transform);
                 CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Data.CharacterD[CharacterMotion._curCharacter].DetectorChar.TextureSubject;
                 CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
                 CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
                 CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
                 CharacterMotion.NameChild.GetComponent<Text>().text = "Исследовать аномалию";
-                CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-                CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 5);
+                CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+                CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 5);
             }
             //Проверка на телепорт
             if (Data.Points[Inventory._CurrentPoint[0]].TeleportName != "None" && CharacterMotion._curCharacter == 0)
@@ -510,14 +510,14 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                 CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.ActPointAndChar.transform.GetChild(0).transform);
                 CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Resources.Load("Sprites/IconGUI/OverloadMove") as Texture2D;
                 CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
                 CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
                 CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
                 CharacterMotion.NameChild.GetComponent<Text>().text = "Перейти" + Data.Points[Inventory._CurrentPoint[0]].TeleportName;
-                CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-                CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 5);
+                CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+                CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 5);
 
                 // The ally variant requires more than one unit on the point and more than 13
                 // entries in CharacterD. At most one ally button is added, because of the break.
@@ -531,14 +531,14 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                             CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.ActPointAndChar.transform.GetChild(0).transform);
                             CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Resources.Load("Sprites/IconGUI/Move2x") as Texture2D;
                             CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-                            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-                            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+                            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+                            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
                             CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
                             CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
                             CharacterMotion.NameChild.GetComponent<Text>().text = "Перейти с союзником" + Data.Points[Inventory._CurrentPoint[0]].TeleportName;
-                            CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-                            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 5);
+                            CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+                            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 5);
                             break;
                         }
                     }
@@ -553,14 +553,14 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                 CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.ActPointAndChar.transform.GetChild(0).transform);
                 CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Resources.Load("Sprites/IconGUI/OverloadMove") as Texture2D;
                 CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
                 CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
                 CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
                 CharacterMotion.NameChild.GetComponent<Text>().text = "Перейти" + Data.Points[Inventory._CurrentPoint[0]].TeleportNameDouble;
-                CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-                CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 5);
+                CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+                CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 5);
                 if (Inventory._CurrentCharUnit.Count > 1 && Data.CharacterD.Count > 13)
                 {
                     for (int i = 0; i < Inventory._CurrentCharUnit.Count; i++)
@@ -571,14 +571,14 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                             CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.ActPointAndChar.transform.GetChild(0).transform);
                             CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Resources.Load("Sprites/IconGUI/Move2x") as Texture2D;
                             CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-                            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-                            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+                            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+                            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
                             CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
                             CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
                             CharacterMotion.NameChild.GetComponent<Text>().text = "Перейти с союзником" + Data.Points[Inventory._CurrentPoint[0]].TeleportNameDouble;
-                            CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-                            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 5);
+                            CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+                            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 5);
                             break;
                         }
                     }
@@ -588,7 +588,7 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
             }
             // The grid is resized after all children are added, so the final layout covers every
             // entry.
-            CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2((int)Screen.height / 3, (int)Screen.height / 10);
+            CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Screen.height / 3, Screen.height / 10);
             CharacterMotion.ActPointAndChar.transform.GetChild(0).GetComponent<GridLayoutGroup>().padding.left = Inventory._posX32;
         }
 
@@ -599,16 +599,16 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
             CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.ActPointAndChar.transform.GetChild(0).transform);
             CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Resources.Load("Sprites/Subject/binoculars") as Texture2D;
             CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
             CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
             CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
             CharacterMotion.NameChild.GetComponent<Text>().text = "Осмотреть";
-            CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 6);
+            CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 6);
 
-            CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2((int)Screen.height / 3, (int)Screen.height / 10);
+            CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Screen.height / 3, Screen.height / 10);
             CharacterMotion.ActPointAndChar.transform.GetChild(0).GetComponent<GridLayoutGroup>().padding.left = Inventory._posX32;
         }
     }
@@ -625,10 +625,10 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
             CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.ActPointAndChar.transform.GetChild(0).transform);
             CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Resources.Load("Sprites/IconGUI/Change0") as Texture2D;
             CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-            CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2((int)Screen.height / 3, (int)Screen.height / 10);
+            CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Screen.height / 3, Screen.height / 10);
 
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
             CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
             CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
@@ -643,8 +643,8 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
             {
                 CharacterMotion.NameChild.GetComponent<Text>().text = "Обыскать";
             }
-            CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 6);
+            CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 6);
 
             CharacterMotion.ActPointAndChar.transform.GetChild(0).GetComponent<GridLayoutGroup>().padding.left = Inventory._posX32;
         }
@@ -717,8 +717,8 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
         {
             CharacterMotion.PointInform = Instantiate(Resources.Load("Prefabs/PointInformation")) as GameObject;
             CharacterMotion.PointInform.transform.SetParent(GameObject.Find("Canvas").transform);
-            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<GridLayoutGroup>().cellSize = new Vector2((int)Screen.height / 3, (int)Screen.height / 10);
-            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 3);
+            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<GridLayoutGroup>().cellSize = new Vector2(Screen.height / 3, Screen.height / 10);
+            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 3);
             // The position is set after parenting, so PlaseButtonFire is applied as a position on
             // the Canvas.
             CharacterMotion.PointInform.transform.position = PlaseButtonFire;
@@ -733,8 +733,8 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
             {
                 CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.FireButton;
             }
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
             CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
             CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
@@ -756,8 +756,8 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                 CharacterMotion.NameChild.GetComponent<Text>().text = "Оружие не для ближнего боя";
                 CharacterMotion.NameChild.GetComponent<Text>().color = new Color(0.85f, 0, 0, 0.9f);
             }
-            CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 5);
+            CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 5);
             CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
             // The reload offer follows the same half-magazine rule as AddReloadButton.
             if (Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.Cartridge * 2 <= Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CartridgeInMagazineFull && CharacterMotion._PointsMove > 0)
@@ -765,8 +765,8 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                 CharacterMotion.PanelInfChild = Instantiate(Resources.Load("Prefabs/PointInfChild")) as GameObject;
                 CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.PointInform.transform.GetChild(0));
                 CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Data.CharacterD[CharacterMotion._curCharacter].WeaponChar.CartridgesImage;
-                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
                 CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().SetNativeSize();
 
                 CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
@@ -776,8 +776,8 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                 {
                     CharacterMotion.NameChild.GetComponent<Text>().text = "Нет оружия";
                 }
-                CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-                CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 5);
+                CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+                CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 5);
                 CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
             }
             // Knife use needs a different character standing on the same hex.
@@ -786,17 +786,17 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                 CharacterMotion.PanelInfChild = Instantiate(Resources.Load("Prefabs/PointInfChild")) as GameObject;
                 CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.PointInform.transform.GetChild(0));
                 CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Resources.Load("Sprites/Weapon/knife") as Texture2D;
-                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+                CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
                 CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
                 CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
                 CharacterMotion.NameChild.GetComponent<Text>().text = "Использовать нож";
-                CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-                CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 5);
+                CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+                CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 5);
                 CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
             }
-            CharacterMotion.PointInform.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2((int)Screen.height / 3, (int)Screen.height / 10);
+            CharacterMotion.PointInform.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Screen.height / 3, Screen.height / 10);
             CharacterMotion.PointInform.transform.GetChild(0).GetComponent<GridLayoutGroup>().padding.left = Inventory._posY4;
         }
         // This test is separate from the block above, so at zero points the end-turn popup
@@ -805,16 +805,16 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
         {
             CharacterMotion.PointInform = Instantiate(Resources.Load("Prefabs/PointInformation")) as GameObject;
             CharacterMotion.PointInform.transform.SetParent(GameObject.Find("Canvas").transform);
-            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<GridLayoutGroup>().cellSize = new Vector2((int)Screen.height / 3, (int)Screen.height / 10);
-            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 3);
+            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<GridLayoutGroup>().cellSize = new Vector2(Screen.height / 3, Screen.height / 10);
+            CharacterMotion.PointInform.transform.GetChild(0).GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 3);
             CharacterMotion.PointInform.transform.GetChild(0).GetComponent<GridLayoutGroup>().padding.left = Inventory._posY4;
             CharacterMotion.PointInform.transform.position = PlaseButtonFire;
 
             CharacterMotion.PanelInfChild = Instantiate(Resources.Load("Prefabs/PointInfChild")) as GameObject;
             CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.PointInform.transform.GetChild(0));
             CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Inventory._CompleteMove;
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
             CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
             CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
@@ -822,9 +822,9 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
             CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().color = new Color(0.85f, 0, 0, 0.9f);
             CharacterMotion.NameChild.GetComponent<Text>().color = new Color(0.85f, 0, 0, 0.9f);
             CharacterMotion.NameChild.GetComponent<Text>().text = "Очки хода закончились. Завершите ход.";
-            CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 5);
-            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 12);
+            CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 5);
+            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 12);
         }
     }
     /// <summary>
@@ -846,8 +846,8 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                 CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Resources.Load("Sprites/Weapon/knife") as Texture2D;
             }
             CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
             CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
             CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
@@ -857,10 +857,10 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                 CharacterMotion.NameChild.GetComponent<Text>().text = "Дружественный персонаж, атаковать нельзя";
                 CharacterMotion.NameChild.GetComponent<Text>().color = new Color(0.85f, 0, 0, 0.9f);
             }
-            CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 6);
+            CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 6);
 
-            CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2((int)Screen.height / 3, (int)Screen.height / 10);
+            CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Screen.height / 3, Screen.height / 10);
             CharacterMotion.ActPointAndChar.transform.GetChild(0).GetComponent<GridLayoutGroup>().padding.left = Inventory._posX32;
         }
     }
@@ -882,16 +882,16 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                     CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.ActPointAndChar.transform.GetChild(0).transform);
                     CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[i].TextureSubject;
                     CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-                    CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-                    CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+                    CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+                    CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
                     CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
                     CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
                     CharacterMotion.NameChild.GetComponent<Text>().text = "Использовать Ф1";
-                    CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-                    CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 6);
+                    CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+                    CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 6);
 
-                    CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2((int)Screen.height / 3, (int)Screen.height / 10);
+                    CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Screen.height / 3, Screen.height / 10);
                     CharacterMotion.ActPointAndChar.transform.GetChild(0).GetComponent<GridLayoutGroup>().padding.left = Inventory._posX32;
                     break;
                 }
@@ -908,16 +908,16 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                     CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.ActPointAndChar.transform.GetChild(0).transform);
                     CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[i].TextureSubject;
                     CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-                    CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-                    CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+                    CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+                    CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
                     CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
                     CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
                     CharacterMotion.NameChild.GetComponent<Text>().text = "Использовать РГД-5";
-                    CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-                    CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 6);
+                    CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+                    CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 6);
 
-                    CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2((int)Screen.height / 3, (int)Screen.height / 10);
+                    CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Screen.height / 3, Screen.height / 10);
                     CharacterMotion.ActPointAndChar.transform.GetChild(0).GetComponent<GridLayoutGroup>().padding.left = Inventory._posX32;
                     break;
                 }
@@ -934,16 +934,16 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                     CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.ActPointAndChar.transform.GetChild(0).transform);
                     CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[i].TextureSubject;
                     CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-                    CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-                    CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+                    CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+                    CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
                     CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
                     CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
                     CharacterMotion.NameChild.GetComponent<Text>().text = "Использовать гранатомет";
-                    CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-                    CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 6);
+                    CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+                    CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 6);
 
-                    CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2((int)Screen.height / 3, (int)Screen.height / 10);
+                    CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Screen.height / 3, Screen.height / 10);
                     CharacterMotion.ActPointAndChar.transform.GetChild(0).GetComponent<GridLayoutGroup>().padding.left = Inventory._posX32;
                     break;
                 }
@@ -960,14 +960,14 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
         CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.ActPointAndChar.transform.GetChild(0).transform);
         CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Inventory._curInventory;
         CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-        CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-        CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+        CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+        CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
         CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
         CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
         CharacterMotion.NameChild.GetComponent<Text>().text = "Экипировка";
-        CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-        CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 6);
+        CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+        CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 6);
 
         if (CharacterMotion._curCharacter != Inventory._currentCharacterNumber)
         {
@@ -977,7 +977,7 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
             CharacterMotion.NameChild.GetComponent<Text>().text = "Торговать";
         }
 
-        CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2((int)Screen.height / 3, (int)Screen.height / 10);
+        CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Screen.height / 3, Screen.height / 10);
         CharacterMotion.ActPointAndChar.transform.GetChild(0).GetComponent<GridLayoutGroup>().padding.left = Inventory._posX32;
     }
     /// <summary>
@@ -990,8 +990,8 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
         CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.ActPointAndChar.transform.GetChild(0).transform);
         CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Resources.Load("Sprites/IconGUI/compass") as Texture2D;
         CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-        CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-        CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+        CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+        CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
         CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
         CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
@@ -1013,10 +1013,10 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
             }
 
         }
-        CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-        CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 6);
+        CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+        CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 6);
 
-        CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2((int)Screen.height / 3, (int)Screen.height / 10);
+        CharacterMotion.ActPointAndChar.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Screen.height / 3, Screen.height / 10);
         CharacterMotion.ActPointAndChar.transform.GetChild(0).GetComponent<GridLayoutGroup>().padding.left = Inventory._posX32;
     }
     /// <summary>
@@ -1033,8 +1033,8 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
             CharacterMotion.PanelInfChild.transform.SetParent(CharacterMotion.PointInform.transform.GetChild(0));
             CharacterMotion.PanelInfChild.GetComponentInChildren<RawImage>().texture = Resources.Load("Sprites/IconGUI/Tasks0") as Texture2D;
             CharacterMotion.PanelInfChild.GetComponentInChildren<GridLayoutGroup>().cellSize = new Vector2(Inventory._posY9, Inventory._posY9);
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 9);
-            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 9);
+            CharacterMotion.PanelInfChild.transform.Find("RawImage").GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 9);
 
             CharacterMotion.NameChild = Instantiate(Resources.Load("Prefabs/NameChild")) as GameObject;
             CharacterMotion.NameChild.transform.SetParent(CharacterMotion.PanelInfChild.transform.Find("RawImage").transform);
@@ -1059,9 +1059,9 @@ public class PointAndChar : MonoBehaviour, IPointerDownHandler
                     CharacterMotion.NameChild.GetComponent<Text>().text = "Принести заказчику товар: " + Data.TaskAll[Inventory._TaskNum].QuestSubject.NameSubject;
                 }
             }
-            CharacterMotion.NameChild.transform.localPosition = new Vector2((int)Screen.height / 5, 0);
-            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (int)Screen.height / 6);
-            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, (int)Screen.height / 12);
+            CharacterMotion.NameChild.transform.localPosition = new Vector2(Screen.height / 5, 0);
+            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, Screen.height / 6);
+            CharacterMotion.NameChild.transform.GetComponent<RectTransform>().SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, Screen.height / 12);
         }
     }
     /// <summary>
