@@ -279,16 +279,12 @@ public class CoroutinsAll : MonoBehaviour
                 Inventory.CheckCharacterDeaths();
                 Inventory.CountLivingCharactersByType();
                 Methods.ProcessTaskTriggers();
-                // Same continuation rule as above: the bot acts again while points remain,
-                // otherwise the turn passes.
-                if (CharacterMotion._PointsMove > 0) // Продолжается ход 
-                    yield return EnemyTargeting.RunEnemyTurn();
-                else if (CharacterMotion._PointsMove <= 0) // Если закончились очки ход передается 
-                    yield return RefreshInventory();
             }
-            else if (CharacterMotion._PointsMove > 0) // Продолжается ход
+            // Same continuation rule as above, with or without a cartridge to fire: the bot acts
+            // again while points remain, otherwise the turn passes.
+            if (CharacterMotion._PointsMove > 0) // Продолжается ход 
                 yield return EnemyTargeting.RunEnemyTurn();
-            else // Если закончились очки ход передается
+            else if (CharacterMotion._PointsMove <= 0) // Если закончились очки ход передается 
                 yield return RefreshInventory();
         }
     }
