@@ -1069,7 +1069,7 @@ public class Bonus : MonoBehaviour {
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[4] = new FirstAidKitItem();
                     Data.CharacterD[CharacterMotion._curCharacter].CharBackpack[5] = new SausageItem();
                 }
-                if (Data.CharacterD[CharacterMotion._curCharacter].Skill == 5)
+                if (Data.CharacterD[CharacterMotion._curCharacter].Skill == 4)
                 {
                     Data.CharacterD[CharacterMotion._curCharacter].Cash += 500;
                     Data.CharacterD[CharacterMotion._curCharacter].Bonus = false;
