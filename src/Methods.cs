@@ -186,13 +186,13 @@ public partial class Methods : MonoBehaviour
                 }
                 if (Data.CharacterD[Inventory._currentCharacterNumber].WeaponChar.CartridgeType == "7,62x54 мм 7H1")
                 {
-                    Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[10] = new Cartridge_5_56x45();
+                    Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[10] = new Cartridge_7_62x54();
                     // These two cartridge types give a smaller stack, 12 to 39.
                     Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[10].Stack = Random.Range(12, 40);
                 }
                 if (Data.CharacterD[Inventory._currentCharacterNumber].WeaponChar.CartridgeType == "Аккумуляторы")
                 {
-                    Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[10] = new Cartridge_5_56x45();
+                    Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[10] = new GausAccumulator();
                     Data.CharacterD[Inventory._currentCharacterNumber].CharBackpack[10].Stack = Random.Range(12, 40);
                 }
 
