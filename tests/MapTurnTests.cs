@@ -97,6 +97,12 @@ public class MapTurnTests : GameTest
         Run("click -9x-10y"); EndTurn("tap Завершить ход");
         Assert.Equal(7, CharacterMotion._PointsMove);
         Assert.Equal(-9, Hero.CurGexChar.GexX);
+        // A scientist who has reached skill 4 gets that level's bonus when his turn comes round.
+        Hero.TypeChInt = 11; Hero.Skill = 4; Hero.Bonus = true;
+        int cash = Hero.Cash;
+        EndTurn();
+        Assert.IsType<AK74>(Hero.WeaponChar);
+        Assert.Equal(cash + 500, Hero.Cash);
         NoErrors();
     }
 
@@ -153,10 +159,13 @@ public class MapTurnTests : GameTest
         Begin();
         Quiet();
         Npc.CurHealth = 3;
+        Npc.WeaponChar = new SvdSniperRifle();
         WalkToLoner();
         Run("tap Использовать нож", "wait 2");
         Assert.False(Npc.Life);
         Assert.Equal(1, Hero.Skill);
+        // The body carries rounds for its own weapon.
+        Assert.IsType<Cartridge_7_62x54>(Npc.CharBackpack[10]);
         Assert.Contains("\"Обыскать\"", Run("click " + Loner, "tap Вован", "screen"));
         for (int i = 0; i < 5; i++) EndTurn();
         Assert.Equal(Loner, Npc.NameU);
