@@ -44,7 +44,6 @@ public class GPSCloud : MonoBehaviour
             SavedGameMetadataUpdate updatedMetadata = builder.Build();
             (Social.Active as PlayGamesPlatform).SavedGame.CommitUpdate(game, updatedMetadata, SaveBytes, UploadSaveGame);
             Debug.Log("239");
-            Inventory.ShowSaveMessage("CloudSave");
             GPSscript.ShowMessage("CloudSave. GPSCloud69");
         }
         else{
@@ -53,7 +52,13 @@ public class GPSCloud : MonoBehaviour
     }
 
     void UploadSaveGame(SavedGameRequestStatus status, ISavedGameMetadata game){
-        GPSscript.ShowMessage("Успешно сохранено в облако.");
+        if (status == SavedGameRequestStatus.Success){
+            Inventory.ShowSaveMessage("CloudSave");
+            GPSscript.ShowMessage("Успешно сохранено в облако.");
+        }
+        else{
+            GPSscript.ShowMessage("Отсутствует подключение к интерету.\nПроверте подклчение к интернету и попробуйте снова использовать облачное сохранение, либо сохраните прогресс в другой слот.\nCode: GPSCloud60");
+        }
     }
 
     public void LoadGameFromCloud(){
@@ -68,7 +73,12 @@ public class GPSCloud : MonoBehaviour
 
     void LoadSaveGameOpen(SavedGameRequestStatus status, ISavedGameMetadata game){
         GPSscript.ShowMessage("102");
-        (Social.Active as PlayGamesPlatform).SavedGame.ReadBinaryData(game, ReadSaveGame);
+        if (status == SavedGameRequestStatus.Success){
+            (Social.Active as PlayGamesPlatform).SavedGame.ReadBinaryData(game, ReadSaveGame);
+        }
+        else{
+            GPSscript.ShowMessage("Отсутствует подключение к интерету.\nПроверте подклчение к интернету и попробуйте снова загрузить облачное сохранение, либо загрузите прогресс из другого слота.\nCode: GPSCloud80");
+        }
         GPSscript.ShowMessage("104");
     }
 
