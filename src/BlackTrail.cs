@@ -27,5 +27,6 @@ public class BlackTrail : ConstructorPoints
         Teleport = "DeadCity"; TeleportName = " в Мертвый город"; TeleportGex = Gexa.GexLib[19];
 
         for (int i = 0; i < Cache.Length; i++) { Cache[i] = new EmptySlotItem(); }
+        TexturePoint = (Texture2D)Resources.Load("Sprites/PointsTexture/" + CurMap + "/" + namePoint);
     }
 }

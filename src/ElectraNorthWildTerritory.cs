@@ -23,5 +23,6 @@ public class ElectraNorthWildTerritory : ConstructorPoints
         PointUnits.transform.position = curGexPoint.GexGO.transform.position;
 
         for (int i = 0; i < Cache.Length; i++) { Cache[i] = new EmptySlotItem(); }
+        TexturePoint = (Texture2D)Resources.Load("Sprites/PointsTexture/" + CurMap + "/" + namePoint);
     }
 }

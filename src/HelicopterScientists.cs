@@ -25,5 +25,6 @@ public class HelicopterScientists : ConstructorPoints
 
 
         for (int i = 0; i < Cache.Length; i++) { Cache[i] = new EmptySlotItem(); }
+        TexturePoint = (Texture2D)Resources.Load("Sprites/PointsTexture/" + CurMap + "/" + namePoint);
     }
 }

@@ -30,5 +30,6 @@ public class NorthCamp : ConstructorPoints
         TeleportDouble = "Bar"; TeleportNameDouble = " к бару"; TeleportGexDouble = Gexa.GexLib[560];
 
         for (int i = 0; i < Cache.Length; i++) { Cache[i] = new EmptySlotItem(); }
+        TexturePoint = (Texture2D)Resources.Load("Sprites/PointsTexture/" + CurMap + "/" + namePoint);
     }
 }

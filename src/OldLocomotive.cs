@@ -26,5 +26,6 @@ public class OldLocomotive : ConstructorPoints
 
 
         for (int i = 0; i < Cache.Length; i++) { Cache[i] = new EmptySlotItem(); }
+        TexturePoint = (Texture2D)Resources.Load("Sprites/PointsTexture/" + CurMap + "/" + namePoint);
     }
 }

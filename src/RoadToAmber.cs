@@ -26,5 +26,6 @@ public class RoadToAmber : ConstructorPoints
         Teleport = "Amber"; TeleportName = " к Янтарю"; TeleportGex = Gexa.GexLib[39];
 
         for (int i = 0; i < Cache.Length; i++) { Cache[i] = new EmptySlotItem(); }
+        TexturePoint = (Texture2D)Resources.Load("Sprites/PointsTexture/" + CurMap + "/" + namePoint);
     }
 }

@@ -26,5 +26,6 @@ public class RoadToBar : ConstructorPoints
         Teleport = "Bar"; TeleportName = " к бару"; TeleportGex = Gexa.GexLib[300];
 
         for (int i = 0; i < Cache.Length; i++) { Cache[i] = new EmptySlotItem(); }
+        TexturePoint = (Texture2D)Resources.Load("Sprites/PointsTexture/" + CurMap + "/" + namePoint);
     }
 }

@@ -28,5 +28,6 @@ public class RoadToTheRedForest : ConstructorPoints
         Teleport = "RedForest"; TeleportName = " в Рыжий лес"; TeleportGex = Gexa.GexLib[39];
 
         for (int i = 0; i < Cache.Length; i++) { Cache[i] = new EmptySlotItem(); }
+        TexturePoint = (Texture2D)Resources.Load("Sprites/PointsTexture/" + CurMap + "/" + namePoint);
     }
 }

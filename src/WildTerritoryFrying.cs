@@ -28,5 +28,6 @@ public class WildTerritoryFrying : ConstructorPoints
         // Every cache slot starts as an EmptySlotItem, so no slot is left null whatever length
         // Cache has.
         for (int i = 0; i < Cache.Length; i++) { Cache[i] = new EmptySlotItem(); }
+        TexturePoint = (Texture2D)Resources.Load("Sprites/PointsTexture/" + CurMap + "/" + namePoint);
     }
 }
